@@ -1,0 +1,98 @@
+using EmailParserBackendApi.InternalServices;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.Serialization;
+
+namespace EmailParserBackendApi.Model.Actions
+{
+    [Serializable]
+    [DataContract]
+    public class ActionPowerShell : Action
+    {
+        public ActionPowerShell() { }
+    
+        [DataMember]
+        public string script_content { get; set; }
+
+        protected override void CheckAndFixNullPropertiesSpecific()
+        {
+            if (script_content == null)
+            {
+                script_content = "";
+            }
+        }
+
+        protected override void RunSpecific()
+        {
+            string resolved_script_content = ReplacePlaceHoldersWithFieldValues(
+                                                script_content,
+                                                EmailProcessor.email_being_processed.fields,
+                                                FieldValueEncodeType.None);
+
+            string filePath = Path.GetTempFileName() + ".ps1";
+            File.WriteAllText(filePath, resolved_script_content);
+
+            // Execute PowerShell script
+            Process proc = new Process();
+            proc.StartInfo.FileName = "powershell.exe";
+            proc.StartInfo.Arguments = filePath;
+            proc.StartInfo.RedirectStandardOutput = true;
+            proc.StartInfo.RedirectStandardError = true;
+            proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            proc.StartInfo.UseShellExecute = false;
+            proc.StartInfo.CreateNoWindow = true;
+
+            proc.OutputDataReceived += delegate (object sender, DataReceivedEventArgs e)
+            {
+                if (e.Data != null)
+                {
+                    OutputHandler.SendMessage(e.Data);
+                }
+            };
+
+            proc.ErrorDataReceived += delegate (object sender, DataReceivedEventArgs e)
+            {
+                if (e.Data != null)
+                {
+                    OutputHandler.SendMessage(e.Data);
+                }
+            };
+
+
+            OutputHandler.SendMessage("Executing script: " + filePath);
+
+            bool isStarted = proc.Start();
+            proc.BeginOutputReadLine();
+            proc.BeginErrorReadLine();
+
+            // Wait up to five minutes
+            if (!proc.WaitForExit(300000))
+            {
+                proc.Kill();
+                throw new TimeoutException("The powershell script did not execute in the allowed time and was terminated. This is set to five minutes.");
+
+            }
+
+            // Remove temp file
+            File.Delete(filePath);
+        }
+
+        public override List<string> ActionGetAddedFields()
+        {
+            List<string> added_fields = new List<string>();
+            return added_fields;
+        }
+
+        public override void ClearCachedPropertiesSpecific()
+        {
+            
+        }
+
+        public override void ClearStateBetweenEmailsSpecific()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Mail;
+using System.Web;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.Serialization;
+namespace EmailParserBackend.Actions
+{
+	[DataContract]
+	[Serializable]
+	public class ActionRunExternalProgram : Action
+	{
+		public ActionRunExternalProgram() 
+		{
+		}
+		[DataMember]
+		public string program_path { get; set; }
+		[DataMember]
+		public string parameters { get; set; }
+		protected override void CheckAndFixNullPropertiesSpecific()
+		{
+		}
+
+		protected override bool RunSpecific()
+		{
+			string program_path_parsed = ReplacePlaceHoldersWithFieldValues(program_path,Static.EmailProcessor.email_being_processed.fields);
+			string parameters_path_parsed = ReplacePlaceHoldersWithFieldValues(parameters, Static.EmailProcessor.email_being_processed.fields);
+			ProcessStartInfo Info = new ProcessStartInfo(program_path_parsed, parameters_path_parsed);
+			Info.RedirectStandardOutput = true;
+			Info.RedirectStandardError = true;
+			Info.WindowStyle = ProcessWindowStyle.Hidden;
+			Info.UseShellExecute = false;
+			Static.OutputHandler.SendMessage("GEM is running the program '" + program_path_parsed + "' with parameters '" + parameters_path_parsed, Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
+			Process process = Process.Start(Info);
+			StreamReader standardOutput = process.StandardOutput;
+			StreamReader standardError = process.StandardError;
+			do
+			{
+				Static.OutputHandler.SendMessage(standardOutput.ReadToEnd(), Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
+				Static.OutputHandler.SendMessage(standardError.ReadToEnd(), Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
+				process.WaitForExit(200);
+			}
+			while (!process.HasExited);
+			return true;
+		}
+		public override List<string> ActionGetAddedFields()
+		{
+			List<string> addedfields = new List<string>();
+			return addedfields;
+		}
+		public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()
+		{
+			return new Item.ItemAuthorizationInfo
+			{
+				is_authorized = false,
+				additional_message_for_the_user = "Since the functionality of this action is limited in this version of the software, using it causes the entire process to be unauthorized for online sharing or selling."
+			};
+
+		}
+		public override void ClearCachedPropertiesSpecific()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace javax.measure.quantity
+{
+	[global::IKVM.Attributes.Implements(new string[] { "javax.measure.quantity.Quantity" })]
+	public interface AngularAcceleration : global::javax.measure.quantity.Quantity
+	{
+		// Signature keeps Unit<AngularAcceleration>; the .NET field type is the raw, non-generic
+		// Unit.
+		[global::IKVM.Attributes.Signature("Ljavax/measure/unit/Unit<Ljavax/measure/quantity/AngularAcceleration;>;")]
+		static readonly global::javax.measure.unit.Unit UNIT;
+		[global::IKVM.Attributes.HideFromJava]
+		static class __Fields
+		{
+			public static readonly global::javax.measure.unit.Unit UNIT = global::javax.measure.quantity.AngularAcceleration.UNIT;
+		}
+	}
+}

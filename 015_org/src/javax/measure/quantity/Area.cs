@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace javax.measure.quantity
+{
+	[global::IKVM.Attributes.Implements(new string[] { "javax.measure.quantity.Quantity" })]
+	public interface Area : global::javax.measure.quantity.Quantity
+	{
+		// Signature keeps the type argument Unit<Area>; the .NET field type is raw Unit.
+		[global::IKVM.Attributes.Signature("Ljavax/measure/unit/Unit<Ljavax/measure/quantity/Area;>;")]
+		static readonly global::javax.measure.unit.Unit UNIT;
+		[global::IKVM.Attributes.HideFromJava]
+		static class __Fields
+		{
+			public static readonly global::javax.measure.unit.Unit UNIT = global::javax.measure.quantity.Area.UNIT;
+		}
+	}
+}
