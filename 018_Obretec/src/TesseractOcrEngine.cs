@@ -10,6 +10,7 @@ using Obretec.Core.Graphics;
 using DigitalFonts = Obretec.Digitization.Fonts;
 using Obretec.Core.DigitizationEngine;
 using Obretec.Digitization;
+using Rectangle = System.Drawing.Rectangle;
 
 internal class TesseractOcrEngine : IOCREngine
 {

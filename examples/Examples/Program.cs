@@ -16,8 +16,9 @@ namespace Examples
                 case "attributes": return AttributesExample.Run(rest);
                 case "excelsum": return ExcelSumExample.Run(rest);
                 case "txt": return TxtReaderWriterExample.Run(rest);
+                case "ocr": return OcrExample.Run(rest);
                 default:
-                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt> [arguments]");
+                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr> [arguments]");
                     return 1;
             }
         }

@@ -111,7 +111,7 @@ namespace Obretec.Digitization
             // EscapedCodeBase is used so that characters such as '#' in the path survive the
             // conversion to a Uri. The path is unescaped again afterwards.
             string path = new Uri(Assembly.GetExecutingAssembly().EscapedCodeBase).AbsolutePath;
-            path = new FileInfo(path).Directory.FullName;
+            path = new System.IO.FileInfo(path).Directory.FullName;
             return Uri.UnescapeDataString(path);
         }
 
