@@ -2,6 +2,7 @@
 // licensed: neither the ultimate edition nor a trial, so callers draw the trial mark on what they
 // render.
 using System.Drawing;
+using Color = System.Drawing.Color;
 using Obretec.Core.Graphics;
 using Obretec.Graphics.GDIPlus;
 

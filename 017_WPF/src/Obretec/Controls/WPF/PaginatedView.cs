@@ -154,6 +154,24 @@ namespace Obretec.Controls.WPF
             set { _paginatedViewProxy.ViewerCanvasMargin = value; }
         }
 
+        internal bool ShowShadow
+        {
+            get { return _paginatedViewProxy.ShowShadow; }
+            set { _paginatedViewProxy.ShowShadow = value; }
+        }
+
+        internal bool ShowBorders
+        {
+            get { return _paginatedViewProxy.ShowBorders; }
+            set { _paginatedViewProxy.ShowBorders = value; }
+        }
+
+        internal int PageSpaceColor
+        {
+            get { return _paginatedViewProxy.PageSpaceColor; }
+            set { _paginatedViewProxy.PageSpaceColor = value; }
+        }
+
         /// <summary>
         /// Gets or sets a brush that describes the background of a control.
         /// This is a dependency property.

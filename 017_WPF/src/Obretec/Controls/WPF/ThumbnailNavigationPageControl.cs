@@ -148,12 +148,12 @@ namespace Obretec.Controls.WPF
                 // Assumes the factory returns a PaginatedView; the members set below would throw
                 // on null otherwise.
                 navigationPaneView = view as PaginatedView;
-                navigationPaneView.VAlign = PageVAlignment.Center;
-                navigationPaneView.MarginInternal = new Core.Viewer.Margin(0, 0, 13, 13);
+                navigationPaneView.PageVAlignment = PageVAlignment.Center;
+                navigationPaneView.ViewerCanvasMargin = new Core.Viewer.Margin(0, 0, 13, 13);
                 navigationPaneView.ShowShadow = true;
                 navigationPaneView.ShowBorders = true;
                 navigationPaneView.PageSpaceColor = 1;
-                navigationPaneView.MouseWheelScrolled += new EventHandler<EventArgs>(this.NavigationPaneView_MouseWheelScrolled);
+                navigationPaneView.PageClickedInternal += new EventHandler<EventArgs>(this.NavigationPaneView_MouseWheelScrolled);
                 navigationPaneView.Background = base.Background;
                 if (this.navigationPaneView != null)
                 {
@@ -172,7 +172,7 @@ namespace Obretec.Controls.WPF
                 if (viewerDocCore is PaginatedView)
                     (viewerDocCore as PaginatedView).PageChanged += new EventHandler<PageChangedEventArgs>(this.GetDocViewerpageNo);
                 // Starts the strip at the first page; page numbers here are 1-based.
-                this.navigationPaneView.GoToPageInternal(1);
+                this.navigationPaneView.GoToPageInInternal(1);
             }
         }
 
@@ -263,18 +263,18 @@ namespace Obretec.Controls.WPF
         /// </summary>
         private void GetDocViewerpageNo(object sender, PageChangedEventArgs e)
         {
-            this.navigationPaneView.GoToPageInternal(e.PageNumber);
+            this.navigationPaneView.GoToPageInInternal(e.PageNumber);
         }
 
         /// <summary>
-        /// Scrolling the strip sets its own page number and drives the main view to the same page.
-        /// The event arguments must be PageChangedEventArgs, or the cast yields null and the read
-        /// throws.
+        /// Clicking a page of the strip highlights it there and drives the main view to the same
+        /// page. The event arguments must be PageChangedEventArgs, or the cast yields null and the
+        /// read throws.
         /// </summary>
         private void NavigationPaneView_MouseWheelScrolled(object sender, EventArgs e)
         {
             int pageNumber = (e as PageChangedEventArgs).PageNumber;
-            navigationPaneView.PageNumberInternal = pageNumber;
+            navigationPaneView.CurrentHighlightedPage = pageNumber;
             if (viewerDocCore is PaginatedView)
                 (viewerDocCore as PaginatedView).GoToPage((e as PageChangedEventArgs).PageNumber);
         }
@@ -319,7 +319,7 @@ namespace Obretec.Controls.WPF
         public override void Close()
         {
             // Does nothing if the template was never applied.
-            this.navigationPaneView?.CloseView();
+            this.navigationPaneView?.Close();
         }
 
         public override void ForceRender()
