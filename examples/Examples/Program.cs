@@ -17,8 +17,9 @@ namespace Examples
                 case "excelsum": return ExcelSumExample.Run(rest);
                 case "txt": return TxtReaderWriterExample.Run(rest);
                 case "ocr": return OcrExample.Run(rest);
+                case "overlay": return OverlayExample.Run(rest);
                 default:
-                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr> [arguments]");
+                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|overlay> [arguments]");
                     return 1;
             }
         }
