@@ -217,9 +217,6 @@ namespace WindowsFormsApplication1
                 foreach (string excelFile in openFileDialog1.FileNames)
                 {
                     this.lstbExcelSourceFiles.Items.Add(excelFile);
-                    // Selecting each new item raises SelectedIndexChanged, which loads that file
-                    // into the source preview, so the last chosen file ends up shown.
-                    this.lstbExcelSourceFiles.SelectedIndex = this.lstbExcelSourceFiles.Items.Count - 1;
 
                     Random rand = new Random();
 
@@ -231,6 +228,9 @@ namespace WindowsFormsApplication1
 
                     _dtExcelFiles.Rows.Add(dtrow);
 
+                    // Selecting each new item raises SelectedIndexChanged, which loads that file
+                    // into the source preview, so the last chosen file ends up shown.
+                    this.lstbExcelSourceFiles.SelectedIndex = this.lstbExcelSourceFiles.Items.Count - 1;
                 }
 
 
@@ -371,6 +371,8 @@ namespace WindowsFormsApplication1
             // returned true.
             System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(_SelectedExcelDestFile);
             info.UseShellExecute = true;
+            // Mono 6 no longer hands a document to xdg-open by itself (mono/mono#19836), so there xdg-open is named.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) { info.Arguments = "\"" + info.FileName + "\""; info.FileName = "xdg-open"; }
             System.Diagnostics.Process.Start(info);
 
             Cursor.Current = Cursors.Default;
@@ -383,6 +385,8 @@ namespace WindowsFormsApplication1
         {
             System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(_SelectedExcelDestFile);
             info.UseShellExecute = true;
+            // Mono 6 no longer hands a document to xdg-open by itself (mono/mono#19836), so there xdg-open is named.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) { info.Arguments = "\"" + info.FileName + "\""; info.FileName = "xdg-open"; }
 
             System.Diagnostics.Process.Start(info);
         }
