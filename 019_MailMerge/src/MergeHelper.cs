@@ -164,9 +164,9 @@ internal class MergeHelper
                             closed = true;
                             // The key is taken from between the markers, and the whole placeholder
                             // is then removed so the value can be inserted at openIndex.
-                            string key = sourceString.Substring(openIndex + 2, closeIndex - openIndex - 2);
+                            string key = sourceString.Substring(openIndex + 1, closeIndex - openIndex - 1);
                             startIndex = openIndex;
-                            sourceString = sourceString.Remove(openIndex, closeIndex - openIndex + 2);
+                            sourceString = sourceString.Remove(openIndex, closeIndex - openIndex + 1);
                             if (dataSourceFields.ContainsField(key))
                             {
                                 sourceString = sourceString.Insert(openIndex, dataSourceFields[key].ToString());

@@ -18,8 +18,9 @@ namespace Examples
                 case "txt": return TxtReaderWriterExample.Run(rest);
                 case "ocr": return OcrExample.Run(rest);
                 case "overlay": return OverlayExample.Run(rest);
+                case "mailmerge": return MailMergeExample.Run(rest);
                 default:
-                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|overlay> [arguments]");
+                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|overlay|mailmerge> [arguments]");
                     return 1;
             }
         }

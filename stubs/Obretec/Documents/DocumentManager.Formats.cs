@@ -24,7 +24,7 @@ namespace Obretec.Documents
             string start = Encoding.ASCII.GetString(head, 0, read);
             if (start.StartsWith("%PDF"))
                 return new PDF.PDF();
-            if (start.StartsWith("\x89PNG") || start.StartsWith("GIF8") || start.StartsWith("BM") || start.StartsWith("II*") || start.StartsWith("MM\0*")
+            if ((read >= 4 && head[0] == 0x89 && start.Substring(1, 3) == "PNG") || start.StartsWith("GIF8") || start.StartsWith("BM") || start.StartsWith("II*") || start.StartsWith("MM\0*")
                 || (read >= 3 && head[0] == 0xFF && head[1] == 0xD8 && head[2] == 0xFF))
                 return new ImageBase();
             if (start.StartsWith("PK"))

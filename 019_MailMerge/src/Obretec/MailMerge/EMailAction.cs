@@ -170,7 +170,7 @@ namespace Obretec.MailMerge
                     cancelSend = false;
                     Message m = message.CreateMergedMessage(mm, dataRow, dataRowIndex, out success);
 
-                    if (!success) // if message could not be created
+                    if (m == null) // if message could not be created (a NeedFieldMapping handler cancelled)
                     {
                         // The merged document is closed on early exits before anything is saved
                         // from it.
@@ -354,7 +354,7 @@ namespace Obretec.MailMerge
         /// The copy gets its own Message, settings and sender clones, but it subscribes the same
         /// handler delegates, so events on the copy reach the original subscribers.
         /// </summary>
-        internal override PostMergeAction clone()
+        internal override PostMergeAction Clone()
         {
             // Format and encoder values passed here are overwritten from this instance below.
             EMailAction clonedEmail = new EMailAction(DocumentFormatExtensions.docx,

@@ -24,7 +24,7 @@ namespace Obretec.MailMerge
 		{
 			get
 			{
-				return field;
+				return this.field;
 			}
 		}
 

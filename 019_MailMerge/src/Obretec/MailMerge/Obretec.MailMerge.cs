@@ -379,6 +379,7 @@ namespace Obretec.MailMerge
 			}
 			else if (eMailAction != null)
 			{
+				eMailAction.Error += OnMergeException;
 				MailMergeFields(eMailAction);
 			}
 
@@ -606,9 +607,10 @@ namespace Obretec.MailMerge
 							}
 						}
 						// With NoBreak the per-record call adds nothing and no combined output is
-						// produced. Otherwise the combined document is passed to the post-merge
-						// action once, after all records.
-						if (MergeInstanceBreakType != MergeInstanceBreakType.NoBreak)
+						// produced; with Document each record went out on its own. With Paragraph
+						// and Page the combined document is passed to the post-merge action once,
+						// after all records.
+						if (MergeInstanceBreakType == MergeInstanceBreakType.Paragraph || MergeInstanceBreakType == MergeInstanceBreakType.Page)
 						{
 							if (!DestroyMergeField(action, result, saveToIDocument, eMail, null, doc))
 								return;
@@ -700,7 +702,7 @@ namespace Obretec.MailMerge
 								}
 							}
 						}
-						if (MergeInstanceBreakType != MergeInstanceBreakType.NoBreak)
+						if (MergeInstanceBreakType == MergeInstanceBreakType.Paragraph || MergeInstanceBreakType == MergeInstanceBreakType.Page)
 						{
 							// values holds the last row's mapping, or null when every row was
 							// skipped. It is used only for output naming or e-mail of the combined
@@ -991,10 +993,8 @@ namespace Obretec.MailMerge
 				new ImmutableKeyToValueList() {readOnly = true};
 			foreach (ImmutableKeyToValueMap<string, object> fieldMapEntry in FieldMapping)
 			{
-				// The key is tested by field name, but the value is read by the mapped column
-				// name. If the two differ and the column name is absent, the indexer throws
-				// KeyNotFoundException.
-				if (dictionary.ContainsKey(fieldMapEntry.Key))
+				// Only mapping entries whose value names an existing key are kept, as for a row.
+				if (dictionary.ContainsKey(fieldMapEntry.Value.ToString()))
 					fieldValuePair.Add(fieldMapEntry.Key, dictionary[fieldMapEntry.Value.ToString()]);
 			}
 			return fieldValuePair;

@@ -57,6 +57,6 @@ namespace Obretec.MailMerge
 				this.encoderSettings = value;
 			}
 		}
-		internal abstract PostMergeAction __n5af0acca57065538ce20fc86();
+		internal abstract PostMergeAction Clone();
 	}
 }
