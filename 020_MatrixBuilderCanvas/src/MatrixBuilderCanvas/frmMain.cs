@@ -20,6 +20,7 @@ using OfficeOpenXml.Style;
 using System.Runtime.InteropServices;
 using DataView = System.Data.DataView;
 using Text = DocumentFormat.OpenXml.Wordprocessing.Text;
+using FontSize = DocumentFormat.OpenXml.Wordprocessing.FontSize;
 
 namespace MatrixBuilderCanvas
 {
@@ -1309,7 +1310,7 @@ namespace MatrixBuilderCanvas
                     destExcelPackage.Workbook.Properties.SetCustomPropertyValue("AssemblyName", "ExportToExcel");
                     destExcelPackage.Save();
                 }
-                System.Diagnostics.Process.Start(workbookPath);
+                DesktopFile.Open(workbookPath);
             }
             else
             {
@@ -1397,7 +1398,7 @@ namespace MatrixBuilderCanvas
                             runProperties.Italic = new Italic();
 
 
-                            runProperties.Color = new DocumentFormat.OpenXml.Wordprocessing.Color(){Val = getTextColorPerDocument(text1)};
+                            runProperties.Color = new DocumentFormat.OpenXml.Wordprocessing.Color(){Val = getTextColorPerDocument(text1).TrimStart('#')};
                             run.Append(runProperties);
                             Text txt = new Text(text4)
                             {
@@ -1413,7 +1414,7 @@ namespace MatrixBuilderCanvas
                     mainPart.Document.Save();
 
                 }
-                System.Diagnostics.Process.Start(workbookPath);
+                DesktopFile.Open(workbookPath);
 
             }
         }
@@ -1744,7 +1745,7 @@ namespace MatrixBuilderCanvas
                     dt.Clear();
                     dt.Reset();
                 }
-                System.Diagnostics.Process.Start(workbookPath);
+                DesktopFile.Open(workbookPath);
             }
         }
     /// <summary>
