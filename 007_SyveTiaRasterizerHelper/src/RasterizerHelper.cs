@@ -87,7 +87,7 @@ namespace SyveTia.RasterizerHelper
 					}
 				}
 
-				if (result == InstallResult.Succeeded)
+				if (result == InstallResult.Success)
 					log.WriteLine("Result: the \"SyveTia Rasterizer\" printer is installed (exit code 0).");
 				else
 					log.WriteLine("Result: the \"SyveTia Rasterizer\" printer is NOT installed (exit code {0}: {1}).", (int)result, result);
