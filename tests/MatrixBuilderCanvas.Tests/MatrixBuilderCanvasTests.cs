@@ -31,7 +31,7 @@ namespace MatrixBuilderCanvas.Tests
         static MatrixBuilderCanvasTests()
         {
             string bin = Path.GetDirectoryName(OpenLog);
-            string script = Path.Combine(bin, "mbc-bin", "xdg-open");
+            string script = Path.Combine(bin, Path.GetFileNameWithoutExtension(OpenLog), "xdg-open");
             Directory.CreateDirectory(Path.GetDirectoryName(script));
             File.WriteAllText(script, "#!/bin/sh\necho \"$1\" >> '" + OpenLog + "'\n");
             System.Diagnostics.Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
