@@ -23,7 +23,7 @@ internal class DocDocumentLoader : DocumentLoaderBase
 		m_Document = new DOC();
 	}
 
-	public override void __nb50c70715eb4c08cb9cacfe3()
+	public override void SubscribeEventHandlers()
 	{
 		// Removing before adding keeps each handler attached once even if this runs more than
 		// once.
@@ -92,14 +92,14 @@ internal class DocDocumentLoader : DocumentLoaderBase
 
             // The converted pgNum is passed directly here, whereas the docx loader uses
             // image.pageNumber.
-            Host.__n7251274eafa01bbf49e54d46(DocumentId, RevisionNumber, (pgNum),
+            Host.RenderPageToBitmap(DocumentId, RevisionNumber, (pgNum),
                                             image.image, image.width, image.height);
 
             //We are creating page image for thumbnail
             image = RenderPageImage(page, pgNum,
                                     renderingSize, 20, false);
 
-            Host.__nff8c0dca41cfb35f2bafe21d(DocumentId, RevisionNumber,
+            Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
                                             (pgNum), image.image, image.width, image.height);
 
             //Process text for all versions

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
+using Rectangle = System.Drawing.Rectangle;
 using Obretec.Documents;
 using Obretec.Controls.ASP;
 using Obretec.Core;
@@ -81,6 +82,14 @@ internal class DocumentCache2 : IDocumentViewerService
     #endregion
 
     #region IDocumentViewerService Members
+
+    // Members that this class holds under other names.
+    DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences2; } }
+    string IDocumentViewerService.ViewerSessionId { get { return FileName; } set { FileName = value; } }
+    string IDocumentViewerService.GetDocumentUrl(string base64Data) { return initializeAppusingBase64String(base64Data); }
+    string IDocumentViewerService.GetPageFormField(string docID, int pageNo, string userPassword, int selectionPageNo) { return GetPageAnnots(docID, pageNo, userPassword, selectionPageNo); }
+    void IDocumentViewerService.RenderPageToBitmap(string docID, int pageNo, int selectionPageNo, Bitmap image, float width, float height) { processAndWriteDocumentPageImage(docID, pageNo, selectionPageNo, image, width, height); }
+    void IDocumentViewerService.DrawBitmapOnPage(string docID, int pageNo, int selectionPageNo, Bitmap image, float width, float height) { processAndWriteThumbImage(docID, pageNo, selectionPageNo, image, width, height); }
 
 
     /// <summary>

@@ -58,26 +58,26 @@ internal class DocumentFacade : IDocumentService
         if (ConfigurationManager.AppSettings[ViewerConstants.pathModeKey] != null)
         {
             AppConfigurationSettings.PathMode =
-                ConfigurationManager.AppSettings[ViewerConstants.pathModeKey].ToLower();
+                ConfigurationManager.AppSettings[ViewerConstants.pathModeKey];
 
         }
         // This default root is overwritten below when PathMode is absolute or relative; any other
         // mode keeps it.
         if (System.Web.HttpContext.Current.Server != null)
         {
-            AppConfigurationSettings.DocumentRootDir = System.Web.HttpContext.Current.Server.MapPath("~") + AppConfigurationSettings.DiskPath + "\\";
+            AppConfigurationSettings.DocumentRootDir = System.Web.HttpContext.Current.Server.MapPath("~") + AppConfigurationSettings.DiskPath + "/";
         }
 
-        // Absolute mode uses DiskPath as is, so a DiskPath of D:\cache gives D:\cache\ as the
+        // Absolute mode uses DiskPath as is, so a DiskPath of /srv/cache gives /srv/cache/ as the
         // root.
         if (AppConfigurationSettings.PathMode == ViewerConstants.absolutePathMode)
         {
-            AppConfigurationSettings.DocumentRootDir = AppConfigurationSettings.DiskPath + "\\";
+            AppConfigurationSettings.DocumentRootDir = AppConfigurationSettings.DiskPath + "/";
         }
         else if (AppConfigurationSettings.PathMode == ViewerConstants.relativePathMode) {
             // Relative mode adds a separator between the app root and DiskPath, unlike the default
             // above.
-            AppConfigurationSettings.DocumentRootDir = System.Web.HttpContext.Current.Server.MapPath("~") + "\\" + AppConfigurationSettings.DiskPath + "\\";
+            AppConfigurationSettings.DocumentRootDir = System.Web.HttpContext.Current.Server.MapPath("~") + "/" + AppConfigurationSettings.DiskPath + "/";
         }
 	}
 
@@ -111,12 +111,12 @@ internal class DocumentFacade : IDocumentService
 		return Engine.GetSerializedInfo(documentId);
     }
 
-    public string GetDocumentDetails(string documentId)
+    public string UploadFromData(string documentId)
     {
-		return Engine.__nbc07fdc0d074166add6118ab(documentId);
+		return Engine.GetDocumentUrl(documentId);
     }
 
-	public string GetThumbnailUrl(string documentId)
+	public string UploadFromUrl(string documentId)
     {
 		return Engine.GetThumbnailUrl(documentId);
     }
@@ -384,7 +384,7 @@ internal class DocumentFacade : IDocumentService
 
     public string GetPageXml(string documentId, int revisionNumber, string userName, int pageNumber)
     {
-		return Engine.__nc52c5cb159fd21bc7eede5ba(documentId, revisionNumber, userName, pageNumber);
+		return Engine.GetPageFormField(documentId, revisionNumber, userName, pageNumber);
     }
     
     public DocumentInfoResponse GetDocumentInfoDetailed(string documentId, int revisionNumber, string userName)
@@ -425,7 +425,7 @@ internal class DocumentFacade : IDocumentService
 			userName, purpose);
     }
 
-	public DownloadDocumentInfo GetDownloadInfo(string documentId, int revisionNumber,
+	public DownloadDocumentInfo GetDownloadInfoAs(string documentId, int revisionNumber,
 												string userName, string purpose, string domain)
 	{
 		return Engine.PrepareDownload(documentId, revisionNumber,
@@ -443,6 +443,21 @@ internal class DocumentFacade : IDocumentService
     {
 		return Engine.GetPageUrls(documentid, revisionNumber);
     }
+
+	/// <summary>
+	/// Closes the document's first revision in the engine (as GetPageUrls does) and answers its
+	/// first link, or null when the engine answers none.
+	/// </summary>
+	public string CloseDocument(string documentId)
+	{
+		return DeleteDocument(documentId, 1);
+	}
+
+	public string DeleteDocument(string documentId, int revisionNumber)
+	{
+		string[] urls = Engine.GetPageUrls(documentId, revisionNumber);
+		return urls == null ? null : urls[0];
+	}
 
     /// <summary>
     /// userName is accepted but not passed to the engine.

@@ -64,7 +64,7 @@ class DocumentLoader
                             documentTypes.Add(type as Type);
                     }
 
-                    MethodInfo formats = type.GetMethod("GetSupportedExtensions", BindingFlags.Static | BindingFlags.Public);
+                    MethodInfo formats = type.GetMethod("SupportedFormats", BindingFlags.Static | BindingFlags.Public);
                     if (formats != null)
                     {
                         foreach (var item in formats.Invoke(null, null) as List<string>)
@@ -173,7 +173,7 @@ class DocumentLoader
     }
 
     /// <summary>
-    /// postInit is not read; PostInit always runs on a successful instance.
+    /// postInit is not read; SubscribeEventHandlers always runs on a successful instance.
     /// </summary>
     public DocumentLoaderBase CreateConverter(Type readerType, bool postInit = true)
     {
@@ -192,7 +192,7 @@ class DocumentLoader
 
         if (newInstance != null)
         {
-            newInstance.PostInit();
+            newInstance.SubscribeEventHandlers();
         }
 
         return newInstance;

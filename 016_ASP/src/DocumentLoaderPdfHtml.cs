@@ -69,11 +69,11 @@ internal class DocumentLoaderPdfHtml : DocumentLoaderBase
 
         PageRenderingArgs args = RenderPageImage(page, pageEventNumber, pageSize,
             Host.ViewerPreferences.Rendering.ViewingDPI, false);
-        Host.SetViewPageBitmaps(DocumentId, RevisionNumber,
+        Host.RenderPageToBitmap(DocumentId, RevisionNumber,
             pageEventNumber, args.image, args.width, args.height);
 
         args = RenderPageImage(page, pageEventNumber, pageSize, 20f, false);
-        Host.SetThumbnails(DocumentId, RevisionNumber,
+        Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
                 pageEventNumber, args.image, args.width, args.height);
 
         PageTextResponse pageTextResponse = GetPageText(html, e.PageNumber);

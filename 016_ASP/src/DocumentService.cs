@@ -72,6 +72,13 @@ internal class DocumentService : IDocumentViewerService
 
   public string DefaultFileName { get; set; }
 
+  // IDocumentViewerService members that this class holds under other names.
+  DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences3; } }
+  string IDocumentViewerService.ViewerSessionId { get { return DefaultFileName; } set { DefaultFileName = value; } }
+  string IDocumentViewerService.GetDocumentUrl(string base64Data) { return LoadDocumentFromBase64(base64Data); }
+  string IDocumentViewerService.GetPageFormField(string uri, int pagenumber, string accessKey, int requestedPage) { return GetPageAnnotations(uri, pagenumber, accessKey, requestedPage); }
+  void IDocumentViewerService.DrawBitmapOnPage(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY) { RenderPageToBitmapCropped(uri, pagenumber, pageNumber, bitmap, scaleX, scaleY); }
+
   /// <summary>
   /// Method to open document with the document uri.
   /// </summary>
@@ -118,7 +125,7 @@ internal class DocumentService : IDocumentViewerService
   /// <returns>Unique key to get document.</returns>
   public string GetSerializedInfo(string filePath)
   {
-    string basePath = HttpContext.Current.Server.MapPath("ContentStream\\");
+    string basePath = HttpContext.Current.Server.MapPath("ContentStream/");
     string path = Path.GetFullPath(basePath + filePath);
     string root = Path.GetFullPath(basePath);
     if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
@@ -482,7 +489,7 @@ internal class DocumentService : IDocumentViewerService
     if (HttpContext.Current.Cache[uri] != null)
     {
       DocumentContext context = (DocumentContext)HttpContext.Current.Cache[uri];
-      if (context.DocumentId != "")
+      if (!string.IsNullOrEmpty(context.DocumentId))
       {
         System.IO.FileInfo sourceFile = new System.IO.FileInfo(context.DocumentId);
         urls[1] = sourceFile.Name;

@@ -42,7 +42,7 @@ internal class DocxDocumentLoader : DocumentLoaderBase
         Host.UpdateDocumentInfo(DocumentId, RevisionNumber, docInfo);
     }
 
-    public override void __nb50c70715eb4c08cb9cacfe3()
+    public override void SubscribeEventHandlers()
     {
         // Removing before adding keeps each handler attached once even if this runs more than
         // once.
@@ -91,7 +91,7 @@ internal class DocxDocumentLoader : DocumentLoaderBase
                                         renderingSize,
                                         Host.ViewerPreferences.Rendering.ViewingDPI, false);
 
-            Host.__n7251274eafa01bbf49e54d46(
+            Host.RenderPageToBitmap(
 				DocumentId, RevisionNumber, image.pageNumber, image.image, image.width,
                                             image.height);
 
@@ -101,7 +101,7 @@ internal class DocxDocumentLoader : DocumentLoaderBase
                                     renderingSize, 20, false);
 
 
-            Host.__nff8c0dca41cfb35f2bafe21d(DocumentId, RevisionNumber, 
+            Host.DrawBitmapOnPage(DocumentId, RevisionNumber, 
 				image.pageNumber, image.image, image.width, image.height);
 
 			// The 1-based number is passed, since getPageText subtracts one itself.

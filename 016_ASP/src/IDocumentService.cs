@@ -14,8 +14,12 @@ internal interface IDocumentService
     /// </summary>
     string UploadFromStream(Stream stream, string fileName = "", string password = "");
     string UploadFromPath(string filePath, string password = "");
+    /// <summary>Uploads the document that the server downloads from the URL.</summary>
+    string UploadFromUrl(string url);
+    /// <summary>Uploads the document whose bytes the Base64 string holds.</summary>
+    string UploadFromData(string base64Data);
     string CloseDocument(string documentId);
-    string DeleteDocument(string documentId);
+    string DeleteDocument(string documentId, int revision);
     string ConvertDocument(string documentId);
     Obretec.Controls.ASP.DocumentInfoResponse GetDocumentInfo(string documentId, int revision, string sessionKey);
     /// <summary>

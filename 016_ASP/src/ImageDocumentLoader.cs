@@ -83,13 +83,13 @@ internal class ImageDocumentLoader : DocumentLoaderBase
            PageSize, Host.ViewerPreferences.Rendering.ViewingDPI, false);
 
 
-        Host.SetViewPageBitmaps(DocumentId, RevisionNumber, renderEventNumber + 1,
+        Host.RenderPageToBitmap(DocumentId, RevisionNumber, renderEventNumber + 1,
            args1.image, args1.width, args1.height);
 
         args1 = RenderPageImage(page, pageEventNumber, PageSize,
             20f, false);
 
-        Host.SetThumbnails(DocumentId, RevisionNumber,
+        Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
                    renderEventNumber + 1, args1.image, args1.width, args1.height);
 
 

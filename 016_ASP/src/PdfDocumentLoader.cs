@@ -201,11 +201,11 @@ internal class PdfDocumentLoader : DocumentLoaderBase
                 Size pageSize = this.GetSize(page);
                 PageRenderingArgs args = RenderPageImage(page, pageEventNumber, pageSize,
                                 Host.ViewerPreferences.Rendering.ViewingDPI, false);
-                Host.SetViewPageBitmaps(DocumentId, RevisionNumber,
+                Host.RenderPageToBitmap(DocumentId, RevisionNumber,
                     args.pageNumber, args.image, args.width, args.height);
                 args = RenderPageImage(page, pageEventNumber, pageSize,
                             20f, true);
-                Host.SetThumbnails(DocumentId, RevisionNumber,
+                Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
                     args.pageNumber, args.image, args.width, args.height);
 
 

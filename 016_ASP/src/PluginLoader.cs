@@ -20,11 +20,11 @@ internal class PluginLoader {
                 Where(t => currentType.IsAssignableFrom(t));
 
             foreach (var type in types) {
-                // Only a public static GetImplementorKey with no parameters is used; a type
-                // without one is skipped.
-                var method = type.GetMethod("GetImplementorKey",
+                // Only a public static Name with no parameters is used; a type without one is
+                // skipped. The configured key is compared without regard to case.
+                var method = type.GetMethod("Name",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
-                if (method != null && (string)method.Invoke(null, null) == attachName) {
+                if (method != null && string.Equals((string)method.Invoke(null, null), attachName, StringComparison.OrdinalIgnoreCase)) {
                     // The first matching type wins; it needs a public parameterless constructor,
                     // otherwise the search throws and is logged.
                     handler = Activator.CreateInstance(type) as IDocumentViewerService;

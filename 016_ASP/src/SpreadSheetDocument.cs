@@ -91,10 +91,10 @@ internal class OdsConverter : DocumentLoaderBase
                                                  false);
         // The viewing image must be stored before the thumbnail render, because args is reassigned
         // by each later render.
-        Host.SetPageInfo(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.RenderPageToBitmap(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
         // thumbnail rendering
         args = RenderPageImage(spreadSheetPage, x, size, 20, false);
-        Host.SetThumbnailPageInfo(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
 
         // generate page image for printing
         args = RenderPageImage(spreadSheetPage, x, size,
@@ -214,10 +214,10 @@ internal class XlsConverter : DocumentLoaderBase
         PageRenderingArgs args = RenderPageImage(spreadSheetPage, x, size,
                                                  Host.ViewerPreferences.Rendering.ViewingDPI,
                                                  false);
-        Host.SetPageInfo(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.RenderPageToBitmap(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
         // thumbnail rendering
         args = RenderPageImage(spreadSheetPage, x, size, 20, false);
-        Host.SetThumbnailPageInfo(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
 
         // generate page image for printing
         args = RenderPageImage(spreadSheetPage, x, size,
@@ -329,10 +329,10 @@ internal class XlsxConverter : DocumentLoaderBase
         PageRenderingArgs args = RenderPageImage(spreadSheetPage, x, size,
                                                  Host.ViewerPreferences.Rendering.ViewingDPI,
                                                  false);
-        Host.SetPageInfo(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.RenderPageToBitmap(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
         // thumbnail rendering
         args = RenderPageImage(spreadSheetPage, x, size, 20, false);
-        Host.SetThumbnailPageInfo(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
 
         // generate page image for printing
         args = RenderPageImage(spreadSheetPage, x, size,

@@ -79,11 +79,11 @@ internal class TxtConverter : DocumentLoaderBase
 
         args = RenderPageImage(iPage, x, pageSize, Host.ViewerPreferences.Rendering.ViewingDPI, false);
 
-        Host.SetPageInfo(txId, whm, args.pageNumber, args.image, args.width, args.height);
+        Host.RenderPageToBitmap(txId, whm, args.pageNumber, args.image, args.width, args.height);
 
         args = RenderPageImage(iPage, x, pageSize, 20, false);
 
-        Host.SetThumbnailPageInfo(txId, whm, args.pageNumber, args.image, args.width, args.height);
+        Host.DrawBitmapOnPage(txId, whm, args.pageNumber, args.image, args.width, args.height);
 
         // PageTextTask expects a 1-based page and subtracts 1 itself, so x + 1 here maps back to
         // index x.

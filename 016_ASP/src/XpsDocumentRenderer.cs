@@ -51,10 +51,10 @@ internal class XpsDocumentRenderer : DocumentLoaderBase
         };
         PageRenderingArgs preThumb;
         preThumb = RenderPageImage(page, e.PageNumber, psz, Host.ViewerPreferences.Rendering.ViewingDPI, false);
-        Host.HandlePagePostThumbnailRendering(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
+        Host.RenderPageToBitmap(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
 
         preThumb = RenderPageImage(page, e.PageNumber, psz, 20f, false);
-        Host.HandlePagePostPreviewRendering(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
+        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
 
         PageTextResponse pageText = GetPageText(pdfXPS, e.PageNumber);
         Host.StorePageText(DocumentId, RevisionNumber, e.PageNumber, pageText);

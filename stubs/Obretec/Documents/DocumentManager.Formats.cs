@@ -18,7 +18,10 @@ namespace Obretec.Documents
 {
     public static partial class DocumentManager
     {
-        /// <summary>The document class for the file's bytes; null for Word files, which LoadDocument reads itself.</summary>
+        /// <summary>
+        /// The document class for the file's bytes; null for Word files, which LoadDocument reads
+        /// itself, and for other binary files, which it does not read.
+        /// </summary>
         private static DocumentBase NewDocument(byte[] head, int read, Stream data)
         {
             string start = Encoding.ASCII.GetString(head, 0, read);
@@ -51,7 +54,10 @@ namespace Obretec.Documents
             }
             if (read == 8 && head[0] == 0xD0 && head[1] == 0xCF)
                 return Encoding.Unicode.GetString(((MemoryStream)data).ToArray()).Contains("Workbook") ? new XLS() : null;
-            string text = new StreamReader(new MemoryStream(((MemoryStream)data).ToArray())).ReadToEnd();
+            byte[] bytes = ((MemoryStream)data).ToArray();
+            if (bytes.Take(512).Contains((byte)0))
+                return null;
+            string text = new StreamReader(new MemoryStream(bytes)).ReadToEnd();
             if (text.TrimStart().StartsWith("<!DOCTYPE html", StringComparison.OrdinalIgnoreCase) || text.TrimStart().StartsWith("<html", StringComparison.OrdinalIgnoreCase))
                 return new HTML();
             return new TXT();

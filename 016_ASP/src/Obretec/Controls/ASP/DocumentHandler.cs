@@ -670,7 +670,7 @@ namespace Obretec.Controls.ASP
             }
             context.Response.Clear();
             context.Response.ClearHeaders();
-            DownloadDocumentInfo downloadDocumentInfo = _coreInstance.GetDownloadInfoWithOptions(GetId, Index, Password, urlData, userAccount);
+            DownloadDocumentInfo downloadDocumentInfo = _coreInstance.GetDownloadInfoAs(GetId, Index, Password, urlData, userAccount);
             if (downloadDocumentInfo != null)
             {
                 downloadDocumentInfo.documentStream.Position = 0;
@@ -692,7 +692,7 @@ namespace Obretec.Controls.ASP
             }
             context.Response.Clear();
             context.Response.ClearHeaders();
-            string[] links = _coreInstance.GetDocumentLinks(GetId, PageNo);
+            string[] links = _coreInstance.GetPageUrls(GetId, PageNo);
             context.Response.ContentType = "application/json";
             string url = context.Request.Url.AbsoluteUri.Replace("links", "");
             links[0] = url;
@@ -843,7 +843,7 @@ namespace Obretec.Controls.ASP
 
             if (System.Configuration.ConfigurationManager.AppSettings[ViewerConstants.pathModeKey] != null)
             {
-                AppConfigurationSettings.PathMode = System.Configuration.ConfigurationManager.AppSettings[ViewerConstants.pathModeKey].ToLower();
+                AppConfigurationSettings.PathMode = System.Configuration.ConfigurationManager.AppSettings[ViewerConstants.pathModeKey];
             }
 
             AppConfigurationSettings.DocumentRootDir = System.Web.HttpContext.Current.Server.MapPath("~") +

@@ -112,7 +112,7 @@ internal class AnnotSynchronizer
             }
             // The second pass runs after the new notes are added, so it sees them too and they get
             // the same edit treatment as existing ones.
-            ArrayList allAnnotations = inDoc.GetAllAnnotations(16696);
+            ArrayList allAnnotations = inDoc.GetAllAnnotations(StringTable.amh(16696));
             foreach (object objAnnot in allAnnotations)
             {
                 PDFMarkupAnnot drMarkupAnnot = objAnnot as PDFMarkupAnnot;

@@ -26,7 +26,7 @@ namespace Obretec.Controls.ASP
 
                         foreach (dynamic type in types)
                         {
-                            if (type.IsClass && type.BaseType != typeof(DocumentLoaderBase).Name)
+                            if (type.IsClass && type.BaseType.Name != typeof(DocumentLoaderBase).Name)
                             {
                                 handlerType = type;
                                 break;

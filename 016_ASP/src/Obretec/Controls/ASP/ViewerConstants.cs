@@ -45,5 +45,26 @@ namespace Obretec.Controls.ASP
         public static string DocumentReadyExtension = ".Document.Ready";
         public static string DocumentErrorExtension = ".Document.Error";
         public static string ViewerSettingsExtension = ".ViewerSettings";
+
+        /// <summary>The query key that carries the document's (encrypted) password.</summary>
+        public static string PasswordKey = "password";
+        public static string errorWhileProcessingReadyPage = "Error while processing ready page ";
+
+        /// <summary>
+        /// Download file extensions, as documents report them (with the dot); the download answer's
+        /// content type is chosen by them. imageConvertType stands for any image format.
+        /// </summary>
+        public const string pdfImageType = ".pdf";
+        public const string docxImageType = ".docx";
+        public const string docImageType = ".doc";
+        public const string tiffImageType = ".tiff";
+        public const string gifImageType = ".gif";
+        public const string jpegImageType = ".jpeg";
+        public const string bmpImageType = ".bmp";
+        public const string pngImageType = ".png";
+        public const string macpaintImageType = ".mpnt";
+        public const string base64ImageType = ".base64";
+        public const string rtfImageType = ".rtf";
+        public const string imageConvertType = "image";
     }
 }
