@@ -17,10 +17,11 @@ namespace Examples
                 case "excelsum": return ExcelSumExample.Run(rest);
                 case "txt": return TxtReaderWriterExample.Run(rest);
                 case "ocr": return OcrExample.Run(rest);
-                case "overlay": return OverlayExample.Run(rest);
                 case "mailmerge": return MailMergeExample.Run(rest);
+                case "overlay": return OverlayExample.Run(rest);
+                case "helperadapter": return HelperAdapterExample.Run(rest);
                 default:
-                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|overlay|mailmerge> [arguments]");
+                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|mailmerge|overlay|helperadapter> [arguments]");
                     return 1;
             }
         }

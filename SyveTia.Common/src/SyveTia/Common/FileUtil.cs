@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 namespace SyveTia.Common
@@ -13,6 +14,21 @@ namespace SyveTia.Common
 		public static string GetDirectoryName(string path)
 		{
 			return Path.GetDirectoryName(path);
+		}
+
+		/// <summary>
+		/// Deletes the folder, with its contents when recursive; when throwOnError is false a
+		/// folder that cannot be deleted is left as it is.
+		/// </summary>
+		public static void DeleteDirectory(string path, bool recursive, bool throwOnError)
+		{
+			try
+			{
+				Directory.Delete(LongPathIO.ToLongPath(path), recursive);
+			}
+			catch (Exception) when (!throwOnError)
+			{
+			}
 		}
 	}
 }

@@ -17,6 +17,32 @@ namespace SyveTia.Common
 			return File.Exists(ToLongPath(path));
 		}
 
+		public static bool DirectoryExists(string path)
+		{
+			return Directory.Exists(ToLongPath(path));
+		}
+
+		public static void CreateDirectory(string path)
+		{
+			Directory.CreateDirectory(ToLongPath(path));
+		}
+
+		/// <summary>
+		/// Deletes the file; a file that is not there is no error, as with File.Delete.
+		/// </summary>
+		public static void DeleteFile(string path)
+		{
+			File.Delete(ToLongPath(path));
+		}
+
+		/// <summary>
+		/// The full paths of the folder's subfolders.
+		/// </summary>
+		public static string[] GetDirectories(string path)
+		{
+			return Directory.GetDirectories(ToLongPath(path));
+		}
+
 		/// <summary>
 		/// A full Windows path of MAX_PATH characters or more gets the \\?\ (or \\?\UNC\) prefix;
 		/// any other path is returned as it is.
