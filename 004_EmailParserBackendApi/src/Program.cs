@@ -1,6 +1,5 @@
 using EmailParserBackendApi.Api;
 using EmailParserBackendApi.InternalServices;
-using EmailParserBackendApi.Timers;
 using MailBee;
 using System;
 using System.Collections.Generic;
@@ -58,7 +57,16 @@ namespace EmailParserBackendApi
             {
                 MailBee.Global.LicenseKey = Helpers.unlock_key;
                 // Handle Ctrl-C and other signals
-                _ = SetConsoleCtrlHandler(new SetConsoleCtrlEventHandler(SignalHandler), true);
+                try
+                {
+                    _ = SetConsoleCtrlHandler(new SetConsoleCtrlEventHandler(SignalHandler), true);
+                }
+                catch (Exception ex)
+                {
+                    // Kernel32 exists on Windows only; elsewhere the process goes on without the
+                    // handler, as it does when the parent process can't be found.
+                    _ = OutputHandler.SendMessage("Error when setting the console handler: " + ex.Message, OutputHandler.MessageType.debug);
+                }
 
                 // Set exit flag when parent process exits
                 try
@@ -105,7 +113,9 @@ namespace EmailParserBackendApi
                 tasks_to_wait_for_exit_flag.Add(BeginCheckForTooHighMemoryUse());
                 // The pipe host is opened after the background tasks have started, so requests
                 // never arrive before the queue, check and save loops are running.
-                service_host = CreateNamedPipeHost(service_implementation);
+                // Mono's WCF has no server side for named pipes, so the endpoint may come from the
+                // config file instead.
+                service_host = CreateHostFromConfig(service_implementation) ?? CreateNamedPipeHost(service_implementation);
 
                 // Wait until shutdown flag
                 exit_process_flag.WaitOne();
@@ -423,6 +433,27 @@ namespace EmailParserBackendApi
             });
         }
 
+
+        /// <summary>
+        /// The host with the endpoints of the program's config file (system.serviceModel/services),
+        /// opened; null when the config sets none.
+        /// </summary>
+        private static ServiceHost CreateHostFromConfig(Service service_implementation)
+        {
+            ServiceHost servicehost = new ServiceHost(service_implementation);
+            if (servicehost.Description.Endpoints.Count == 0)
+                return null;
+            // Mono's Open leaves an ambient transaction on the thread that calls it, which would
+            // stop that thread from opening database connections later; so a thread of its own
+            // opens the host.
+            Exception open_error = null;
+            var opening_thread = new Thread(() => { try { servicehost.Open(); } catch (Exception ex) { open_error = ex; } });
+            opening_thread.Start();
+            opening_thread.Join();
+            if (open_error != null)
+                throw open_error;
+            return servicehost;
+        }
 
         /// <summary>
         /// Passing an instance makes the host serve that single object, which WCF only accepts if

@@ -6,7 +6,6 @@ using EmailParserFrontendApp.ApiClient.Model.Parsers;
 using EmailParserFrontendApp.ApiClient.Model.Sources;
 using EmailParserFrontendApp.InternalServices;
 using EmailParserFrontendApp.MacrosAndSettings;
-using EmailParserFrontendApp.WindowsNonUI.ControlClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -435,10 +434,10 @@ namespace EmailParserFrontendApp
                         defaultFields.Add(Macros.EMAIL_ALL_ATTACHMENTS_SEMICOLON_SEPARATED_1);
                         defaultFields.Add(Macros.EMAIL_FIRST_ATTACHMENT_1);
                         defaultFields.Add(Macros.EMAIL_ALL_BCC_ADDRESSES_COMMA_SEPARATED_1);
-                        List<string> fieldsOfParser = existingFields.Where(f => (f.belongs_to_the_parser_id == parser_id)).Select(f => f.field_from).ToList();
+                        List<string> fieldsOfParser = existingFields.Where(f => (f.belongs_to_the_parser_id == parser_id)).Select(f => f.get_field_from).ToList();
                         // Intersect keeps the order of defaultFields and drops duplicates,
                         // comparing strings exactly and case-sensitively. If the parser's
-                        // field_from values are SENDER_DOMAIN, X and SENDER_DOMAIN, the result is
+                        // get_field_from values are SENDER_DOMAIN, X and SENDER_DOMAIN, the result is
                         // just SENDER_DOMAIN.
                         return defaultFields.Intersect(fieldsOfParser).ToList();
                     }

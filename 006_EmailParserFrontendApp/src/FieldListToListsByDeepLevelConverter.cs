@@ -63,7 +63,7 @@ namespace EmailParserFrontendApp {
 
         /// <summary>
         /// Returns the chain of parents from the nearest up to the root, found by matching
-        /// field_from against name.
+        /// get_field_from against name.
         /// </summary>
         public List<Field> GetAscendants(Field f, List<Field> full_field_list) {
             List<Field> ascendants = new List<Field>();
@@ -74,7 +74,7 @@ namespace EmailParserFrontendApp {
         public void AddAscendantsToList(Field f, List<Field> ascendants, List<Field> full_field_list) {
             // Only the first field with a matching name counts as the parent, and a field with
             // none ends the chain.
-            Field father = full_field_list.FirstOrDefault(x => x.name.Equals(f.field_from));
+            Field father = full_field_list.FirstOrDefault(x => x.name.Equals(f.get_field_from));
             if (father != null) {
                 ascendants.Add(father);
                 AddAscendantsToList(father, ascendants, full_field_list);

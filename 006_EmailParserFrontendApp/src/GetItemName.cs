@@ -1,4 +1,4 @@
-using EmailParserFrontendApp.ApiClient;
+using Model = EmailParserFrontendApp.ApiClient.Model;
 using System;
 using System.Windows.Data;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Data;
 using System.Globalization;
-using EmailParserFrontendApp.ApiClient.Model.Email;
+using static EmailParserFrontendApp.ApiClient.Model.Email;
 
 namespace EmailParserFrontendApp {
     /// <summary>

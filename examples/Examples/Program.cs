@@ -20,8 +20,9 @@ namespace Examples
                 case "mailmerge": return MailMergeExample.Run(rest);
                 case "overlay": return OverlayExample.Run(rest);
                 case "helperadapter": return HelperAdapterExample.Run(rest);
+                case "emailparser": return EmailParserClientExample.Run(rest);
                 default:
-                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|mailmerge|overlay|helperadapter> [arguments]");
+                    Console.WriteLine("Usage: Examples.exe <attributes|excelsum|txt|ocr|mailmerge|overlay|helperadapter|emailparser> [arguments]");
                     return 1;
             }
         }

@@ -193,8 +193,8 @@ namespace EmailParserBackendApi.InternalServices
         {
             try
             {
-                var reception_date = email.fields.GetValue("header_received_datetime");
-                var from_address = email.fields.GetValue("header_from");
+                var reception_date = email.fields.GetValue(Global_Constants.FIELD_NAME_SENT_DATE);
+                var from_address = email.fields.GetValue(Global_Constants.FIELD_NAME_FROM);
                 var from_email = new EmailAddress();
                 from_email.AsString = from_address;
                 string reception_date_str;

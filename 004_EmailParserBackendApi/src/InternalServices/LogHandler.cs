@@ -228,6 +228,7 @@ namespace EmailParserBackendApi.InternalServices
         {
             try
             {
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(log_path));
                 if (System.IO.File.Exists(log_path))
                 {
                     stream_writer = new System.IO.StreamWriter(log_path, true);
@@ -531,6 +532,15 @@ namespace EmailParserBackendApi.InternalServices
         public static bool IsLogSnapshotValid(int log_snapshot_id)
         {
             return snapshot_list.Exists(x => x.Item1 == log_snapshot_id);
+        }
+
+        /// <summary>
+        /// Writes what the log holds in memory to its file, so that the output of an email just
+        /// processed is on disk.
+        /// </summary>
+        public static void FlushBuffer()
+        {
+            FlushLogSilent();
         }
 
         /// <summary>

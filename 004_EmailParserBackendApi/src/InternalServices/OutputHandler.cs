@@ -1,4 +1,4 @@
-using EmailParserBackendApi.Model;
+﻿using EmailParserBackendApi.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,10 +33,23 @@ namespace EmailParserBackendApi.InternalServices
         }
 
         // returns history_id for that message
-        public static ulong SendMessage(string msg, MessageType message_type = MessageType.general, FieldValueList field_value_list = null, string[][] value_table = null, Email email_to_show = null, int related_item_id = -1, string related_item_name = "", bool msg_is_already_html_encoded = false)
+        // The named parameters after msg_is_already_html_encoded are the other names callers give
+        // the field list (fields), the value table (pvExtractedData), the email (email, email_being_processed,
+        // email_processing, email_processing_state_snapshot), the item id (item_id) and the item
+        // name (extra_info, item_name, message). do_bump marks a message the user should notice;
+        // the output list keeps no such mark.
+        public static ulong SendMessage(string msg, MessageType message_type = MessageType.general, FieldValueList field_value_list = null, string[][] value_table = null, Email email_to_show = null, int related_item_id = -1, string related_item_name = "", bool msg_is_already_html_encoded = false,
+            FieldValueList fields = null, string[][] pvExtractedData = null, Email email = null, Email email_being_processed = null, Email email_processing = null, Email email_processing_state_snapshot = null,
+            int item_id = -1, string extra_info = "", string item_name = "", string message = "", bool do_bump = false)
         {
             try
             {
+                field_value_list = field_value_list ?? fields;
+                value_table = value_table ?? pvExtractedData;
+                email_to_show = email_to_show ?? email ?? email_being_processed ?? email_processing ?? email_processing_state_snapshot;
+                if (related_item_id == -1) related_item_id = item_id;
+                if (related_item_name.Length == 0) related_item_name = extra_info + item_name + message;
+
                 if (msg == null) msg = "";
 
                 // One lock covers formatting, storing and logging, so history ids and log order
@@ -238,7 +251,7 @@ namespace EmailParserBackendApi.InternalServices
 
                 // Built once per field; the email body goes in the query string, so a large body
                 // makes every link long.
-                string api_endpoint = "HighlightValue?source_id=" + email_to_show.associated_email_source_id.ToString() + "&html_body=" + Uri.EscapeDataString(email_to_show.fields.GetValue("email_html_body"))
+                string api_endpoint = "HighlightValue?source_id=" + email_to_show.associated_email_source_id.ToString() + "&html_body=" + Uri.EscapeDataString(email_to_show.fields.GetValue(Global_Constants.FIELD_NAME_BODY_HTML_TEXT))
                                 + "&field_name=" + Uri.EscapeDataString(field_name)
                                 + "&field_value=";
 

@@ -64,8 +64,11 @@ namespace EmailParserBackendApi.InternalServices
                 if (!File.Exists(db_file))
                 {
                     // CreateDatabase opens dbConnection itself, so this branch ends with the
-                    // connection open, just as the else branch does.
+                    // connection open, just as the else branch does. CheckDBStructure then adds
+                    // the columns that the table creation leaves out.
+                    Directory.CreateDirectory(Path.GetDirectoryName(db_file));
                     CreateDatabase(db_file);
+                    CheckDBStructure();
                 }
                 else
                 {
@@ -84,6 +87,7 @@ namespace EmailParserBackendApi.InternalServices
                         // always see one connection that is open on the new file.
                         dbConnection = new SQLiteConnection("Data Source=" + db_file + ";Version=3;");
                         dbConnection.Open();
+                        CheckDBStructure();
                     }
                 }
             }
@@ -141,6 +145,7 @@ namespace EmailParserBackendApi.InternalServices
 
                     bool has_column_email_account_id = false;
                     bool has_column_label_text = false;
+                    bool has_column_email_account_uid = false;
 
                     using (SQLiteCommand cmd = new SQLiteCommand(table_query, dbConnection))
                     {
@@ -157,6 +162,11 @@ namespace EmailParserBackendApi.InternalServices
                                 if (column_name == "label_text")
                                 {
                                     has_column_label_text = true;
+                                    continue;
+                                }
+                                if (column_name == "email_account_uid")
+                                {
+                                    has_column_email_account_uid = true;
                                     continue;
                                 }
                             }
@@ -179,6 +189,15 @@ namespace EmailParserBackendApi.InternalServices
                         // Rows that existed before this column was added read back as an empty
                         // label.
                         using (SQLiteCommand command_table_1 = new SQLiteCommand("ALTER TABLE processed_emails ADD COLUMN label_text TEXT default '';", dbConnection))
+                        {
+                            int result = command_table_1.ExecuteNonQuery();
+                        }
+                    }
+
+                    // Every reader and writer finds an email by this "source id-uid" key.
+                    if (!has_column_email_account_uid)
+                    {
+                        using (SQLiteCommand command_table_1 = new SQLiteCommand("ALTER TABLE processed_emails ADD COLUMN email_account_uid TEXT;", dbConnection))
                         {
                             int result = command_table_1.ExecuteNonQuery();
                         }
@@ -237,16 +256,15 @@ namespace EmailParserBackendApi.InternalServices
                         DatabaseMaintainance();
                     }
 
-                    // Get the direct link to email from the internal server, if any is given
-                    string direct_link_to_email = email.fields.GetValue("_web_link");
+                    // The email's uid, under which the readers below look it up
+                    string email_uid = email.fields.GetValue(Global_Constants.FIELD_NAME_UID);
 
                     string base_field_regex = "^(_web_link|MessageIdentifier)";
                     Regex regex_for_basefields = new Regex(base_field_regex, RegexOptions.IgnoreCase);
 
-                    // The key combines the source id and the web link, for example source 3 and
-                    // link "abc" give "3-abc". The lookup methods below build the same "id-uid"
-                    // form, so the value they are given as uid must match this link.
-                    string account_uid = email_source_id.ToString() + "-" + direct_link_to_email;
+                    // The key combines the source id and the uid, for example source 3 and uid
+                    // "57" give "3-57", the same "id-uid" form the lookup methods below build.
+                    string account_uid = email_source_id.ToString() + "-" + email_uid;
 
                     // Replace existing email data with the same email_uid if any
                     SQLiteParameter param_email_uid = new SQLiteParameter("@email_account_uid", account_uid);
@@ -275,6 +293,12 @@ namespace EmailParserBackendApi.InternalServices
                         insert_query_command.Parameters.Add(insert_log);
                         insert_query_command.Parameters.Add(insert_label_text);
                         insert_query_command.Parameters.Add(insert_label_color);
+                        insert_query_command.Parameters.Add(new SQLiteParameter("@email_uid", email_uid));
+                        insert_query_command.Parameters.Add(new SQLiteParameter("@email_account_id", email_source_id));
+                        insert_query_command.Parameters.Add(new SQLiteParameter("@email_source_id", email_source_id));
+                        insert_query_command.Parameters.Add(new SQLiteParameter("@email_source_name", ItemsStore.GetItemFromId(email_source_id)?.GetItemName() ?? ""));
+                        insert_query_command.Parameters.Add(new SQLiteParameter("@email_subject", email.fields.GetValue(Global_Constants.FIELD_NAME_SUBJECT)));
+                        insert_query_command.Parameters.Add(new SQLiteParameter("@extracted_data", email.fields.GetAsJsonString()));
 
                         int result = insert_query_command.ExecuteNonQuery();
                     }

@@ -173,22 +173,32 @@ namespace EmailParserBackendApi.Model
         }
 
         /// <summary>
-        /// Keeps only fields whose names start with two letters and "!" in any case, e.g.
-        /// "EP!FROM"; every other field is removed.
+        /// Removes the fields whose names start with two letters and "!" in any case, e.g.
+        /// "EP!FROM"; every other field is kept.
         /// </summary>
         public void RemoveNonStandardFields()
         {
             var regex = new Regex("^[A-Z]{2}!", RegexOptions.IgnoreCase);
             // ToList copies the names first because removing from the dictionary while enumerating
             // its keys would throw.
-            foreach (var dict_element in fields.GetFieldNames().Where(p => !regex.IsMatch(p)).ToList())
+            foreach (var dict_element in fields.GetFieldNames().Where(p => regex.IsMatch(p)).ToList())
             {
                 fields.RemoveField(dict_element);
             }
         }
 
+        /// <summary>
+        /// Takes the values of every field in field_set that differ from the email's; fields the
+        /// set doesn't name are kept.
+        /// </summary>
         public void CompareAndUpdateFieldsOnEmail(System.Collections.Specialized.NameValueCollection field_set)
         {
+            foreach (string field_name in field_set.AllKeys)
+            {
+                var values = (field_set.GetValues(field_name) ?? new string[0]).ToList();
+                if (!fields.GetValues(field_name).SequenceEqual(values))
+                    fields.SetValues(field_name, values);
+            }
         }
 
         private string HTMLToReadableText(string html)

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using static EmailParserFrontendApp.ApiClient.Proxy;
+using TaskStatus = EmailParserFrontendApp.ApiClient.Model.TaskStatus;
 
 namespace EmailParserFrontendApp.Tabs
 {
@@ -320,7 +321,7 @@ namespace EmailParserFrontendApp.Tabs
 
 						task_result = client.GetTaskRestultCheckOAuthState(task_id);
 
-					} while (task_result.status == TaskStatus.Working);
+					} while (task_result.status == TaskStatus.Running);
 
 					switch (task_result.status)
 					{

@@ -225,10 +225,9 @@ namespace EmailParserBackendApi.Model.Actions
             var field_values_to_replace_with = new List<String>();
             for (int j = 0; j < matches.Count; j++)
             {
-                // Strips the leading "${" (2 characters) and the trailing "}" (1 character). The
-                // total of 4 removed leaves the name's final character out too, so "${abc}" yields
-                // "ab".
-                var field_name = matches[j].Value.Substring(2, matches[j].Value.Length - 4);
+                // Strips the leading "${" (2 characters) and the trailing "}" (1 character), so
+                // "${abc}" yields "abc".
+                var field_name = matches[j].Value.Substring(2, matches[j].Value.Length - 3);
 
                 string field_value;
                 try
@@ -282,6 +281,12 @@ namespace EmailParserBackendApi.Model.Actions
         }
 
         public enum FieldValueEncodeType { None, Url, Json, CSV, HTML };
+
+        /// <summary>The text an action shows for a message written in English.</summary>
+        protected static string L(string text)
+        {
+            return Localizer.String(text);
+        }
 
         public override void ClearCachedProperties()
         {

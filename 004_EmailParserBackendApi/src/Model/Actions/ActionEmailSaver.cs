@@ -27,7 +27,7 @@ namespace EmailParserBackendApi.Model.Actions
             string psEmailFolder = ReplacePlaceHoldersWithFieldValues(save_emails_to, InternalServices.EmailProcessor.email_being_processed.fields);
             //Don't allow special chars, just in case... Because filaname could come from email subject in a previous step
             string special = @"[\^\\'/;:,&*.]";
-            string psFileName = System.Text.RegularExpressions.Regex.Replace(InternalServices.EmailProcessor.email_being_processed.fields.GetValue("email_number"), special, "");
+            string psFileName = System.Text.RegularExpressions.Regex.Replace(InternalServices.EmailProcessor.email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_UID), special, "");
 
             string psTargetFile = psEmailFolder + @"\" + psFileName;
 
@@ -55,7 +55,7 @@ namespace EmailParserBackendApi.Model.Actions
                 InternalServices.OutputHandler.SendMessage($"Saving email to disk on {psTargetFile}");
 
                 bool res = InternalServices.EmailProcessor.email_being_processed.mailbee_email.SaveMessage(psTargetFile);
-                InternalServices.EmailProcessor.email_being_processed.fields.SetValue("saved_email_file_name", InternalServices.EmailProcessor.email_being_processed.fields.GetValue("email_number") + ".eml");
+                InternalServices.EmailProcessor.email_being_processed.fields.SetValue("saved_email_file_name", InternalServices.EmailProcessor.email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_UID) + ".eml");
                 InternalServices.EmailProcessor.email_being_processed.fields.SetValue("saved_email_file_path", psTargetFile);
             }
         }

@@ -181,6 +181,9 @@ namespace EmailParserBackendApi.Model.Actions
             cp.ReferencedAssemblies.Add("System.Linq.dll");                                                 //System.Linq.dll
             cp.ReferencedAssemblies.Add("MailBee.NET.dll");                                                 //Mailbee.dll
             cp.ReferencedAssemblies.Add("System.Text.Json.dll");                                          //System.Text.Json.dll
+            // The runtime keeps the facade assemblies named above (System.Collections.dll and the
+            // like) in its Facades folder, which the compiler is told to search.
+            cp.CompilerOptions = "/lib:\"" + System.IO.Path.Combine(System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory(), "Facades") + "\"";
 
             if (referenced_assemblies != null)
             {

@@ -1,5 +1,5 @@
 using EmailParserBackendApi.InternalServices;
-using EmailParserBackendApi.ServiceDefinition;
+using EmailParserBackendApi.Model;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

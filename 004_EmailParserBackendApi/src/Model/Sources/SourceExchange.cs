@@ -188,7 +188,7 @@ namespace EmailParserBackendApi.Model.Sources {
         /// </summary>
         protected override Email GetEmailFromUidSpecific(string uid) {
             try {
-                var item = Item.Bind(this.CreateExchangeService(), new ItemId(uid));
+                var item = Microsoft.Exchange.WebServices.Data.Item.Bind(this.CreateExchangeService(), new ItemId(uid));
                 item.Load(new PropertySet(ItemSchema.MimeContent));
 
                 MimeContent mimeContent = (item as EmailMessage).MimeContent;
@@ -304,7 +304,7 @@ namespace EmailParserBackendApi.Model.Sources {
                 }
 
 
-                FindItemsResults<Item> emails_from_search;
+                FindItemsResults<Microsoft.Exchange.WebServices.Data.Item> emails_from_search;
                 List<string> uids_only = new List<string>();
                 if (String.IsNullOrWhiteSpace(search_query)) {
                     emails_from_search = inbox.FindItems(view); //Gets the items of the page based on the view;
@@ -420,7 +420,7 @@ namespace EmailParserBackendApi.Model.Sources {
                 // Progress messages go out through OutputHandler for the user to see.
                 var event_ulong = OutputHandler.SendMessage(Localizer.String("Moving_email_to_") + label_or_folder_name);
 
-                string item_id_str = this.graph_id_with_real_person_uid_in_PR_INTERNET_MESSAGE_ID(email_being_moved.fields.GetValue(Constants.FieldName.EPF_UID), service);
+                string item_id_str = this.graph_id_with_real_person_uid_in_PR_INTERNET_MESSAGE_ID(email_being_moved.fields.GetValue(Global_Constants.FIELD_NAME_UID), service);
                 if (item_id_str == null) {
                     throw new Exception(Localizer.String("Couldn_t_find_the_email_with_uid"));
                 }
@@ -617,7 +617,7 @@ namespace EmailParserBackendApi.Model.Sources {
 
             // This request exists only to get the server version. Its results are not used.
             ItemView view = new ItemView(10);
-            FindItemsResults<Item> find_results = service.FindItems(folder_id, view);
+            FindItemsResults<Microsoft.Exchange.WebServices.Data.Item> find_results = service.FindItems(folder_id, view);
 
             // https://msdn.microsoft.com/en-us/library/office/jj945066(v=exchg.140).aspx
             ExchangeVersion exchangeVersion = this.ConvertServerInfoToExchangeVersion(service.ServerInfo);

@@ -71,7 +71,7 @@ namespace EmailParserBackendApi.Model.Sources
                     timer.Elapsed += Timer_Elapsed;
                 }
 
-                SetStatus("Watching folder for new files. Email source enabled.");
+                SetStatus("Logged in. Watching folder for new files. Email source enabled.");
             }
             catch (Exception e)
             {

@@ -110,7 +110,7 @@ namespace EmailParserBackendApi.Model.Sources
                 {
                     SetStatus("Attempting to Reconnect...");
                     Imap imap = GetLoggedOnImapObject();
-                    SetStatus("Successfully Checked for new emails.");
+                    SetStatus("Logged in. Successfully Checked for new emails.");
                 }
                 
                 if (ServerSupportsIdling())
@@ -147,7 +147,7 @@ namespace EmailParserBackendApi.Model.Sources
 
                     SetStatus("Using server that doesen't support idling. Checking for new emails...");
                     GetListOfNewEmails(null);
-                    SetStatus("Successfully Checked for new emails.");
+                    SetStatus("Logged in. Successfully Checked for new emails.");
                 }
             }
             catch (Exception exc)

@@ -62,6 +62,102 @@ namespace EmailParserBackendApi.Model.Sources
 		private string delta_token { get; set; } = null;
 
 		/// <summary>
+		/// With no delta token, this pages through the whole inbox delta and only keeps the final
+		/// deltaLink, so messages already there are never enqueued. With a token, only messages
+		/// changed since then are enqueued.
+		/// </summary>
+		protected override void CheckForNewEmailsAndUpdateStatusIfRequiredSpecific()
+		{
+			if (mutex_using_cached_graph_client == null)
+			{
+				mutex_using_cached_graph_client = new object();
+			}
+
+			lock (mutex_using_cached_graph_client)
+			{
+				try
+				{
+					GraphServiceClient graph_client = GetGraphClient();
+					// A null client means no stored Microsoft Graph credentials for this address.
+					if (graph_client == null)
+					{
+						SetStatus("Office 365 API Not Authorized");
+						return;
+					}
+
+					if (delta_token != null)
+					{
+						List<Option> options = new List<Option>();
+						options.Add(new QueryOption("$deltaToken", delta_token));
+
+						// Only the first page of changes is read here.
+						Task<IMessageDeltaCollectionPage> t = graph_client.Me.MailFolders.Inbox.Messages.Delta().Request(options).GetAsync();
+						t.Wait();
+						IMessageDeltaCollectionPage result = t.Result;
+
+						object the_new_value;
+						result.AdditionalData.TryGetValue("@odata.deltaLink", out the_new_value);
+						Uri link = new Uri(the_new_value.ToString());
+						// The token is taken back out of the deltaLink's query string.
+						delta_token = System.Web.HttpUtility.ParseQueryString(link.Query).Get("$deltaToken");
+						if (delta_token == null)
+						{
+							SetStatus("Error subscribing to email changes");
+							return;
+						}
+						LastEmails.UpdateLastKnownEmail(this.id, delta_token);
+
+						List<string> uids = new List<string>();
+						foreach (Message msg in result)
+						{
+							uids.Add(msg.Id);
+						}
+						if (uids.Count > 0)
+						{
+							EnqueueEmail(uids);
+							OutputHandler.SendEvent(new Event() { ep_item_id = id, event_type = EventType.inbox_email_list_changed });
+						}
+					}
+					else
+					{
+						SetStatus("Subscribing to Email Changes");
+						Thread.Sleep(1000);
+
+						Task<IMessageDeltaCollectionPage> t = graph_client.Me.MailFolders.Inbox.Messages.Delta().Request().GetAsync();
+						t.Wait();
+						IMessageDeltaCollectionPage result = t.Result;
+						// Graph puts the deltaLink only on the last page of a delta sequence.
+						while (result.NextPageRequest != null)
+						{
+							Task<IMessageDeltaCollectionPage> tt = result.NextPageRequest.GetAsync();
+							tt.Wait();
+							result = tt.Result;
+						}
+
+						object the_new_value;
+						result.AdditionalData.TryGetValue("@odata.deltaLink", out the_new_value);
+						Uri link = new Uri(the_new_value.ToString());
+						delta_token = System.Web.HttpUtility.ParseQueryString(link.Query).Get("$deltaToken");
+						if (delta_token == null)
+						{
+							SetStatus("Error subscribing to email changes");
+							return;
+						}
+						LastEmails.UpdateLastKnownEmail(this.id, delta_token);
+						SetStatus("Monitoring Emails");
+					}
+				}
+				catch (Exception e)
+				{
+					SetStatus("Error checking for new emails: " + ConvertExceptionMessage(e).Message);
+					// The next check subscribes again from scratch.
+					this.delta_token = null;
+					consecutive_check_for_new_email_errors += 1;
+				}
+			}
+		}
+
+		/// <summary>
 		/// Downloads the raw MIME content of the message and loads it into a MailBee MailMessage,
 		/// blocking while holding the lock.
 		/// </summary>

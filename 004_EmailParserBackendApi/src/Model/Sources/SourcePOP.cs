@@ -101,7 +101,7 @@ namespace EmailParserBackendApi.Model.Sources
 
                         if (got_unviewed_count)
                         {
-                            SetStatus("Getting uids from pop...");
+                            SetStatus("Logged in. Getting uids from pop...");
                             // Replaces the whole dictionary instead of merging, so the baseline
                             // matches the server exactly.
                             uids_index_dict = get_uids_dict_from_pop3();  // this is locked inside this function
@@ -311,7 +311,7 @@ namespace EmailParserBackendApi.Model.Sources
                     {
                         throw new Exception("Attempting to get email with uid " + uid + ", but there are no connections currently that have a record of this uid on the server.");
                     }
-                    String tmp = pop_interface.DownloadEntireMessage(uids_index_dict[uid]);
+                    MailBee.Mime.MailMessage tmp = pop_interface.DownloadEntireMessage(uids_index_dict[uid]);
                     return new Email(tmp, uid, this);
                 }
             }

@@ -27,7 +27,7 @@ namespace EmailParserFrontendApp.Tabs.Actions
 				// Built on each DataContext change so the OAuth panel gets the new item's id. A
 				// DataContext that is not an Item throws on .id and the empty catch leaves the
 				// previous parameters in place.
-				panel_oauth.control_parameters = new EpItemSubPanels.OAuthPanel.OAuthPanelParameters
+				panel_oauth.control_parameters = new OAuthPanel.OAuthPanelParameters
 				{
 					service_name = "Google Account",
 					item_id = (e.NewValue as ApiClient.Model.Item).id,

@@ -1,7 +1,5 @@
 using EmailParserFrontendApp.ApiClient;
 using EmailParserFrontendApp.ApiClient.Model.Actions;
-using EmailParserFrontendApp.Base;
-using EmailParserFrontendApp.Tabs.EmailProcessingRule;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

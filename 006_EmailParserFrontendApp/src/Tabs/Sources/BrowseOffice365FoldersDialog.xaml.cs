@@ -73,7 +73,7 @@ namespace EmailParserFrontendApp.Tabs.Sources
 
                     ++safe_counter;
 
-                    if (task_result.status != ApiClient.Model.TaskStatus.Pending)
+                    if (task_result.status != ApiClient.Model.TaskStatus.Running)
                         break;
                 }
                 while (safe_counter < 20);

@@ -1,7 +1,7 @@
 using EmailParserFrontendApp.ApiClient.Model.Fields;
 using EmailParserFrontendApp.ApiClient.Model.Parsers;
 using EmailParserFrontendApp.ApiClient.Model.Sources;
-using EmailParserFrontendApp.ApiClient.Proxy;
+using static EmailParserFrontendApp.ApiClient.Proxy;
 using EmailParserFrontendApp.InternalServices;
 using System;
 using System.Collections.Generic;

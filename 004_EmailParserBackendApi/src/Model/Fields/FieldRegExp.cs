@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 
 
-namespace EmailParserBackend.Parsers
+namespace EmailParserBackendApi.Model.Fields
 {
     /// <summary>
     /// A field whose value is taken from a regular expression: the named group matching the field
@@ -26,7 +26,7 @@ namespace EmailParserBackend.Parsers
         /// Any exception, including a bad pattern or the ten-second match timeout, becomes an Error
         /// result instead of propagating.
         /// </summary>
-        protected override FieldParsingResults ParseSpecific(string source_text)
+        protected override FieldParsingResults ParseSpecific(string source_text, MailBee.Mime.AttachmentCollection attachments)
         {
             FieldParsingResults results = new FieldParsingResults();
 
@@ -131,10 +131,6 @@ namespace EmailParserBackend.Parsers
             }
             catch { }
             return mathes;
-        }
-        public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()
-        {
-            return new Item.ItemAuthorizationInfo() { is_authorized = true };
         }
         public override void ClearCachedPropertiesSpecific() {}
     }

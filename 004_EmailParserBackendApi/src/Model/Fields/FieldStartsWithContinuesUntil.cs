@@ -1,9 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
-using EmailParserBackend.Parsers;
 
-namespace EmailParserBackend.Parsers
+namespace EmailParserBackendApi.Model.Fields
 {
     [DataContract]
     [Serializable]
@@ -68,6 +67,57 @@ namespace EmailParserBackend.Parsers
         {
             if (start_delimiter == null) start_delimiter = "";
             if (end_delimiter == null) end_delimiter = "";
+        }
+
+        /// <summary>
+        /// Each value starts after the start delimiter and runs until the end delimiter found after
+        /// it; with include_delimiters_in_result both delimiters are part of the value. A start of
+        /// none or bydefault means the beginning of the text, an end of none the end of the text.
+        /// When the field may appear several times, the search goes on after each end delimiter.
+        /// </summary>
+        protected override FieldParsingResults ParseSpecific(string source_text, MailBee.Mime.AttachmentCollection attachments)
+        {
+            FieldParsingResults results = new FieldParsingResults();
+            try
+            {
+                bool many = this_field_may_appear_multiple_times_in_the_same_email || has_multiple_values;
+                int offset = 0;
+                while (offset <= source_text.Length)
+                {
+                    FieldParsingResults.TextRange start = (start_delimiter_type == DelimiterType.none || start_delimiter_type == DelimiterType.bydefault)
+                        ? new FieldParsingResults.TextRange(offset, offset)
+                        : FindTextRangeUsingSpecifiedDelimiterType(offset, start_delimiter, start_line_pos, start_char_pos, start_delimiter_type, source_text);
+                    if (start == null) break;
+
+                    FieldParsingResults.TextRange end = end_delimiter_type == DelimiterType.none
+                        ? new FieldParsingResults.TextRange(source_text.Length, source_text.Length)
+                        : FindTextRangeUsingSpecifiedDelimiterType(start.offset_end_position, end_delimiter, end_line_pos, end_char_pos, end_delimiter_type, source_text);
+                    if (end == null) break;
+
+                    var range = include_delimiters_in_result
+                        ? new FieldParsingResults.TextRange(start.offset_start_position, end.offset_end_position)
+                        : new FieldParsingResults.TextRange(start.offset_end_position, end.offset_start_position);
+                    string value = source_text.Substring(range.offset_start_position, Math.Max(0, range.offset_end_position - range.offset_start_position));
+                    if (convert_field_value_from_HTML_to_plain_text)
+                        value = new HtmlToText().ConvertHtml(value);
+                    results.field_values.Add(value);
+                    results.field_values_text_ranges.Add(range);
+
+                    if (!many) break;
+                    // The next search starts after this end delimiter, and always moves forward.
+                    offset = Math.Max(end.offset_end_position, start.offset_end_position + 1);
+                }
+
+                if (results.field_values.Count == 0) results.result_type = FieldParsingResults.ResultType.NoMatches;
+                else if (results.field_values.Count == 1) results.result_type = FieldParsingResults.ResultType.SingleMatch;
+                else results.result_type = FieldParsingResults.ResultType.MultipleMatches;
+            }
+            catch (Exception ex)
+            {
+                results.result_type = FieldParsingResults.ResultType.Error;
+                results.error_message = ex.Message;
+            }
+            return results;
         }
 
         /// <summary>
@@ -250,10 +300,6 @@ namespace EmailParserBackend.Parsers
             return res;
         }
 
-        public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()
-        {
-            return new Item.ItemAuthorizationInfo() { is_authorized = true };
-        }
         public override void ClearCachedPropertiesSpecific() {}
     }
 }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Reflection;
-using EmailParserBackend.ScriptingInterface;
+using EmailParserBackendApi.ScriptingInterface;
 using System.Xml.Serialization;
 
-namespace EmailParserBackend.Parsers
+namespace EmailParserBackendApi.Model.Fields
 {
     /// <summary>
     /// A field whose values come from a user-written C# script, compiled once and cached until the
@@ -14,7 +14,7 @@ namespace EmailParserBackend.Parsers
     /// </summary>
     [DataContract]
     [Serializable]
-    public class FieldScript : Field
+    public class FieldScriptCS : Field
     {
         [DataMember]
         public List<string> referenced_assemblies = new List<string>();
@@ -30,14 +30,14 @@ namespace EmailParserBackend.Parsers
         [IgnoreDataMember]
         private Assembly compiled_script;
 
-        public FieldScript() { }
+        public FieldScriptCS() { }
 
         protected override void CheckAndFixNullPropertiesSpecific()
         {
             if (referenced_assemblies == null) referenced_assemblies = new List<string>();
         }
 
-        protected override FieldParsingResults ParseSpecific(string source_text)
+        protected override FieldParsingResults ParseSpecific(string source_text, MailBee.Mime.AttachmentCollection attachments)
         {
             FieldParsingResults results = new FieldParsingResults();
 
@@ -87,7 +87,6 @@ namespace EmailParserBackend.Parsers
 
             //Adding referenced DLLs
             parameters.ReferencedAssemblies.Add(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            parameters.ReferencedAssemblies.Add("EmailBrowserServices.dll");
 
 
             System.CodeDom.Compiler.CompilerResults results =
@@ -142,11 +141,6 @@ namespace EmailParserBackend.Parsers
             return results;
         }
 
-        public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()
-        {
-            return new Item.ItemAuthorizationInfo() { additional_message_for_the_user = "Script fields don\'t require authorization"
-                , is_authorized = false };
-        }
         public override void ClearCachedPropertiesSpecific() {
             try { compiled_script = null; }
             catch { }

@@ -6,14 +6,16 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-namespace EmailParserBackend.Actions
+using EmailParserBackendApi.InternalServices;
+
+namespace EmailParserBackendApi.Model.Actions
 {
 	/// <summary>
 	/// Executes a MS SQL sentence against a database connection string defined by the action.
 	/// </summary>
 	[Serializable]
 	[DataContract]
-	public class ActionMsSQL : ActionBase
+	public class ActionMsSQL : Action
 	{
 		[DataMember]
 		public string connection_string { get; set; } = "";
@@ -27,9 +29,10 @@ namespace EmailParserBackend.Actions
 
 		public ActionMsSQL() : base() { }
 
-		public override bool RunSpecific(EmailSources.Email run_with_the_fields_from_this_email)
+		protected override void RunSpecific()
 		{
-			string connection_string_nice = ReplacePlaceHoldersWithFieldValues(connection_string, run_with_the_fields_from_this_email.field_value_pairs);
+			var run_with_the_fields_from_this_email = EmailProcessor.email_being_processed;
+			string connection_string_nice = ReplacePlaceHoldersWithFieldValues(connection_string, run_with_the_fields_from_this_email.fields);
 			if (connection_string_nice.Trim().Length == 0) { throw new Exception("Connection string must not be blank"); }
 			OutputHandler.SendMessage("Connecting to SQL server", OutputHandler.MessageType.general);
 			connection = new SqlConnection();
@@ -42,16 +45,16 @@ namespace EmailParserBackend.Actions
 			// Replace SQL tags and sanitize text (anti-sql injection)
 			string sql_nice = sql_sentence;
 			Regex rx_sql_unsafe = new Regex(@"<sql_unsafe>(?<safe>.|\n)*?</sql_unsafe>");
-			sql_nice = rx_sql_unsafe.Replace(sql_nice, new MatchEvaluator(m => SqlizeParam(command, m.Groups["safe"].Value, run_with_the_fields_from_this_email.field_value_pairs)));
+			sql_nice = rx_sql_unsafe.Replace(sql_nice, new MatchEvaluator(m => SqlizeParam(command, m.Groups["safe"].Value, run_with_the_fields_from_this_email.fields)));
 			Regex rx_sql_safe = new Regex(@"<sql_safe>(?<safe>.|\n)*?</sql_safe>");
-			sql_nice = rx_sql_safe.Replace(sql_nice, new MatchEvaluator(m => SqlizeParam(command, m.Groups["safe"].Value, run_with_the_fields_from_this_email.field_value_pairs)));
-			sql_nice = ReplacePlaceHoldersWithFieldValues(sql_nice, run_with_the_fields_from_this_email.field_value_pairs);
+			sql_nice = rx_sql_safe.Replace(sql_nice, new MatchEvaluator(m => SqlizeParam(command, m.Groups["safe"].Value, run_with_the_fields_from_this_email.fields)));
+			sql_nice = ReplacePlaceHoldersWithFieldValues(sql_nice, run_with_the_fields_from_this_email.fields);
 			command.Connection = connection;
 			command.CommandText = sql_nice;
 
 			OutputHandler.SendMessage("Executing SQL command", OutputHandler.MessageType.general);
 
-			string nice = ReplacePlaceHoldersWithFieldValues(sql_sentence, run_with_the_fields_from_this_email.field_value_pairs);
+			string nice = ReplacePlaceHoldersWithFieldValues(sql_sentence, run_with_the_fields_from_this_email.fields);
 			if (nice.Length < 2001)
 			{
 				OutputHandler.SendMessage(nice, OutputHandler.MessageType.general);
@@ -78,13 +81,13 @@ namespace EmailParserBackend.Actions
 							string field_key = reader.GetName(i);
 							string field_value = reader.GetValue(i).ToString();
 							// Set values in local field_value_pair list - this could mean that existing value with same name is overwritten
-							run_with_the_fields_from_this_email.field_value_pairs.SetValue(field_key, field_value);
+							run_with_the_fields_from_this_email.fields.SetValue(field_key, field_value);
 							// Add value to special list that can be sent to output handler
 							pairs.AddValue(field_key, field_value);
 						}
 					}
 					OutputHandler.SendMessage("Sent SQL data to email", OutputHandler.MessageType.general);
-					OutputHandler.SendMessage("", OutputHandler.MessageType.table_extracted_fields, pairs, run_with_the_fields_from_this_email);
+					OutputHandler.SendMessage("", OutputHandler.MessageType.table_extracted_fields, pairs, email: run_with_the_fields_from_this_email);
 				}
 			}
 			else
@@ -100,7 +103,6 @@ namespace EmailParserBackend.Actions
 				}
 			}
 			if (connection != null) { connection.Close(); }
-			return true;
 		}
 
 		private bool Contains(string source, string toCheck, StringComparison comp)
@@ -154,13 +156,15 @@ namespace EmailParserBackend.Actions
 
 
 
+		public override void ClearCachedPropertiesSpecific() { }
+
+		public override void ClearStateBetweenEmailsSpecific() { }
+
 		/// <summary>
-		/// This method is needed to get blank strings back instead of nulls for data members
-		/// when an object has been deserialized.
+		/// Gives blank strings back instead of nulls for data members when an object has been
+		/// deserialized.
 		/// </summary>
-		/// <param name="c"></param>
-		[OnDeserialized]
-		private void DeserializationInitialization(StreamingContext c)
+		protected override void CheckAndFixNullPropertiesSpecific()
 		{
 			if (this.connection_string == null) { this.connection_string = ""; }
 			if (this.sql_sentence == null) { this.sql_sentence = ""; }

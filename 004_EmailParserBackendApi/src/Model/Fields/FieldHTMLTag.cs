@@ -7,11 +7,11 @@ using System.Text;
 using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using EmailParserBackend.Static;
+using EmailParserBackendApi.InternalServices;
 using System.Linq;
 using System.IO.Compression;
 
-namespace EmailParserBackend.Parsers
+namespace EmailParserBackendApi.Model.Fields
 {
     // ========================
     //   FieldHTMLTag
@@ -65,7 +65,7 @@ namespace EmailParserBackend.Parsers
 
         }
 
-        protected override FieldParsingResults ParseSpecific(string source_text)
+        protected override FieldParsingResults ParseSpecific(string source_text, MailBee.Mime.AttachmentCollection attachments)
         {
             FieldParsingResults field_parsing_results = new FieldParsingResults();
             try
@@ -315,11 +315,6 @@ namespace EmailParserBackend.Parsers
             }
         }
 
-        public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()
-        {
-            Item.ItemAuthorizationInfo is_authorized_info = new Item.ItemAuthorizationInfo { is_authorized = true };
-            return is_authorized_info;
-        }
 
 
         public override void ClearCachedPropertiesSpecific()

@@ -1,0 +1,13 @@
+namespace EmailParserFrontendApp.ApiClient.Model.Actions
+{
+    [System.Runtime.Serialization.DataContractAttribute(
+         Name = "ActionEmailDeleter",
+         Namespace = "http://schemas.datacontract.org/2004/07/EmailParserBackendApi.Model.Actions")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+
+    public class ActionEmailDeleter : EmailParserFrontendApp.ApiClient.Model.Actions.Action
+    {
+    }
+}

@@ -1,0 +1,53 @@
+namespace EmailParserFrontendApp.ApiClient.Model.Actions
+{
+    [System.Runtime.Serialization.DataContractAttribute(
+         Name = "ActionScriptCS",
+         Namespace = "http://schemas.datacontract.org/2004/07/EmailParserBackendApi.Model.Actions")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+
+    public class ActionScriptCS : EmailParserFrontendApp.ApiClient.Model.Actions.Action
+    {
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.ObjectModel.ObservableCollection<string> referenced_assembliesField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string scriptField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<string> referenced_assemblies
+        {
+            get
+            {
+                return this.referenced_assembliesField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.referenced_assembliesField, value) != true))
+                {
+                    this.referenced_assembliesField = value;
+                    this.RaisePropertyChanged("referenced_assemblies");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string script
+        {
+            get
+            {
+                return this.scriptField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.scriptField, value) != true))
+                {
+                    this.scriptField = value;
+                    this.RaisePropertyChanged("script");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace EmailParserFrontendApp.ApiClient.Model.Fields
+{
+    [System.Runtime.Serialization.DataContractAttribute(
+         Name = "FieldScriptJS",
+         Namespace = "http://schemas.datacontract.org/2004/07/EmailParserBackendApi.Model.Fields")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+
+    public class FieldScriptJS : EmailParserFrontendApp.ApiClient.Model.Fields.Field
+    {
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string scriptField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string script
+        {
+            get
+            {
+                return this.scriptField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.scriptField, value) != true))
+                {
+                    this.scriptField = value;
+                    this.RaisePropertyChanged("script");
+                }
+            }
+        }
+    }
+}

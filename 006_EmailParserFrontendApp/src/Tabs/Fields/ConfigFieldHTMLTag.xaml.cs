@@ -1,0 +1,10 @@
+namespace EmailParserFrontendApp.Tabs.Fields
+{
+    public partial class ConfigFieldHTMLTag : EpItemSubPanel
+    {
+        public ConfigFieldHTMLTag()
+        {
+            InitializeComponent();
+        }
+    }
+}
