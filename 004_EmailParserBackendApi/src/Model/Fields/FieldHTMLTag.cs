@@ -34,6 +34,8 @@ namespace EmailParserBackendApi.Model.Fields
         public List<NameValueTuple> css_property_name_values { get; set; } = new List<NameValueTuple>();
         [DataMember]
         public bool include_tag_in_output { get; set; } = true;
+        [DataMember]
+        public HTMLCaptureMethod html_capture_method { get; set; }
 
         [DataMember]
         public bool is_enabled_tag_type { get; set; }

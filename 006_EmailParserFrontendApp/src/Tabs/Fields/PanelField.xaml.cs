@@ -695,6 +695,7 @@ namespace EmailParserFrontendApp.Tabs.Fields
             else if (type == typeof(FieldHTMLTag))
                 return new FieldHTMLTag()
                 {
+                    html_capture_method = HTMLCaptureMethod.XPath,
                     remove_empty_lines = false,
                     remove_line_breaks_from_input = false,
                     ignore_case = true,

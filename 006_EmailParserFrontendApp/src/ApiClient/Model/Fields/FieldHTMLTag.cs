@@ -14,6 +14,9 @@ namespace EmailParserFrontendApp.ApiClient.Model.Fields
         private System.Collections.ObjectModel.ObservableCollection<EmailParserFrontendApp.ApiClient.Model.Fields.FieldHTMLTag.NameValueTuple> css_property_name_valuesField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private EmailParserFrontendApp.ApiClient.Model.HTMLCaptureMethod html_capture_methodField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool include_tag_in_outputField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -62,6 +65,23 @@ namespace EmailParserFrontendApp.ApiClient.Model.Fields
                 {
                     this.css_property_name_valuesField = value;
                     this.RaisePropertyChanged("css_property_name_values");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EmailParserFrontendApp.ApiClient.Model.HTMLCaptureMethod html_capture_method
+        {
+            get
+            {
+                return this.html_capture_methodField;
+            }
+            set
+            {
+                if ((this.html_capture_methodField.Equals(value) != true))
+                {
+                    this.html_capture_methodField = value;
+                    this.RaisePropertyChanged("html_capture_method");
                 }
             }
         }
