@@ -71,7 +71,7 @@ namespace EmailParserBackendApi
                     // list is returned.
                     if (index < 0)
                     {
-                        return list;
+                        return list.ToList();
                     }
 
                     if (index > list.Count - 1)

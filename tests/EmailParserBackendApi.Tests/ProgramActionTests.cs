@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using EmailParserBackendApi.Model;
 using EmailParserBackendApi.Model.Actions;
 using EmailParserBackendApi.Model.Sources;
@@ -34,10 +35,12 @@ namespace EmailParserBackendApi.Tests
             var email = Processing.EmailFrom(Processing.SampleEml, source);
             email.fields.SetValue("name", "Ann's \"shop\" $HOME");
 
-            string output = Run(email, new ActionRunShellCommand { shell_command = "printf %s ${name} > " + file + "; echo written" });
+            ulong from = InternalServices.OutputHandler.GetLastKnownOutputId();
+            Run(email, new ActionRunShellCommand { shell_command = "printf %s ${name} > " + file + "; echo written" });
 
             Assert.Equal("Ann's \"shop\" $HOME", File.ReadAllText(file));
-            Assert.Contains("written", output);
+            // The command's output reaches the output list from the process's reader threads.
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => InternalServices.OutputHandler.GetOutput(from).Any(o => o.Item2.Contains("written")), 10000));
         }
 
         [Fact]
