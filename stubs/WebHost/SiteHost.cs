@@ -33,6 +33,9 @@ namespace WebHost
             if (File.Exists(config))
                 HandlerPaths.AddRange(XDocument.Load(config).Descendants("httpHandlers").Elements("add")
                     .Select(a => (string)a.Attribute("path")).Where(p => p != null && !p.Contains("*")).Select(p => "/" + p.TrimStart('~', '/')));
+            // Mono opens the X display on the first Graphics.FromHwnd, with no lock: two of the site's
+            // threads doing that at once can fail. Opening it here, before any request, avoids that.
+            try { System.Drawing.Graphics.FromHwnd(IntPtr.Zero).Dispose(); } catch (NotSupportedException) { }
             listener = new HttpListener();
             listener.Prefixes.Add(prefix);
             listener.Start();

@@ -7,7 +7,8 @@ using Xunit;
 namespace Obretec.Controls.ASP.Tests
 {
     /// <summary>The viewer's jobs through DocumentHandler, with the disk cache back-end.</summary>
-    public class DiskCacheTests : IClassFixture<DiskSite>
+    [Collection("sites")]
+    public class DiskCacheTests
     {
         private readonly DiskSite site;
 

@@ -10,7 +10,8 @@ using Xunit;
 namespace Obretec.Controls.ASP.Tests
 {
     /// <summary>The viewer's jobs through DocumentHandler, with the in-memory cache back-end.</summary>
-    public class InMemoryCacheTests : IClassFixture<MemorySite>
+    [Collection("sites")]
+    public class InMemoryCacheTests
     {
         private const string Changes = @"{""formfields"":[{""fieldName"":""name"",""fieldValue"":""Bob""},{""fieldName"":""agree"",""fieldValue"":""Yes""}],
             ""annotations"":[{""name"":""note-1"",""val"":{""rectangle"":{""left"":100,""top"":100,""width"":24,""height"":24},""isNew"":true,
