@@ -7,8 +7,7 @@ using Xunit;
 namespace Obretec.Controls.ASP.Tests
 {
     /// <summary>The viewer's jobs through DocumentHandler, with the disk cache back-end.</summary>
-    [Collection("sites")]
-    public class DiskCacheTests
+    public class DiskCacheTests : IClassFixture<DiskSite>
     {
         private readonly DiskSite site;
 

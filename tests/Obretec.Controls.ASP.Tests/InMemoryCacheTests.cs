@@ -10,8 +10,7 @@ using Xunit;
 namespace Obretec.Controls.ASP.Tests
 {
     /// <summary>The viewer's jobs through DocumentHandler, with the in-memory cache back-end.</summary>
-    [Collection("sites")]
-    public class InMemoryCacheTests
+    public class InMemoryCacheTests : IClassFixture<MemorySite>
     {
         private const string Changes = @"{""formfields"":[{""fieldName"":""name"",""fieldValue"":""Bob""},{""fieldName"":""agree"",""fieldValue"":""Yes""}],
             ""annotations"":[{""name"":""note-1"",""val"":{""rectangle"":{""left"":100,""top"":100,""width"":24,""height"":24},""isNew"":true,

@@ -102,13 +102,6 @@ namespace Obretec.Controls.ASP.Tests
         }
     }
 
-    /// <summary>
-    /// Both sites live until every test has run. Stopping a site unloads its application domain, and
-    /// Mono's System.Drawing then shuts GDI+ and the X display down under the other site and the tests.
-    /// </summary>
-    [Xunit.CollectionDefinition("sites")]
-    public class Sites : Xunit.ICollectionFixture<MemorySite>, Xunit.ICollectionFixture<DiskSite> { }
-
     public class MemorySite : ViewerSite
     {
         public MemorySite() : base("gsdocumentviewer") { }
