@@ -73,8 +73,8 @@ namespace Melvidor.ExcelSum
             // A fresh table per run, so a second call does not rewrite the previous run's rows.
             _dtCompiledDes = createTableCompiledDes();
 
-            // Index fields keep their value from an earlier call when the matching letter is
-            // passed empty here.
+            // Each run starts with no column selected; a letter passed empty skips its column.
+            _Col1Number = _Col2Number = _Col3Number = _Col4Number = _Col5Number = -1;
             if (Column1 != string.Empty)
                 _Col1Number = GetColumnNumber(Column1);
             if (Column2 != string.Empty)
@@ -122,9 +122,7 @@ namespace Melvidor.ExcelSum
             FileInfo fi = new FileInfo(excelSourceFile);
             ExcelPackage pck = new ExcelPackage(fi);
             var worksheet = pck.Workbook.Worksheets.FirstOrDefault();
-            // Dimension is the used range, so rows count from row 1 only when the sheet starts
-            // there.
-            int totalRows = worksheet.Dimension.Rows;
+            int totalRows = worksheet.Dimension.End.Row;
 
             string column1Text = string.Empty;
             string column2Text = string.Empty;
@@ -292,7 +290,6 @@ namespace Melvidor.ExcelSum
         /// </summary>
         private void WriteCell(ExcelWorksheet worksheet, int rowNumber, int columnNumber, string excelName, string columnText, bool includeRefName)
         {
-            worksheet.Cells[rowNumber, columnNumber].IsRichText = true;
             if (includeRefName)
             {
                 // The source name is a bold, italic, red heading on its own line.

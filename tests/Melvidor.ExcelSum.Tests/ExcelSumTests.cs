@@ -61,13 +61,47 @@ namespace Melvidor.ExcelSum.Tests
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
             string source = Workbook(folder, "source.xlsx", ("B2", "text"));
-            string destination = Workbook(folder, "dest.xlsx");
+            string destination = Workbook(folder, "dest.xlsx", ("B2", "kept"));
 
             var sum = new ExcelSum();
             sum.RunSummarizer(Sources(sum, (source, "Source")), destination, 2, "B", "", "", "", "", false);
 
             using (var package = new ExcelPackage(new FileInfo(destination)))
-                Assert.Equal("text" + Environment.NewLine + Environment.NewLine + Environment.NewLine, package.Workbook.Worksheets[1].Cells["B2"].Text);
+                Assert.Equal("kept" + "text" + Environment.NewLine + Environment.NewLine + Environment.NewLine, package.Workbook.Worksheets[1].Cells["B2"].Text);
+        }
+
+        [Fact]
+        public void ReadsToTheLastUsedRowWhenTheSourceStartsBelowRowOne()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string source = Path.Combine(folder, "source.xlsx");
+            using (var package = new ExcelPackage(new FileInfo(source)))
+            {
+                package.Workbook.Worksheets.Add("Sheet1").Cells["A3:A7"].Value = "x";
+                package.Save();
+            }
+            string destination = Workbook(folder, "dest.xlsx");
+
+            var sum = new ExcelSum();
+            sum.RunSummarizer(Sources(sum, (source, "Source")), destination, 2, "A", "", "", "", "", false);
+
+            using (var package = new ExcelPackage(new FileInfo(destination)))
+                Assert.Equal("x" + Environment.NewLine + Environment.NewLine + Environment.NewLine, package.Workbook.Worksheets[1].Cells["A7"].Text);
+        }
+
+        [Fact]
+        public void AColumnLeftEmptyInTheNextRunIsNotMergedAgain()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string source = Workbook(folder, "source.xlsx", ("A2", "a"), ("C2", "c"));
+            string destination = Workbook(folder, "dest.xlsx");
+
+            var sum = new ExcelSum();
+            sum.RunSummarizer(Sources(sum, (source, "Source")), destination, 2, "A", "C", "", "", "", false);
+            sum.RunSummarizer(Sources(sum, (source, "Source")), destination, 2, "A", "", "", "", "", false);
+
+            using (var package = new ExcelPackage(new FileInfo(destination)))
+                Assert.Equal("c" + Environment.NewLine + Environment.NewLine + Environment.NewLine, package.Workbook.Worksheets[1].Cells["C2"].Text);
         }
 
         [Fact]
