@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Validation;
 using DocumentFormat.OpenXml.Wordprocessing;
 using MatrixBuilderCanvas;
 using OfficeOpenXml;
@@ -264,6 +265,7 @@ namespace MatrixBuilderCanvas.Tests
                 int place = Directory.GetDirectories(Path.Combine(Project, "Docs")).Select(Path.GetFileName).Where(d => d != "Notes").ToList().IndexOf("SOW");
                 Assert.Equal(new[] { "006400", "8B0000" }[place], paragraphs[2].Descendants<DocumentFormat.OpenXml.Wordprocessing.Color>().Single().Val.Value);
                 Assert.Equal(PageOrientationValues.Landscape, doc.MainDocumentPart.Document.Body.Descendants<PageSize>().Single().Orient.Value);
+                Assert.Empty(new OpenXmlValidator().Validate(doc).Select(e => e.Description));
             }
             Assert.Contains(report, File.ReadAllLines(OpenLog));
         }

@@ -1350,7 +1350,6 @@ namespace MatrixBuilderCanvas
 
                     sectionProperties1.Append(pageSize1, pageMargin1, columns1, docGrid1);
 
-                    body.Append(sectionProperties1);
 
                     foreach (DataRow dr in dt.Rows)
                     {
@@ -1410,6 +1409,7 @@ namespace MatrixBuilderCanvas
                             body.Append(para);
                         }
                     }
+                    body.Append(sectionProperties1);
                     mainPart.Document.Append(body);
                     mainPart.Document.Save();
 
