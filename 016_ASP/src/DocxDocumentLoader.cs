@@ -74,8 +74,8 @@ internal class DocxDocumentLoader : DocumentLoaderBase
 
 			var page = e.Page;
 			var pgNum = e.PageNumber;
-			// Event page numbers are 1-based, and the cache and renderer take 0-based ones, so
-			// page 1 is stored as 0.
+			// Event page numbers are 1-based, and the renderer takes 0-based ones; the cache takes
+			// the renderer's 1-based image.pageNumber.
 			pgNum--;
 
 			//Get rendering size
@@ -107,7 +107,7 @@ internal class DocxDocumentLoader : DocumentLoaderBase
 			// The 1-based number is passed, since getPageText subtracts one itself.
 			var pageText = getPageText(m_Document, e.PageNumber);
             Host.StorePageText(DocumentId, RevisionNumber,
-                pgNum, pageText);
+                image.pageNumber, pageText);
 
 			//We are creating page image for printing
             image = RenderPageImage(page, pgNum, renderingSize, Host.ViewerPreferences.Rendering.PrintingDPI, false);

@@ -46,5 +46,14 @@ namespace Obretec.Controls.ASP.Tests
             Assert.Equal("Chapter 1", (string)JArray.Parse(site.GetText("documents/id/" + id + "/pg=1/url"))[0]["text"]);
             Assert.Equal(pdf, site.Get("documents/id/" + id + "/pg=1/download").Content.ReadAsByteArrayAsync().Result);
         }
+
+        [Fact]
+        public void DocxPageTextIsServedUnderItsPageNumber()
+        {
+            string id = site.Upload(TestFiles.Docx("First page words"), "one.docx");
+            site.WaitForInfo(id);
+
+            Assert.Equal("First page words", (string)JObject.Parse(site.GetText("documents/id/" + id + "/pg=1/index/1/text"))["text"]);
+        }
     }
 }

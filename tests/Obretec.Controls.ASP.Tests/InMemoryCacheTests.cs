@@ -164,7 +164,7 @@ namespace Obretec.Controls.ASP.Tests
             Assert.Contains("BeforeDocumentLoad " + id, site.EventsLog);
             Assert.Contains("NeedUsername " + id + " carol", site.EventsLog);
             Assert.Contains("AfterDocumentSave " + id, site.EventsLog);
-            Assert.True(File.Exists(Path.Combine(site.Folder, "App_Data", "saved", id + ".pdf")));
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(site.Folder, "App_Data", "saved", id + ".pdf")));
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using DocumentFormat.OpenXml.Packaging;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Obretec.Controls.ASP.Tests
 {
@@ -36,6 +38,15 @@ namespace Obretec.Controls.ASP.Tests
         public static byte[] EncryptedPdf()
         {
             return File.ReadAllBytes(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "encrypted.pdf"));
+        }
+
+        /// <summary>A one-page DOCX whose only paragraph is the given text.</summary>
+        public static byte[] Docx(string text)
+        {
+            var stream = new MemoryStream();
+            using (var document = WordprocessingDocument.Create(stream, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+                document.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph(new W.Run(new W.Text(text)))));
+            return stream.ToArray();
         }
 
         private static string Stream(string content)

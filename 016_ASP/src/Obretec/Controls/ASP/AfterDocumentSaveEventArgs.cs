@@ -32,13 +32,14 @@ namespace Obretec.Controls.ASP
 
         /// <summary>
         /// Rewinds the source before copying, so the copy starts at the first byte. The source must
-        /// be seekable, or setting Position throws. The copy appends at docStream's current
-        /// position, so calling this twice stores the bytes twice.
+        /// be seekable, or setting Position throws. docStream is rewound after the copy, so a
+        /// handler reads it from the first byte.
         /// </summary>
         internal void CopyDocStream(Stream sourceStream)
         {
             sourceStream.Position = 0;
             sourceStream.CopyTo(docStream);
+            docStream.Position = 0;
         }
     }
 }
