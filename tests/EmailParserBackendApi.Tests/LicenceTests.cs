@@ -27,10 +27,11 @@ namespace EmailParserBackendApi.Tests
         public void WithNoLicenceStoredTheEvaluationCodeIsStoredAndThenExpired()
         {
             ForgetStoredLicence();
+            var service = new Api.Service();
             // 004's rule: no licence loads, so the evaluation code is stored and evaluation is reported.
-            Assert.Equal(LicenseStatus.evaluation, License.GetLicenseStatus());
+            Assert.Equal(LicenseStatus.evaluation, service.GetLicenseStatus().license_status);
             // The stored code can't be validated, so from then on the evaluation has expired.
-            Assert.Equal(LicenseStatus.evaluation_expired, License.GetLicenseStatus());
+            Assert.Equal(LicenseStatus.evaluation_expired, service.GetLicenseStatus().license_status);
             Assert.Equal(0, License.GetEvaluationDaysLeft());
 
             DateTime date;

@@ -690,10 +690,11 @@ namespace EmailParserBackendApi.Api
         [OperationContract]
         public LicenseInfo GetLicenseStatus()
         {
+            var status = License.GetLicenseStatus();
             var dates = License.GetLicenseIssuingAndExpirationDate();
             return new LicenseInfo
             {
-                license_status = License.GetLicenseStatus(),
+                license_status = status,
                 licensed_to = License.GetLicensedTo(),
                 trial_days_left = License.GetEvaluationDaysLeft(),
                 license_issued_on = dates.Item1,
