@@ -131,6 +131,26 @@ namespace EmailParserFrontendApp.Tests
         }
 
         [Fact]
+        public void AnEditOfAnActionsFieldIsUploadedAlsoAfterTheFieldIsReplaced()
+        {
+            ItemsStore.LoadFromBackend();
+            var action = new ActionParseField { id = Backend.GetNewId(), name = "parse", field = new FieldEmpty { name = "invoice" } };
+            ItemsStore.actions.Add(action);
+            ItemsStore.UploadPendingChanges();
+
+            // The action's panel puts a field of the chosen type in place, then edits it there.
+            action.field = new FieldRegExp { name = "invoice", expression = "a" };
+            ItemsStore.UploadPendingChanges();
+            ((FieldRegExp)action.field).expression = @"Invoice (\d+)";
+            Assert.True(ItemsStore.IsTherePendingChangesToBeUploadedToTheBackend());
+            Assert.All(ItemsStore.UploadPendingChanges(), sent => Assert.Null(sent.Item2));
+            Assert.Equal(@"Invoice (\d+)", ((FieldRegExp)((ActionParseField)Backend.GetItem(action.id)).field).expression);
+
+            ItemsStore.actions.Remove(action);
+            ItemsStore.UploadPendingChanges();
+        }
+
+        [Fact]
         public void ACallThatFailsIsReportedForItsItemAndTheOtherChangesStillGoThrough()
         {
             ItemsStore.LoadFromBackend();

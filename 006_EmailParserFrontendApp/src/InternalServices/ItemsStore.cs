@@ -54,6 +54,12 @@ namespace EmailParserFrontendApp.InternalServices
         /// </summary>
         private static readonly Dictionary<INotifyCollectionChanged, Item> owners_of_collections = new Dictionary<INotifyCollectionChanged, Item>();
 
+        /// <summary>
+        /// The item that owns each watched Item-valued property (for example ActionParseField's
+        /// field), so that editing it in place counts as a change of the item.
+        /// </summary>
+        private static readonly Dictionary<Item, Item> owners_of_nested_items = new Dictionary<Item, Item>();
+
         static ItemsStore()
         {
             foreach (var list in ItemLists())
@@ -285,11 +291,30 @@ namespace EmailParserFrontendApp.InternalServices
             dict_item_by_id[item.id] = item;
             item.PropertyChanged -= Item_PropertyChanged;
             item.PropertyChanged += Item_PropertyChanged;
-            foreach (var property in item.GetType().GetProperties())
-                if (property.GetIndexParameters().Length == 0 && property.GetValue(item) is INotifyCollectionChanged collection && !owners_of_collections.ContainsKey(collection))
+            WatchPropertiesOf(item, item);
+        }
+
+        /// <summary>
+        /// Watches the collections and nested items that holder's properties hold, and in turn
+        /// those of each nested item, on behalf of item.
+        /// </summary>
+        private static void WatchPropertiesOf(object holder, Item item)
+        {
+            foreach (var property in holder.GetType().GetProperties())
+                if (property.GetIndexParameters().Length == 0)
                 {
-                    owners_of_collections[collection] = item;
-                    collection.CollectionChanged += ItemCollection_CollectionChanged;
+                    var value = property.GetValue(holder);
+                    if (value is INotifyCollectionChanged collection && !owners_of_collections.ContainsKey(collection))
+                    {
+                        owners_of_collections[collection] = item;
+                        collection.CollectionChanged += ItemCollection_CollectionChanged;
+                    }
+                    else if (value is Item nested && !owners_of_nested_items.ContainsKey(nested))
+                    {
+                        owners_of_nested_items[nested] = item;
+                        nested.PropertyChanged += NestedItem_PropertyChanged;
+                        WatchPropertiesOf(nested, item);
+                    }
                 }
         }
 
@@ -303,6 +328,11 @@ namespace EmailParserFrontendApp.InternalServices
                 collection.CollectionChanged -= ItemCollection_CollectionChanged;
                 owners_of_collections.Remove(collection);
             }
+            foreach (var nested in owners_of_nested_items.Where(p => p.Value == item).Select(p => p.Key).ToList())
+            {
+                nested.PropertyChanged -= NestedItem_PropertyChanged;
+                owners_of_nested_items.Remove(nested);
+            }
         }
 
         private static void Item_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -312,6 +342,17 @@ namespace EmailParserFrontendApp.InternalServices
             Unwatch(item);
             Watch(item);
             Record(item, e);
+        }
+
+        private static void NestedItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (owners_of_nested_items.TryGetValue((Item)sender, out Item item))
+            {
+                // A property of the nested item may now hold another collection or item.
+                Unwatch(item);
+                Watch(item);
+                Record(item, new PropertyChangedEventArgs(null));
+            }
         }
 
         private static void ItemCollection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)

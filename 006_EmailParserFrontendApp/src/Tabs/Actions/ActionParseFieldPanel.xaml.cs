@@ -127,6 +127,8 @@ namespace EmailParserFrontendApp.Tabs.Actions
                     field_capture_method_panel_place_holder.Children.Clear();
                     // The panel type needs a parameterless constructor.
                     UserControl new_configuration_panel = Activator.CreateInstance(required_field_type_panel_type) as UserControl;
+                    // The panel edits the action's field, whichever field the action holds.
+                    new_configuration_panel.SetBinding(DataContextProperty, "field");
 
                     // The script panel fills the place holder directly. Every other panel gets a
                     // margin of 3 and a ScrollViewer, which the type check above unwraps.
@@ -227,6 +229,8 @@ namespace EmailParserFrontendApp.Tabs.Actions
                     {
                         action.field = new FieldEmpty();
                     }
+                    // Shows the field's capture method, which brings up its panel.
+                    combobox_text_capture_method.SelectedValue = action.field.GetType();
                 }
             }
 

@@ -418,7 +418,7 @@ namespace EmailParserFrontendApp.Tabs.Sources.Filters
         {
             ManageScriptReferences reference = new ManageScriptReferences();
             reference.Owner = System.Windows.Window.GetWindow(this);
-            reference.DataContext = this.DataContext;
+            reference.DataContext = (this.DataContext as Filter).script_cs_referenced_assemblies;
             reference.ShowDialog();
         }
 
