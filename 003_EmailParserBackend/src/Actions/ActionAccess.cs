@@ -9,7 +9,7 @@ namespace EmailParserBackend.Actions
 {
     [Serializable]
     [DataContract]
-    public class ActionAccess : ActionBase
+    public class ActionAccess : EmailParserBackendApi.Model.Actions.Action
     {
         public ActionAccess()
         {            
@@ -19,15 +19,18 @@ namespace EmailParserBackend.Actions
         /// This action does nothing and always reports success, so children waiting for success
         /// always run.
         /// </summary>
-        public override bool RunSpecific(EmailParserBackend.EmailSources.Email run_with_the_fields_from_this_email)
+        protected override void RunSpecific()
         {
-            return true;
         }
 
         public override List<string> ActionGetAddedFields()
         {
             return new List<string>();
         }
+
+        protected override void CheckAndFixNullPropertiesSpecific() { }
+        public override void ClearCachedPropertiesSpecific() { }
+        public override void ClearStateBetweenEmailsSpecific() { }
 
         [OnDeserialized]
         void OnDeserialized(StreamingContext context)

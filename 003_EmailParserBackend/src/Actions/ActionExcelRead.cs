@@ -9,7 +9,7 @@ namespace EmailParserBackend.Actions
 	/// </summary>
 	[Serializable]
 	[DataContract]
-	public class ActionExcelRead : ActionBase
+	public class ActionExcelRead : EmailParserBackendApi.Model.Actions.Action
 	{
 		[DataMember]
 		public string excel_file_path = "";
@@ -20,15 +20,18 @@ namespace EmailParserBackend.Actions
 
 		public ActionExcelRead() : base() { }
 
-		public override bool RunSpecific(EmailSources.Email run_with_the_fields_from_this_email)
+		protected override void RunSpecific()
 		{
-			return true;
 		}
 
 		public override List<string> ActionGetAddedFields()
 		{
 			return new List<string>();
 		}
+
+		protected override void CheckAndFixNullPropertiesSpecific() { }
+		public override void ClearCachedPropertiesSpecific() { }
+		public override void ClearStateBetweenEmailsSpecific() { }
 
 		/// <summary>
 		/// This method is needed to get blank strings back instead of nulls for data members

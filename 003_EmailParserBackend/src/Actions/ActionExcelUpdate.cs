@@ -10,19 +10,22 @@ namespace EmailParserBackend.Actions
 	/// </summary>
 	[Serializable]
 	[DataContract]
-	public class ActionExcelUpdate : ActionBase
+	public class ActionExcelUpdate : EmailParserBackendApi.Model.Actions.Action
 	{
 		public ActionExcelUpdate() : base() { }
 
-		public override bool RunSpecific(EmailSources.Email run_with_the_fields_from_this_email)
+		protected override void RunSpecific()
 		{
-			return true;
 		}
 
 		public override List<string> ActionGetAddedFields()
 		{
 			return new List<string>();
 		}
+
+		protected override void CheckAndFixNullPropertiesSpecific() { }
+		public override void ClearCachedPropertiesSpecific() { }
+		public override void ClearStateBetweenEmailsSpecific() { }
 
 		/// <summary>
 		/// This method is needed to get blank strings back instead of nulls for data members

@@ -8,7 +8,7 @@ namespace EmailParserBackend.Actions
 {
     [Serializable]
     [DataContract]
-    public class ActionSQLAccess : Action
+    public class ActionSQLAccess : EmailParserBackendApi.Model.Actions.Action
     {
         public ActionSQLAccess()
         { }
@@ -17,10 +17,9 @@ namespace EmailParserBackend.Actions
         {
         }
 
-        protected override bool RunSpecific()
+        protected override void RunSpecific()
         {
-            ulong id = Static.OutputHandler.SendMessage("Connecting to MySQL database...", Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
-            return true;
+            ulong id = EmailParserBackendApi.InternalServices.OutputHandler.SendMessage("Connecting to MySQL database...", EmailParserBackendApi.InternalServices.OutputHandler.MessageType.general, null, null, null, -1, "", false);
         }
 
 
@@ -31,11 +30,8 @@ namespace EmailParserBackend.Actions
             return r_added_fields;
         }
 
-        public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()
+        public override void ClearStateBetweenEmailsSpecific()
         {
-            Item.ItemAuthorizationInfo a = new Item.ItemAuthorizationInfo();
-            a.is_authorized = true;
-            return a;
         }
 
         public override void ClearCachedPropertiesSpecific()
