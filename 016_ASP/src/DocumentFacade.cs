@@ -68,7 +68,7 @@ internal class DocumentFacade : IDocumentService
             AppConfigurationSettings.DocumentRootDir = System.Web.HttpContext.Current.Server.MapPath("~") + AppConfigurationSettings.DiskPath + "/";
         }
 
-        // Absolute mode uses DiskPath as is, so a DiskPath of /srv/cache gives /srv/cache/ as the
+        // Absolute mode uses DiskPath as is, so a DiskPath of D:\cache gives D:\cache\ as the
         // root.
         if (AppConfigurationSettings.PathMode == ViewerConstants.absolutePathMode)
         {

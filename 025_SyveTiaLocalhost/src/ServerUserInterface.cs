@@ -31,7 +31,7 @@ namespace SyveTia.Localhost
 		private void OpenServerUri()
 		{
 			// Mono 6 no longer hands a URL to xdg-open by itself (mono/mono#19836), so there xdg-open is named.
-			if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start( "xdg-open", mServerUri.ToString() ); else
+			if (Environment.OSVersion.Platform == PlatformID.Unix) { Process.Start( "xdg-open", mServerUri.ToString() ); return; }
 			Process.Start( mServerUri.ToString() );
 		}
 		

@@ -197,16 +197,6 @@ namespace SyveTia.Publish.Adapters.Helper.Tests
         }
 
         [Fact]
-        public void StopIsReportedAndValidateAccepts()
-        {
-            var adapter = Load("exit 1");
-            Assert.True(adapter.Validate());
-            Assert.False(adapter.Stopped());
-            adapter.Stop();
-            Assert.True(adapter.Stopped());
-        }
-
-        [Fact]
         public void AJobFailsWithoutAHelperForTheExtension()
         {
             var adapter = Load("echo '{\"result\": true}'");

@@ -1,4 +1,4 @@
-﻿using EmailParserBackendApi.Model;
+using EmailParserBackendApi.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
