@@ -346,13 +346,9 @@ namespace EmailParserFrontendApp.InternalServices
 
         private static void NestedItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            // A change of the nested item is a change of its owner, handled as the owner's own.
             if (owners_of_nested_items.TryGetValue((Item)sender, out Item item))
-            {
-                // A property of the nested item may now hold another collection or item.
-                Unwatch(item);
-                Watch(item);
-                Record(item, new PropertyChangedEventArgs(null));
-            }
+                Item_PropertyChanged(item, new PropertyChangedEventArgs(null));
         }
 
         private static void ItemCollection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
