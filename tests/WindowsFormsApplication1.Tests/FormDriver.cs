@@ -32,6 +32,7 @@ namespace WindowsFormsApplication1.Tests
         public readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
         private readonly Queue<string[]> choices = new Queue<string[]>();
         private readonly Timer timer = new Timer { Interval = 50 };
+        private bool inFolder;
 
         public FormDriver()
         {
@@ -50,8 +51,11 @@ namespace WindowsFormsApplication1.Tests
                 Button open = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
                 if (open != null && choices.Count > 0)
                 {
+                    // The dialog opens in the last folder it was left in, or on a desktop that may not exist, where no
+                    // typed name is taken; so the files' own folder is typed in first, as a user would go there.
+                    inFolder = !inFolder;
                     controls.Where(c => c.GetType() == typeof(ComboBox)).Cast<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList)
-                        .Text = string.Join(" ", choices.Dequeue().Select(f => "\"" + f + "\""));
+                        .Text = inFolder ? Path.GetDirectoryName(choices.Peek()[0]) : string.Join(" ", choices.Dequeue().Select(f => "\"" + f + "\""));
                     open.PerformClick();
                 }
                 else if (open == null)
