@@ -54,6 +54,7 @@ namespace EmailParserBackend.Actions
     [KnownType(typeof(ActionExcelDelete))]
     [KnownType(typeof(ActionExcelUpdate))]
     [KnownType(typeof(ActionExcelFind))]
+    [KnownType(typeof(ActionExcelRead))]
     [KnownType(typeof(ActionMsSQL))]
     [KnownType(typeof(ActionAccess))]
     [KnownType(typeof(ActionExcel))]
