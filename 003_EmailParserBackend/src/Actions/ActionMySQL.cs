@@ -79,6 +79,8 @@ namespace EmailParserBackend.Actions
             connection.ConnectionString = connStr;
 
             connection.Open();//Log to the server
+            try
+            {
             OutputHandler.SendMessage(StringConstants.C0028698, OutputHandler.MessageType.general);
 
             //Then we configure the insert command
@@ -159,6 +161,12 @@ namespace EmailParserBackend.Actions
             {//No "SELECT". We return the number of rows affected
                 int rows_affected = cmd.ExecuteNonQuery();
                 OutputHandler.SendMessage(StringConstants.C0029972, OutputHandler.MessageType.general);
+                connection.Close();
+            }
+
+            }
+            finally
+            {
                 connection.Close();
             }
 
