@@ -62,6 +62,10 @@ namespace EmailParserBackend.Actions
                     string connected_value;
 
                     List<string> connected_field_values = original_fvl.GetValues(connected_field);
+                    if (connected_field_values.Count() == 0)
+                    {//This field has no values at all, so there's nothing to add for it
+                        continue;
+                    }
                     if (i <= connected_field_values.Count())
                     {//Check if we're within the existing values of fields for every iteration
                         connected_value = connected_field_values[i - 1];
