@@ -46,13 +46,14 @@ namespace EmailParserBackend.Actions
             //Output grabber. Original from: https://stackoverflow.com/a/823345/5601591
             System.IO.StreamReader out_stream = process.StandardOutput;
             System.IO.StreamReader error_stream = process.StandardError;
+            System.Threading.Tasks.Task<string> error_task = error_stream.ReadToEndAsync();
 
             do
             {//It's better to exit this loop ASAP. Try not to make too much with its code. Wait for the process to exit in 200ms intervals
                 OutputHandler.SendMessage(out_stream.ReadToEnd(), OutputHandler.MessageType.general);
-                OutputHandler.SendMessage(error_stream.ReadToEnd(), OutputHandler.MessageType.general);
                 process.WaitForExit(200);
             } while (!process.HasExited);
+            OutputHandler.SendMessage(error_task.Result, OutputHandler.MessageType.general);
 
             return true;
         }//end of abstract public bool RunSpecific()
