@@ -62,7 +62,7 @@ namespace EmailParserBackend.Actions
 
             foreach (string n in this.field_names)
             {
-                if (a.Exists(delegate(string s) { return s.Equals(n); } ) == false )
+                if (a.Exists(delegate(string s) { return string.Equals(s, n); } ) == false )
                     a.Add(n);
             }
 
