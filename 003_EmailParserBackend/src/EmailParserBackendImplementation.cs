@@ -72,6 +72,7 @@ namespace EmailParserBackend
         const string tokenEndpoint = "https://www.googleapis.com/oauth2/v4/token";
 
         System.ComponentModel.BackgroundWorker background_worker_oauth_http_listener = new System.ComponentModel.BackgroundWorker();
+        HttpListener oauth_http_listener = null;
         Tuple<string, string> oauth_tokens = new Tuple<string, string>("", ""); // 0: Access token; 1: Refresh token.
         class OAuthHttpListenerParameters
         {
@@ -1488,7 +1489,12 @@ namespace EmailParserBackend
                     string uri = string.Format(new LocalizableString(86).Text, IPAddress.Loopback, GetRandomUnusedPort());
                     Console.WriteLine(new LocalizableString(87).Text + uri);
 
-                    if(background_worker_oauth_http_listener.IsBusy) background_worker_oauth_http_listener.CancelAsync();
+                    if (background_worker_oauth_http_listener.IsBusy)
+                    {
+                        if (oauth_http_listener != null) oauth_http_listener.Stop();
+                        background_worker_oauth_http_listener = new System.ComponentModel.BackgroundWorker();
+                        background_worker_oauth_http_listener.DoWork += Background_worker_oauth_http_listener_DoWork;
+                    }
                     background_worker_oauth_http_listener.RunWorkerAsync(new OAuthHttpListenerParameters() { redirect_uri = uri, code_verifier = code_verifier, state = state });
 
                     string scope = Uri.EscapeDataString(GmailService.Scope.MailGoogleCom);
@@ -1539,6 +1545,7 @@ namespace EmailParserBackend
                 OAuthHttpListenerParameters param = e.Argument as OAuthHttpListenerParameters;
 
                 HttpListener http = new HttpListener();
+                oauth_http_listener = http;
                 http.Prefixes.Add(param.redirect_uri);
                 Console.WriteLine(new LocalizableString(105).Text);
                 http.Start(); // Listens for a response from Google's OAuth server
@@ -1622,12 +1629,12 @@ namespace EmailParserBackend
             tokenRequest.Accept = new LocalizableString(121).Text;
             byte[] _byteVersion = System.Text.Encoding.ASCII.GetBytes(tokenRequestBody);
             tokenRequest.ContentLength = _byteVersion.Length;
-            Stream stream = tokenRequest.GetRequestStream();
-            await stream.WriteAsync(_byteVersion, 0, _byteVersion.Length);
-            stream.Close();
-
             try
             {
+                Stream stream = tokenRequest.GetRequestStream();
+                await stream.WriteAsync(_byteVersion, 0, _byteVersion.Length);
+                stream.Close();
+
                 // gets the response
                 WebResponse tokenResponse = await tokenRequest.GetResponseAsync();
                 using (StreamReader reader = new StreamReader(tokenResponse.GetResponseStream()))
@@ -1657,6 +1664,10 @@ namespace EmailParserBackend
                         }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
             }
         }
 
