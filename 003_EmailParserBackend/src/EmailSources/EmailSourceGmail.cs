@@ -81,12 +81,12 @@ namespace EmailParserBackend.EmailSources
             });
 
             UsersResource.MessagesResource.ListRequest listRequest = service.Users.Messages.List(this.email_address);
-            // Throws if label is null, because only an empty string is tested; the same holds for
+            // A null or empty label is skipped; the same holds for
             // search_query on the next line.
-            if (label.Length > 0) listRequest.Q = "label:" + label;
+            if (!String.IsNullOrEmpty(label)) listRequest.Q = "label:" + label;
             // With no label, Q starts as null, so the search text gets a leading space, which the
             // query still accepts.
-            if (search_query.Length > 0) listRequest.Q += " " + search_query;
+            if (!String.IsNullOrEmpty(search_query)) listRequest.Q += " " + search_query;
             // Gmail's after: takes year/month/day without zero padding; for example, 2023-03-07
             // becomes "after:2023/3/7". The time of day is dropped, so mail from earlier that same
             // day can still be listed.
