@@ -104,9 +104,9 @@ namespace EmailParserBackend.EmailSources
 
                 OutputHandler.SendMessage("Retrieving email from folder ...", OutputHandler.MessageType.general);
                 MailBee.ImapMail.EnvelopeCollection envelopes;
-                // Only the internal dates are fetched, which is enough for the date filter and the
-                // sort. An empty folder skips the server call and yields an empty collection.
-                if (this.imap_interface.MessageCount > 0) envelopes = this.imap_interface.DownloadEnvelopes("ALL", false, MailBee.ImapMail.EnvelopeParts.InternalDate, 0);
+                // Only the UIDs and internal dates are fetched, which is enough for the date filter
+                // and the sort. An empty folder skips the server call and yields an empty collection.
+                if (this.imap_interface.MessageCount > 0) envelopes = this.imap_interface.DownloadEnvelopes("ALL", false, MailBee.ImapMail.EnvelopeParts.InternalDate | MailBee.ImapMail.EnvelopeParts.Uid, 0);
                 else envelopes = new MailBee.ImapMail.EnvelopeCollection();
 
                 IEnumerable<string> new_unprocessed_uids;
