@@ -203,6 +203,12 @@ namespace EmailParserBackend.InternalServices
                 source.ClearStateBetweenEmails();
             }
 
+            foreach (var filter in ItemsStore.filters)
+            {
+                filter.has_been_run = false;
+                filter.email_has_passed_the_filter = false;
+            }
+
             foreach (var parser in ItemsStore.parsers)
             {
                 parser.ClearStateBetweenEmails();
