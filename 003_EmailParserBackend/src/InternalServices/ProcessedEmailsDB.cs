@@ -119,14 +119,22 @@ namespace EmailParserBackend.InternalServices
                         using (var beginTransactionCommand = new SQLiteCommand("BEGIN", db_sqlite))
                         {
                             int i5 = beginTransactionCommand.ExecuteNonQuery();
-                            foreach (string field_name in email.fields.GetFieldNames().Where(n => !rgx.IsMatch(n)))
+                            try
                             {
-                                foreach (string field_value in email.fields.GetValues(field_name))
+                                foreach (string field_name in email.fields.GetFieldNames().Where(n => !rgx.IsMatch(n)))
                                 {
-                                    field_name_param.Value = field_name;
-                                    field_value_param.Value = field_value;
-                                    int result = cmd.ExecuteNonQuery();
+                                    foreach (string field_value in email.fields.GetValues(field_name))
+                                    {
+                                        field_name_param.Value = field_name;
+                                        field_value_param.Value = field_value;
+                                        int result = cmd.ExecuteNonQuery();
+                                    }
                                 }
+                            }
+                            catch
+                            {
+                                new SQLiteCommand("ROLLBACK", db_sqlite).ExecuteNonQuery();
+                                throw;
                             }
                         }
                     }
@@ -175,6 +183,7 @@ namespace EmailParserBackend.InternalServices
             try
             {
                 int result1 = new SQLiteCommand("DELETE FROM processed_emails WHERE key NOT IN (SELECT key FROM processed_emails ORDER BY rowid DESC LIMIT 25000)", db_sqlite).ExecuteNonQuery();
+                int result2 = new SQLiteCommand("DELETE FROM processed_emails_additional_pairs WHERE key NOT IN (SELECT key FROM processed_emails)", db_sqlite).ExecuteNonQuery();
                 if (get_db_size() > _maximum_db_size)
                 {
                     if (get_rows_in_db() > _minimum_rows_to_vacuume_check)
@@ -196,10 +205,10 @@ namespace EmailParserBackend.InternalServices
         }
         private static long get_db_size()
         {
-            using (var alltablessizecommand = new SQLiteCommand("SELECT SUM(pgsize) FROM dbstat;", db_sqlite))
+            using (var alltablessizecommand = new SQLiteCommand("PRAGMA page_size;", db_sqlite))
             {
 
-                using (var totalrowscommand = new SQLiteCommand("select sum(stat) from sqlite_stat1;", db_sqlite))
+                using (var totalrowscommand = new SQLiteCommand("PRAGMA page_count;", db_sqlite))
                 {
                     using (var freelistcountcommand = new SQLiteCommand("PRAGMA freelist_count;", db_sqlite))
                     {
@@ -214,7 +223,7 @@ namespace EmailParserBackend.InternalServices
         }
         private static long get_rows_in_db()
         {
-            using (var sumstatcommand = new SQLiteCommand("select sum(stat) from sqlite_stat1;", db_sqlite))
+            using (var sumstatcommand = new SQLiteCommand("select count(*) from processed_emails;", db_sqlite))
             {
                 return (long)sumstatcommand.ExecuteScalar();
             }
@@ -242,7 +251,7 @@ namespace EmailParserBackend.InternalServices
         static private List<string> GetOldestCreatedEmailKeys()
         {
             List<string> result = new List<string>();
-            using (var ri = new SQLiteCommand(@"SELECT email_info.key FROM email_info WHERE key IN (SELECT key FROM email_info ORDER BY rowid ASC LIMIT 1000)", db_sqlite))
+            using (var ri = new SQLiteCommand(@"SELECT processed_emails.key FROM processed_emails WHERE key IN (SELECT key FROM processed_emails ORDER BY rowid ASC LIMIT 1000)", db_sqlite))
             {
                 using (var r = ri.ExecuteReader())
                 {
