@@ -194,7 +194,7 @@ namespace EmailParserBackend.Model.Actions
                 {
                     if (consecutive_number == 0)
                     {
-                        filename = filename.Replace(extension, "_" + (++consecutive_number) + "" + extension);
+                        filename = extension.Length == 0 ? filename + "_" + (++consecutive_number) : filename.Replace(extension, "_" + (++consecutive_number) + "" + extension);
 
                     }
                     else
