@@ -132,6 +132,11 @@ namespace EmailParserBackend.Model.Actions
                     ulong aws_log_message_key = OutputHandler.SendMessage(Encoding.UTF8.GetString(data));
                 }
 
+                if (!string.IsNullOrEmpty(response.FunctionError))
+                {
+                    throw new Exception("AWS Lambda Function returned an error: " + Encoding.UTF8.GetString(response.Payload.ToArray()));
+                }
+
                 // read the response and add fields to the list
                 Dictionary<string, object> json_data = null;
                 string raw_payload = "";
@@ -309,6 +314,7 @@ namespace EmailParserBackend.Model.Actions
                 using (var lambda_client = new AmazonLambdaClient(aws_account_credentials, region_end_point))
                 {
                     CreateFunctionResponse create_function_response = lambda_client.CreateFunction(function_request);
+                    WaitForJsScriptLambdaFunctionReady(lambda_client, function_request.FunctionName);
                 }
             }
         }
@@ -383,6 +389,7 @@ namespace EmailParserBackend.Model.Actions
                         // updated after the new code is accepted; if the code upload fails the old
                         // hash stays and the next run retries.
                         client.UpdateFunctionCode(update_code_request);
+                        WaitForJsScriptLambdaFunctionReady(client, functionName);
                     }
                     {
                         UpdateFunctionConfigurationRequest update_config_request = new UpdateFunctionConfigurationRequest();
@@ -391,6 +398,21 @@ namespace EmailParserBackend.Model.Actions
                         UpdateFunctionConfigurationResponse response = client.UpdateFunctionConfiguration(update_config_request);
                     }
                 }
+            }
+        }
+
+        private void WaitForJsScriptLambdaFunctionReady(AmazonLambdaClient client, string functionName)
+        {
+            while (true)
+            {
+                GetFunctionConfigurationResponse config = client.GetFunctionConfiguration(new GetFunctionConfigurationRequest { FunctionName = functionName });
+                if (config.State == Amazon.Lambda.State.Pending
+                    || config.LastUpdateStatus == Amazon.Lambda.LastUpdateStatus.InProgress)
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    continue;
+                }
+                return;
             }
         }
 
