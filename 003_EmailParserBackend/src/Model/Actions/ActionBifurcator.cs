@@ -127,7 +127,7 @@ namespace EmailParserBackend.Model.Actions
                     break;
                 case BifurcatorCondition.MatchesRegExp:
                     InternalServices.OutputHandler.SendMessage("Evaluating: " + short_left_side_str + " matches RegExp " + short_right_side_str);
-                    Regex r = new Regex(@"(^.*" + right_side_str + ".*$)");
+                    Regex r = new Regex(right_side_str);
                     new_flow = r.IsMatch(left_side_str);
                     break;
                 default:
