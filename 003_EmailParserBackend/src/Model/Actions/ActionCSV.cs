@@ -116,7 +116,7 @@ namespace EmailParserBackend.Model.Actions
                 {
                     try
                     {
-                        string cell_values = row[i];
+                        string cell_values = EscapeCsvCell(row[i]);
                         if (i == len_row - 1) sb.Append(cell_values);
                         else sb.Append(cell_values).Append(this.separator);
                     }
@@ -241,6 +241,14 @@ namespace EmailParserBackend.Model.Actions
             }
            
             return newArray;
+        }
+
+        private string EscapeCsvCell(string value)
+        {
+            if (value == null) return value;
+            if (value.IndexOf(this.separator) >= 0 || value.Contains("\"") || value.Contains("\r") || value.Contains("\n"))
+                return "\"" + value.Replace("\"", "\"\"") + "\"";
+            return value;
         }
 
         public override List<string> ActionGetAddedFields()
