@@ -118,9 +118,10 @@ namespace EmailParserBackend.Model.Actions
                     break;
                 case SMTPSecurityProtocolForward.SSL:
                     SMTP_Client.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
+                    SMTP_Client.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.OnConnect;
                     break;
                 case SMTPSecurityProtocolForward.TLS:
-                    SMTP_Client.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Tls1;
+                    SMTP_Client.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
                     break;
             }
 
