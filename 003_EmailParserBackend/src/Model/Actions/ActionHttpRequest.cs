@@ -93,7 +93,7 @@ namespace EmailParserBackend.Model.Actions
             string replyBodyString = "";
             string replyCode = "";
 
-            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
+            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             using (var httpClient = new HttpClient())
             {
                 using (var httpRequestMessage = new HttpRequestMessage(new HttpMethod(verb.ToString()), new Uri(actionUrl)))
@@ -128,7 +128,7 @@ namespace EmailParserBackend.Model.Actions
                         {
                             if (header_names[i].Equals("content-type", StringComparison.InvariantCultureIgnoreCase))
                             {
-                                httpRequestMessage.Content.Headers.ContentType = new MediaTypeHeaderValue(header_values[i]);
+                                httpRequestMessage.Content.Headers.ContentType = MediaTypeHeaderValue.Parse(header_values[i]);
                             }
                         }
                     }
