@@ -599,6 +599,7 @@
               // Add assembly references            
               parameters.ReferencedAssemblies.Add(Assembly.GetExecutingAssembly().Location);
               parameters.ReferencedAssemblies.Add("System.dll");
+              parameters.ReferencedAssemblies.AddRange(script_cs_referenced_assemblies.ToArray());
 
               CompilerResults results = codeProvider.CompileAssemblyFromSource(parameters, source_code_cs);
 
