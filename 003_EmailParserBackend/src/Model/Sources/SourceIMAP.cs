@@ -158,7 +158,7 @@ namespace EmailParserBackend.Model.Sources
                         // StartIdlingImapInterface returns without replacing the field when idling
                         // never starts. The field may then still hold an old non-idle connection,
                         // or be null if this was the first attempt.
-                        if (imap_interface_for_idling.IsIdle == false)
+                        if (imap_interface_for_idling == null || imap_interface_for_idling.IsIdle == false)
                         { 
                             this.ResetSpecific();
 
@@ -347,6 +347,8 @@ namespace EmailParserBackend.Model.Sources
                 {
 
 
+                    bool download_succeeded = false;
+
                     try
                     {
                         dictionary_of_email_uid_date.Clear();
@@ -356,6 +358,8 @@ namespace EmailParserBackend.Model.Sources
                         // the inbox's internal dates.
                         foreach (Envelope envelope in imap.DownloadEnvelopes(R.Strings.Get(225), false, EnvelopeParts.InternalDate, 0))
                             dictionary_of_email_uid_date.Add(envelope.Uid, envelope.DateReceived);
+
+                        download_succeeded = true;
 
                         // Throws when the folder is empty, because Last() has no element. The
                         // catch then returns, but finally still marks the dictionary as filled, so
@@ -369,9 +373,9 @@ namespace EmailParserBackend.Model.Sources
                     }
                     finally
                     {
-                        // The flag is set even when the download fails. The dictionary may then be
-                        // partial, and the polling check treats any missing UID as new mail.
-                        is_filled_uid_date_dict = true;
+                        // The flag is set only when the download completed, so a failed download
+                        // leads to a full refill on the next check.
+                        is_filled_uid_date_dict = download_succeeded;
                     }
                 }
 
@@ -807,6 +811,8 @@ namespace EmailParserBackend.Model.Sources
 
             Imap imap = GetLoggedOnImapInterface();
 
+            lock (mutex_using_cached_logged_on_imap_interface)
+            {
             bool t;
             // Reselects the inbox before deleting, because DeleteMessages works on UIDs in the
             // selected folder.
@@ -814,6 +820,7 @@ namespace EmailParserBackend.Model.Sources
 
             imap.DeleteMessages(email_uid, true);
             t = imap.Expunge();
+            }
         }
 
 
@@ -1110,6 +1117,18 @@ namespace EmailParserBackend.Model.Sources
             if (is_idling == false)
             {
                 EmailParserBackend.InternalServices.OutputHandler.SendMessage(R.Strings.Get(413), OutputHandler.MessageType.debug);
+
+                imap.DataReceived -= new DataTransferEventHandler(OnIdlingImapDataReceived);
+
+                try
+                {
+                    imap.Disconnect();
+                }
+                catch
+                {
+                    try { imap.Abort(); } catch { }
+                }
+
                 return;
             }
 
@@ -1249,7 +1268,7 @@ namespace EmailParserBackend.Model.Sources
                 }
                 catch
                 {
-                    return;
+                    throw;
                 }
 
             }
