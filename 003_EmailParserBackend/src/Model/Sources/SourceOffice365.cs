@@ -97,11 +97,19 @@ namespace EmailParserBackend.Model.Sources
 
                         options.Add(new QueryOption("$deltaToken", delta_token));
                         
-                        // Only the first page of changes is read here. NextPageRequest is not
-                        // followed on this branch.
-                        Task<IMessageDeltaCollectionPage> t = graph_client.Me.MailFolders.Inbox.Messages.Delta().Request(options).GetAsync();
+                        // Every page of changes is read, since Graph puts the deltaLink only on
+                        // the last page of a delta sequence.
+                        Task<IMessageDeltaCollectionPage> t = GetMonitoredFolder(graph_client).Messages.Delta().Request(options).GetAsync();
                         t.Wait();
                         IMessageDeltaCollectionPage result = t.Result;
+                        List<Message> changed_messages = new List<Message>(result);
+                        while (result.NextPageRequest != null)
+                        {
+                            Task<IMessageDeltaCollectionPage> tt = result.NextPageRequest.GetAsync();
+                            tt.Wait();
+                            result = tt.Result;
+                            changed_messages.AddRange(result);
+                        }
 
                         object the_new_value;
                         // If the response has no deltaLink, the_new_value stays null and the next
@@ -129,7 +137,7 @@ namespace EmailParserBackend.Model.Sources
 
 
                         List<string> uids = new List<string>();
-                        foreach (Message msg in result)
+                        foreach (Message msg in changed_messages)
                         {
                             uids.Add(msg.Id);
                         }
@@ -155,7 +163,7 @@ namespace EmailParserBackend.Model.Sources
                         // starts.
                         Thread.Sleep(1000);
 
-                        Task<IMessageDeltaCollectionPage> t = graph_client.Me.MailFolders.Inbox.Messages.Delta().Request().GetAsync();
+                        Task<IMessageDeltaCollectionPage> t = GetMonitoredFolder(graph_client).Messages.Delta().Request().GetAsync();
                         t.Wait();
                         IMessageDeltaCollectionPage result = t.Result;
                         // Every page has to be walked because Graph puts the deltaLink only on the
@@ -356,16 +364,11 @@ namespace EmailParserBackend.Model.Sources
                         t = t.Result.NextPageRequest.GetAsync();
                         t.Wait();
 
-                        // Further pages are still requested after this limit is reached, but their
-                        // ids are not added. The collected count is therefore at least the first
-                        // page plus enough to reach emails_per_page. Example: with 100 per page
-                        // and emails_per_page 150, two pages give 200 ids.
-                        if (uids.Count < emails_per_page)
+                        // Ids from every page are collected, so later pages and the count are
+                        // complete.
+                        foreach (Message msg in t.Result)
                         {
-                            foreach (Message msg in t.Result)
-                            {
-                                uids.Add(msg.Id);
-                            }
+                            uids.Add(msg.Id);
                         }
                     }
                     
@@ -468,6 +471,15 @@ namespace EmailParserBackend.Model.Sources
             {
                 return "\"" + r.EmailAddress.Name + "\" <" + r.EmailAddress.Address + ">";
             }
+        }
+
+        private IMailFolderRequestBuilder GetMonitoredFolder(GraphServiceClient graph_client)
+        {
+            if (string.IsNullOrEmpty(inbox_folder_display_name) || string.IsNullOrEmpty(inbox_folder_entity_id))
+            {
+                return graph_client.Me.MailFolders.Inbox;
+            }
+            return graph_client.Me.MailFolders[inbox_folder_entity_id];
         }
 
         public override int GetPageNumberForEmailSpecific(string search_query, EmailSortOrder sort_order, string email_uid)
