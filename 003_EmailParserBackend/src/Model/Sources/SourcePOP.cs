@@ -282,16 +282,15 @@ namespace EmailParserBackend.Model.Sources
                     {
                         try
                         {
-                            // Group 1 includes the parentheses and spaces, so int.Parse throws and
-                            // the empty catch drops the line. As written, the parse normally fails
-                            // and the returned map stays empty.
-                            var index = int.Parse(match.Groups[1].Value);
+                            // Group 2 is the inner message number; a line whose number does not
+                            // parse is dropped by the empty catch.
+                            var index = int.Parse(match.Groups[2].Value);
                             // A duplicate key also throws here and is silently skipped, so the
                             // first occurrence wins.
-                            returnme.Add(match.Groups[2].Value, index);
+                            returnme.Add(match.Groups[3].Value, index);
                             if(index > uid_of_last_known_email.Item2)
                             {
-                                uid_of_last_known_email = (match.Groups[2].Value, index);
+                                uid_of_last_known_email = (match.Groups[3].Value, index);
                             }
                         }catch
                         {
@@ -604,9 +603,10 @@ namespace EmailParserBackend.Model.Sources
                 //the pop interface doesnt autoupdagte, so we'll reconnect
                 var disconnected = cached_pop_interface?.Disconnect() ?? false;
 
-                // The uid map is not rebuilt here, so indexes above the deleted one stay stale
-                // until the next full listing.
+                // The uid map is rebuilt from a fresh listing, since indexes above the deleted one
+                // have shifted.
                 var newpopinterface = GetPopInterface();
+                uids_index_dict = GetUidsAndIndexes();
             }
         }
 
