@@ -63,7 +63,7 @@ namespace EmailParserBackend
                     }
                     // When history_id is below every id, right ends at -1 and the whole list is
                     // returned.
-                    if (pos < 0) return list;
+                    if (pos < 0) return new List<Tuple<UInt64, T>>(list);
                     // When history_id is at or past the last id, the result is empty.
                     if (pos > list.Count - 1) return new List<Tuple<UInt64, T>>();
                     return list.GetRange(pos, list.Count - pos);
