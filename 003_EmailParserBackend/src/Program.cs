@@ -71,6 +71,7 @@ namespace EmailParserBackend
 
     private static Api.Service          service_implementation;
     private static ServiceHost          service_host;
+    private static SetConsoleCtrlEventHandler console_ctrl_handler;
 
     static int Main(string[] args)
     {
@@ -79,9 +80,10 @@ namespace EmailParserBackend
 
         MailBee.Global.LicenseKey = EncodedStrings.Get(259);
 
-        // The delegate is held only for this call; it must stay reachable for the life of the
+        // The delegate is kept in a static field; it must stay reachable for the life of the
         // process or the native callback can hit a collected delegate.
-        bool result = SetConsoleCtrlHandler(new SetConsoleCtrlEventHandler(SignalHandler), true);
+        console_ctrl_handler = new SetConsoleCtrlEventHandler(SignalHandler);
+        bool result = SetConsoleCtrlHandler(console_ctrl_handler, true);
 
         try
         {
