@@ -126,17 +126,14 @@ namespace EmailParserBackendApi.InternalServices
             }
             finally
             {
-                // The whole epilogue swallows exceptions. A failure part-way through, for example
-                // in GetOutput, skips everything after it, including clearing the email and
-                // flushing the log.
+                // A failure part-way through the epilogue, for example in GetOutput, is reported,
+                // and the catch then clears the item state and the email and flushes the log.
                 try
                 {
                     var output_messages = OutputHandler.GetOutput(output_sent_id);
 
-                    // Joins the second item of each collected message with newlines. Aggregate
-                    // without a seed throws on an empty sequence, which ends up in the empty
-                    // catch.
-                    string output = output_messages.Select(s => s.Item2).Aggregate((i, j) => i + Environment.NewLine + j);
+                    // Joins the second item of each collected message with newlines.
+                    string output = string.Join(Environment.NewLine, output_messages.Select(s => s.Item2));
 
 
                     // This overwrites the start time set earlier with the finish time, using the
@@ -178,9 +175,17 @@ namespace EmailParserBackendApi.InternalServices
                     email_being_processed = null;
                     LogHandler.FlushBuffer();
                 }
-                catch
+                catch (Exception e)
                 {
-
+                    HandleEmailParserItemException(e);
+                    ResetState();
+                    OutputHandler.SendEvent(
+                        new Model.Event()
+                        {
+                            event_type = Model.EventType.no_running_items
+                        });
+                    email_being_processed = null;
+                    LogHandler.FlushBuffer();
                 }
             }
         }
