@@ -135,6 +135,7 @@ namespace EmailParserBackendApi.InternalServices
                 try
                 {
                     string xml_path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EmailParser\" + System.Reflection.Assembly.GetEntryAssembly().GetName().Version?.ToString() + @"\LastEmail.xml";
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(xml_path));
                     // CreateText truncates the file and rewrites it completely on every save, and
                     // the lock keeps updates out of the dictionary while it is written.
                     using (System.IO.TextWriter tw = System.IO.File.CreateText(xml_path))
