@@ -648,7 +648,7 @@ namespace EmailParserBackendApi.InternalServices
                 }
                 // Removal targets 50 KB below the limit, so one trim gives headroom; for example,
                 // a 52 MB file loses about 2 MB plus 50 KB.
-                long by_how_much_to_remove = fi.Length - MAX_FILE_SIZE - 50 * 1024;
+                long by_how_much_to_remove = fi.Length - MAX_FILE_SIZE + 50 * 1024;
                 if (by_how_much_to_remove < 0)
                 {
                     return;
