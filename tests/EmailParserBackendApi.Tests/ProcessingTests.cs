@@ -121,6 +121,16 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void TheFieldTableKeepsEachNameAndValueInOneRow()
+        {
+            var email = Processing.EmailFrom(Processing.SampleEml, NewSource());
+            ulong from = OutputHandler.GetLastKnownOutputId();
+            OutputHandler.SendMessage("", OutputHandler.MessageType.table_extracted_fields, email.fields, email_being_processed: email);
+            string table = OutputHandler.GetOutput(from).Single().Item2;
+            Assert.Contains(">subject</a></td><td style='background-color:#FFFFFF;'>Order 4711</td></tr>", table);
+        }
+
+        [Fact]
         public void OutputAndEventsAreReadFromTheLastIdsSeen()
         {
             var service = new Service();

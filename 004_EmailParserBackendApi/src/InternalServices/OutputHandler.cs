@@ -237,9 +237,9 @@ namespace EmailParserBackendApi.InternalServices
             string table_header_last = "</table>";
 
             string table_value_even = "<td>";
-            string table_row_last = "</tr>";
+            string table_row_last = "</td>";
             string table_value_uneven = "<td style='background-color:#FFFFFF;'>";
-            string table_value_uneven_last = "</tr>";
+            string table_value_uneven_last = "</td>";
 
             StringBuilder builder = new StringBuilder();
 
@@ -331,7 +331,7 @@ namespace EmailParserBackendApi.InternalServices
             string table_header_last = "</table>";
 
             string table_value_even = "<td>";
-            string table_row_last = "</tr>";
+            string table_row_last = "</td>";
 
             StringBuilder builder = new StringBuilder();
 
