@@ -11,8 +11,8 @@ namespace EmailParserBackendApi.InternalServices
     using MailBee.Mime;
 
     /// <summary>
-    /// Holds uploaded test attachments in temporary files keyed by their MD5 checksum. The list is
-    /// not synchronised.
+    /// Holds uploaded test attachments in temporary files keyed by their MD5 checksum. Access to the
+    /// list is synchronised.
     /// </summary>
     public static class TestingAttachmentsFileStore
     {
@@ -24,16 +24,19 @@ namespace EmailParserBackendApi.InternalServices
 
         private static List<TestingAttachments> testing_attachments = new List<TestingAttachments>();
 
+        private static readonly object testing_attachments_lock = new object();
+
         public static bool IsFileAvailable(string checksum)
         {
-            return testing_attachments.Exists(x => x.checksum.Equals(checksum));
+            lock (testing_attachments_lock) return testing_attachments.Exists(x => x.checksum.Equals(checksum));
         }
 
         public static AttachmentCollection GetAttachment(string checksum)
         {
             // An unknown checksum makes FirstOrDefault return null, so reading filepath throws a
             // NullReferenceException. Callers are expected to call IsFileAvailable first.
-            var filepath = testing_attachments.FirstOrDefault(x => x.checksum.Equals(checksum)).filepath;
+            string filepath;
+            lock (testing_attachments_lock) filepath = testing_attachments.FirstOrDefault(x => x.checksum.Equals(checksum)).filepath;
 
             if (!File.Exists(filepath))
             {
@@ -64,7 +67,7 @@ namespace EmailParserBackendApi.InternalServices
 
             if (offset == 0)
             {
-                int num = testing_attachments.RemoveAll(x => x.checksum.Equals(checksum));
+                lock (testing_attachments_lock) testing_attachments.RemoveAll(x => x.checksum.Equals(checksum));
 
                 var randomFileName = Path.GetRandomFileName();
                 randomFileName = Path.ChangeExtension(randomFileName, file_extension);
@@ -76,7 +79,7 @@ namespace EmailParserBackendApi.InternalServices
                     filepath = fileName
                 };
 
-                testing_attachments.Add(res);
+                lock (testing_attachments_lock) testing_attachments.Add(res);
 
                 FileStream temp_attachment = new FileStream(fileName, FileMode.Create, FileAccess.Write);
 
@@ -92,15 +95,19 @@ namespace EmailParserBackendApi.InternalServices
             }
             else
             {
-                if (!testing_attachments.Exists(x => x.checksum.Equals(checksum)))
+                FileStream temp_attachment;
+                lock (testing_attachments_lock)
                 {
-                    throw new Exception("File with checksum '" + checksum + "' is no longer available");
-                }
+                    if (!testing_attachments.Exists(x => x.checksum.Equals(checksum)))
+                    {
+                        throw new Exception("File with checksum '" + checksum + "' is no longer available");
+                    }
 
-                FileStream temp_attachment = new FileStream(
-                    testing_attachments.Where(x => x.checksum.Equals(checksum)).FirstOrDefault().filepath,
-                    FileMode.Open,
-                    FileAccess.Write);
+                    temp_attachment = new FileStream(
+                        testing_attachments.Where(x => x.checksum.Equals(checksum)).FirstOrDefault().filepath,
+                        FileMode.Open,
+                        FileAccess.Write);
+                }
 
                 temp_attachment.Seek(offset, SeekOrigin.Begin);
 
