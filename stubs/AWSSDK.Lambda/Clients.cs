@@ -16,6 +16,8 @@ namespace Amazon.Lambda
         public Model.UpdateFunctionCodeResponse UpdateFunctionCode(Model.UpdateFunctionCodeRequest request) { throw Unreachable(); }
         public Model.UpdateFunctionConfigurationResponse UpdateFunctionConfiguration(Model.UpdateFunctionConfigurationRequest request) { throw Unreachable(); }
         public Model.ListFunctionsResponse ListFunctions() { throw Unreachable(); }
+        public Model.ListFunctionsResponse ListFunctions(Model.ListFunctionsRequest request) { throw Unreachable(); }
+        public Model.GetFunctionConfigurationResponse GetFunctionConfiguration(Model.GetFunctionConfigurationRequest request) { throw Unreachable(); }
 
         public void Dispose() { }
 
@@ -23,6 +25,12 @@ namespace Amazon.Lambda
     }
 
     public class InvocationType { public static readonly InvocationType RequestResponse = new InvocationType(); }
+    public class LastUpdateStatus
+    {
+        public static readonly LastUpdateStatus Successful = new LastUpdateStatus();
+        public static readonly LastUpdateStatus Failed = new LastUpdateStatus();
+        public static readonly LastUpdateStatus InProgress = new LastUpdateStatus();
+    }
     public class LogType { public static readonly LogType Tail = new LogType(); }
     public class PackageType { public static readonly PackageType Zip = new PackageType(); }
 
@@ -47,6 +55,7 @@ namespace Amazon.Lambda.Model
     {
         public string LogResult { get; set; }
         public MemoryStream Payload { get; set; }
+        public string FunctionError { get; set; }
     }
 
     public class FunctionCode { public MemoryStream ZipFile { get; set; } }
@@ -88,7 +97,17 @@ namespace Amazon.Lambda.Model
         public string CodeSha256 { get; set; }
     }
 
-    public class ListFunctionsResponse { public List<FunctionConfiguration> Functions { get; set; } }
+    public class ListFunctionsRequest { public string Marker { get; set; } }
+
+    public class ListFunctionsResponse
+    {
+        public List<FunctionConfiguration> Functions { get; set; }
+        public string NextMarker { get; set; }
+    }
+
+    public class GetFunctionConfigurationRequest { public string FunctionName { get; set; } }
+
+    public class GetFunctionConfigurationResponse { public LastUpdateStatus LastUpdateStatus { get; set; } }
 }
 
 namespace Amazon.IdentityManagement

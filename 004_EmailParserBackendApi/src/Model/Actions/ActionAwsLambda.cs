@@ -149,6 +149,13 @@ namespace EmailParserBackendApi.Model.Actions
                     OutputHandler.SendMessage(System.Text.Encoding.UTF8.GetString(logBytes), OutputHandler.MessageType.general);
                 }
 
+                if (!String.IsNullOrEmpty(response.FunctionError))
+                {
+                    string errorBody = System.Text.Encoding.UTF8.GetString(response.Payload.ToArray());
+                    response.Payload.Dispose();
+                    throw new Exception("Lambda function error: " + response.FunctionError + "\n" + errorBody);
+                }
+
                 Dictionary<string, object> jsonContainer = null;
                 string jsonString = "";
                 // A body that fails to parse only logs guidance. jsonContainer stays null, so no
@@ -273,9 +280,9 @@ namespace EmailParserBackendApi.Model.Actions
                 scriptHash = "QJzLTUIRuDzBxbywsrdfKiat+gNdUsee+gYjPXqsweI=";
             }
 
-            // Every listed function is checked, not only the one named for this action, so a match
-            // in any function's description returns NoAction.
-            if (functions.Exists(x => GetOldLambdaCodeHash(x.description).Equals(scriptHash)))
+            // Only the function named for this action is checked, so a match in its description
+            // returns NoAction.
+            if (functions.Exists(x => x.name.Equals(functionName) && GetOldLambdaCodeHash(x.description).Equals(scriptHash)))
             {
                 return UpdateOrCreateLambdaAction.NoAction;
             } else
@@ -422,6 +429,14 @@ namespace EmailParserBackendApi.Model.Actions
                     codeRequest.ZipFile = zippedScript;
                     UpdateFunctionCodeResponse codeResponse = client.UpdateFunctionCode(codeRequest);
 
+                    // The configuration cannot be changed while the code update is still in progress.
+                    GetFunctionConfigurationRequest stateRequest = new GetFunctionConfigurationRequest();
+                    stateRequest.FunctionName = function;
+                    while (client.GetFunctionConfiguration(stateRequest).LastUpdateStatus == LastUpdateStatus.InProgress)
+                    {
+                        System.Threading.Thread.Sleep(1000);
+                    }
+
                     // The description is updated after the code so the stored hash matches the
                     // uploaded script, and the next run then finds NoAction.
                     UpdateFunctionConfigurationRequest configRequest = new UpdateFunctionConfigurationRequest();
@@ -523,18 +538,25 @@ namespace EmailParserBackendApi.Model.Actions
                 awsCredentials, region);
 
             List<LambdaFunctionInfo> lambdaFunctions = new List<LambdaFunctionInfo>();
-            // Only the first page of ListFunctions is read, so with many functions an existing one
-            // may look missing and be created again.
-            ListFunctionsResponse response = Lclient.ListFunctions();
-            foreach (FunctionConfiguration function in response.Functions)
+            // Every page of ListFunctions is read, so an existing function is always found.
+            ListFunctionsResponse response;
+            string marker = null;
+            do
             {
-                LambdaFunctionInfo fInfo = new LambdaFunctionInfo();
-                fInfo.name = function.FunctionName;
-                fInfo.description = function.Description;
-                fInfo.arn = function.FunctionArn;
-                fInfo.code_sha_256 = function.CodeSha256;
-                lambdaFunctions.Add(fInfo);
-            }
+                ListFunctionsRequest listRequest = new ListFunctionsRequest();
+                listRequest.Marker = marker;
+                response = Lclient.ListFunctions(listRequest);
+                foreach (FunctionConfiguration function in response.Functions)
+                {
+                    LambdaFunctionInfo fInfo = new LambdaFunctionInfo();
+                    fInfo.name = function.FunctionName;
+                    fInfo.description = function.Description;
+                    fInfo.arn = function.FunctionArn;
+                    fInfo.code_sha_256 = function.CodeSha256;
+                    lambdaFunctions.Add(fInfo);
+                }
+                marker = response.NextMarker;
+            } while (!String.IsNullOrEmpty(marker));
 
             return lambdaFunctions;
         }
