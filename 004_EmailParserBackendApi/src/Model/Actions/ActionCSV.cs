@@ -130,8 +130,9 @@ namespace EmailParserBackendApi.Model.Actions
         private string GetFilePath()
         {
             //Get the correct path for the CSV file
-            string folder = System.Environment.ExpandEnvironmentVariables(
-                ReplacePlaceHoldersWithFieldValues(csv_file_path.Trim(), InternalServices.EmailProcessor.email_being_processed.fields));
+            string template = csv_file_path.Trim();
+            string replaced = ReplacePlaceHoldersWithFieldValues(template, InternalServices.EmailProcessor.email_being_processed.fields);
+            string folder = System.Environment.ExpandEnvironmentVariables(replaced);
             try
             {
                 folder = Path.GetFullPath(folder);
@@ -140,7 +141,21 @@ namespace EmailParserBackendApi.Model.Actions
             {
                 throw new Exception(folder + " is an invalid path or doesn't exist.");
             }
+            if (!IsInsideFixedFolder(template, replaced, folder))
+                throw new Exception(folder + " is outside the configured folder.");
             return folder;
+        }
+
+        private static bool IsInsideFixedFolder(string template, string replaced, string fullPath)
+        {
+            //The folder part of the path that comes before the first placeholder must contain the final file
+            int len = 0;
+            while (len < template.Length && len < replaced.Length && template[len] == replaced[len]) len++;
+            if (len == template.Length && len == replaced.Length) return true;
+            int cut = template.Substring(0, len).LastIndexOfAny(new[] { '\\', '/' });
+            string baseDir = Path.GetFullPath(System.Environment.ExpandEnvironmentVariables(cut < 0 ? "." : template.Substring(0, cut + 1)));
+            baseDir = baseDir.TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            return fullPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase);
         }
 
 
