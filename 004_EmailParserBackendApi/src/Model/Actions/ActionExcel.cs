@@ -132,7 +132,7 @@ namespace EmailParserBackendApi.Model.Actions
                                 }
                                 catch
                                 {
-                                    ws.Cells[startRow + valuesCount++, col].Value = "";
+                                    ws.Cells[startRow + valuesCount - 1, col].Value = "";
                                 }
                                 
                             }
