@@ -198,7 +198,9 @@ namespace EmailParserBackendApi.Model.Actions
                                         );
 
                                     }
+                                    NameValueHeaderValue boundary_parameter = request.Content.Headers.ContentType.Parameters.FirstOrDefault(p => p.Name.Equals("boundary", StringComparison.OrdinalIgnoreCase));
                                     request.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(CS.L(22232));
+                                    if (boundary_parameter != null) { request.Content.Headers.ContentType.Parameters.Add(boundary_parameter); }
 
                                 }
                                 break;
@@ -210,7 +212,7 @@ namespace EmailParserBackendApi.Model.Actions
                                     {
                                         if (header_names[i].Equals(CS.L(22207), StringComparison.InvariantCultureIgnoreCase))
                                         {
-                                            request.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(header_values[i]);
+                                            request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(header_values[i]);
                                         }
 
                                
