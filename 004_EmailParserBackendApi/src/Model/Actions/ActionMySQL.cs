@@ -122,8 +122,7 @@ namespace EmailParserBackendApi.Model.Actions
             // Construct the connection string
             string conn_str =   "server=" +
                                 resolved_server_address +
-                                ";port=" +
-                                this.server_port.ToString() +
+                                (this.use_default_port && this.server_port == 0 ? "" : ";port=" + this.server_port.ToString()) +
                                 ";database=" +
                                 resolved_database_name +
                                 ";uid=" +
