@@ -75,6 +75,7 @@ namespace EmailParserBackendApi.Model.Actions
                     new_value = new_value.Replace("\n", @"\n");
                     new_value = new_value.Replace("\r", @"\r");
                     new_value = new_value.Replace(@"""", @"\""");
+                    new_value = new_value.Replace("'", "''");
                     new_values.Add(new_value);
                 }
 
@@ -106,6 +107,7 @@ namespace EmailParserBackendApi.Model.Actions
                 if (!rdr.HasRows)
                 {
                     OutputHandler.SendMessage("The Database has returned 0 results.");
+                    rdr.Close();
                     return;
                 }
 
