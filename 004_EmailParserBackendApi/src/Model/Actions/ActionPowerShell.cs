@@ -31,7 +31,10 @@ namespace EmailParserBackendApi.Model.Actions
                                                 EmailProcessor.email_being_processed.fields,
                                                 FieldValueEncodeType.None);
 
-            string filePath = Path.GetTempFileName() + ".ps1";
+            string tempPath = Path.GetTempFileName();
+            string filePath = tempPath + ".ps1";
+            try
+            {
             File.WriteAllText(filePath, resolved_script_content);
 
             // Execute PowerShell script
@@ -75,8 +78,13 @@ namespace EmailParserBackendApi.Model.Actions
 
             }
 
-            // Remove temp file
-            File.Delete(filePath);
+            }
+            finally
+            {
+                // Remove temp files
+                File.Delete(filePath);
+                File.Delete(tempPath);
+            }
         }
 
         public override List<string> ActionGetAddedFields()
