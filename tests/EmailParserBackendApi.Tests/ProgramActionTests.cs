@@ -55,6 +55,15 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void AnExternalProgramWithMuchErrorOutputEnds()
+        {
+            var email = Processing.EmailFrom(Processing.SampleEml, source);
+            var run = System.Threading.Tasks.Task.Run(() => Run(email, new ActionRunExternalProgram { program_path = "/bin/sh", parameters = "-c \"yes x | head -c 200000 >&2; echo finished\"" }));
+            Assert.True(run.Wait(60000));
+            Assert.Contains("finished", run.Result);
+        }
+
+        [Fact]
         public void ACSharpScriptAddsFieldsAndCallsAnAction()
         {
             var script = new ActionScriptCS { id = Processing.NewId() };

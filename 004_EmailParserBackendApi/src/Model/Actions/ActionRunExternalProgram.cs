@@ -49,9 +49,11 @@ namespace EmailParserBackendApi.Model.Actions
             // between the reading of redirected streams and using WaitForExit
             do
             {
+                var stderrTask = stderrReader.ReadToEndAsync();
+
                 InternalServices.OutputHandler.SendMessage(stdoutReader.ReadToEnd());
 
-                InternalServices.OutputHandler.SendMessage(stderrReader.ReadToEnd());
+                InternalServices.OutputHandler.SendMessage(stderrTask.Result);
 
                 process.WaitForExit(200);
 
