@@ -80,6 +80,7 @@ namespace EmailParserBackendApi.Model.Actions
                 compiled_script = GenerateCode(script);
             }
 
+            AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 
             foreach (Type curtype in compiled_script.GetExportedTypes())
