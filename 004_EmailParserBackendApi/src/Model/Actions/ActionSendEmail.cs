@@ -297,9 +297,9 @@ namespace EmailParserBackendApi.Model.Actions
                             bool bfileAttachedsuccefuly = smtpSession.AddAttachment(attach_files_at_fixed);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        InternalServices.OutputHandler.SendMessage("Could not attach files at " + attach_files_at_fixed + ": " + ex.Message);
                     }
 
                 // Log into the server
