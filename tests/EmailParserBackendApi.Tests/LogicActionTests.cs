@@ -27,6 +27,20 @@ namespace EmailParserBackendApi.Tests
             After(parent_id, condition, new ActionStaticFields { field_names = { field }, field_values = { value } });
 
         [Fact]
+        public void AStaticFieldNameWithoutAValueGetsAnEmptyValue()
+        {
+            var fields = After(source.id, RunCondition.AfterSource, new ActionStaticFields { field_names = { "first", "second" }, field_values = { "1" } });
+            Processing.SetItems(source, fields);
+            var email = Processing.EmailFrom(Processing.SampleEml, source);
+
+            Processing.Run(email);
+
+            Assert.Equal("1", email.fields.GetValue("first"));
+            Assert.Contains("second", email.fields.GetFieldNames());
+            Assert.Equal("", email.fields.GetValue("second"));
+        }
+
+        [Fact]
         public void StaticAndParsedFieldsAreAdded()
         {
             var fields = Mark(source.id, RunCondition.AfterSource, "total", "Total: 99.50 EUR");

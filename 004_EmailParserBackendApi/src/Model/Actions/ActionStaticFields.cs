@@ -56,7 +56,7 @@ namespace EmailParserBackendApi.Model.Actions
             {
                 if (field_names[i] != null)
                 {
-                    if (field_values[i] == null)
+                    if (i >= field_values.Count || field_values[i] == null)
                     {
                         added_field_values.AddValue(field_names[i], "");
                         EmailProcessor.email_being_processed.fields.AddValue(field_names[i], "");
