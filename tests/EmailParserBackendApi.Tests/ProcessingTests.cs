@@ -121,6 +121,13 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void APlainTextEmailGetsAnHtmlBodyWithItsLineBreaks()
+        {
+            var email = Processing.EmailFrom(Processing.SampleEml, NewSource());
+            Assert.StartsWith("Customer: Ann Buyer<br />Invoice 12345 due.<br />", email.fields.GetValue(Global_Constants.FIELD_NAME_BODY_HTML_TEXT));
+        }
+
+        [Fact]
         public void TheFieldTableKeepsEachNameAndValueInOneRow()
         {
             var email = Processing.EmailFrom(Processing.SampleEml, NewSource());

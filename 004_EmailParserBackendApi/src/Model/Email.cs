@@ -79,10 +79,10 @@ namespace EmailParserBackendApi.Model
             }
 
             // Builds the HTML body from the plain one when it is missing; encoding first means
-            // text like "<b>" shows literally, and encoded line breaks become <br />.
+            // text like "<b>" shows literally, and line breaks become <br />.
             if (downloaded_message.BodyHtmlText.Length == 0)
             {
-                downloaded_message.BodyHtmlText = WebUtility.HtmlEncode(downloaded_message.BodyPlainText).Replace("&#10;", "<br />").Replace("&#13;", "<br />");
+                downloaded_message.BodyHtmlText = WebUtility.HtmlEncode(downloaded_message.BodyPlainText).Replace("\r\n", "<br />").Replace("\n", "<br />").Replace("\r", "<br />");
             }
 
 
