@@ -69,5 +69,12 @@ namespace EmailParserBackendApi.Tests
             var broken = new FieldScriptCS { name = "broken", script = "this is not C#" }.Parse("x", NoAttachments);
             Assert.Equal(FieldParsingResults.ResultType.Error, broken.result_type);
         }
+
+        [Fact]
+        public void EmptyLineRemovalKeepsLinesOfOneWord()
+        {
+            var field = new FieldFilteringAndReplacing { name = "text", remove_empty_lines = true };
+            Assert.Equal(new[] { "Ann\nBuyer 12\n" }, field.Parse("Ann\n\nBuyer 12\n", NoAttachments).field_values);
+        }
     }
 }

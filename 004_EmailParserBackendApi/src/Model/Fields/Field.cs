@@ -183,7 +183,7 @@ namespace EmailParserBackendApi.Model.Fields
                 if (this.remove_empty_lines)
                 {
                     // We remove empty lines, or lines with spaces only. TAB character does not seem to be included in the regexp expression at https://stackoverflow.com/questions/3188392/how-can-i-remove-all-white-space-and-empty-lines-in-a-file-with-c
-                    field_source_text = Regex.Replace(field_source_text, @"^\w*$\n", "", RegexOptions.Multiline);
+                    field_source_text = Regex.Replace(field_source_text, @"^\s*$\n", "", RegexOptions.Multiline);
                 }
             }
 
