@@ -76,5 +76,19 @@ namespace EmailParserBackendApi.Tests
             var field = new FieldFilteringAndReplacing { name = "text", remove_empty_lines = true };
             Assert.Equal(new[] { "Ann\nBuyer 12\n" }, field.Parse("Ann\n\nBuyer 12\n", NoAttachments).field_values);
         }
+
+        [Fact]
+        public void AttachmentReaderGivesMultipleMatchesForThreeAttachments()
+        {
+            var builder = new MimeKit.BodyBuilder { TextBody = "see attached" };
+            foreach (string name in new[] { "a.txt", "b.txt", "c.txt" })
+                builder.Attachments.Add(name, System.Text.Encoding.UTF8.GetBytes(name));
+            var message = new MailBee.Mime.MailMessage();
+            message.LoadMessage(System.Text.Encoding.UTF8.GetBytes(new MimeKit.MimeMessage { Body = builder.ToMessageBody() }.ToString()));
+
+            var result = new FieldAttachmentReader { name = "text" }.Parse("", message.Attachments);
+            Assert.Equal(new[] { "a.txt", "b.txt", "c.txt" }, result.field_values);
+            Assert.Equal(FieldParsingResults.ResultType.MultipleMatches, result.result_type);
+        }
     }
 }

@@ -141,7 +141,7 @@ namespace EmailParserBackendApi.Model.Fields
                     // The first attachment read gives SingleMatch and every later one gives
                     // MultipleMatches.
                     if (result.result_type == FieldParsingResults.ResultType.SingleMatch) { result.result_type = FieldParsingResults.ResultType.MultipleMatches; }
-                    else { result.result_type = FieldParsingResults.ResultType.SingleMatch; }
+                    else if (result.result_type == FieldParsingResults.ResultType.NoMatches) { result.result_type = FieldParsingResults.ResultType.SingleMatch; }
                 }
                 else
                 {
