@@ -78,6 +78,14 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void FilteringRemovesBlankLinesAndLineBreaks()
+        {
+            string text = "Ann\r\n  \r\nBuyer\r\n";
+            Assert.Equal(new[] { "Ann\r\nBuyer\r\n" }, new FieldFilteringAndReplacing { name = "text", remove_blank_lines = true }.Parse(text, NoAttachments).field_values);
+            Assert.Equal(new[] { "Ann  Buyer" }, new FieldFilteringAndReplacing { name = "text", remove_all_line_breaks = true }.Parse(text, NoAttachments).field_values);
+        }
+
+        [Fact]
         public void AttachmentReaderGivesMultipleMatchesForThreeAttachments()
         {
             var builder = new MimeKit.BodyBuilder { TextBody = "see attached" };

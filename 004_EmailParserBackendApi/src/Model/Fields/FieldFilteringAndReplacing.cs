@@ -12,7 +12,8 @@ using MailBee.Mime;
 namespace EmailParserBackendApi.Model.Fields
 {
     /// <summary>
-    /// Applies the enabled transformations in a fixed order: text replacement, then per-character
+    /// Applies the enabled transformations in a fixed order: text replacement, then blank-line and
+    /// line-break removal, then per-character
     /// replacement, then case changes, then HTML-to-text conversion.
     /// </summary>
     [DataContract]
@@ -94,6 +95,16 @@ namespace EmailParserBackendApi.Model.Fields
                             filtered_text = filtered_text.Replace(this.replace_the_following_text_text, this.replace_the_following_text_with_this_text);
                         }
                     }
+                }
+
+                if (this.remove_blank_lines == true)
+                {
+                    filtered_text = Regex.Replace(filtered_text, @"^\s*$[\r\n]*", "", RegexOptions.Multiline);
+                }
+
+                if (this.remove_all_line_breaks == true)
+                {
+                    filtered_text = Regex.Replace(filtered_text, @"\r\n|\r|\n", "");
                 }
 
                
