@@ -17,7 +17,7 @@ namespace Microsoft.Exchange.WebServices.Data
     public enum WellKnownFolderName { Inbox, MsgFolderRoot, PublicFoldersRoot }
     public enum BasePropertySet { IdOnly }
     public enum SortDirection { Ascending, Descending }
-    public enum MapiPropertyType { StringArray }
+    public enum MapiPropertyType { String, StringArray }
     public enum FolderTraversal { Deep }
     public enum ItemTraversal { Shallow }
     public enum SyncFolderItemsScope { NormalAndAssociatedItems }

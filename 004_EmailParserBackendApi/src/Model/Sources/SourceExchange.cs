@@ -280,7 +280,7 @@ namespace EmailParserBackendApi.Model.Sources {
 
                 // This is the MAPI property tag used for sender sorting. It has to be in the
                 // PropertySet as well as in OrderBy.
-                ExtendedPropertyDefinition sender_property = new ExtendedPropertyDefinition(0x0C1A, MapiPropertyType.StringArray);
+                ExtendedPropertyDefinition sender_property = new ExtendedPropertyDefinition(0x0C1A, MapiPropertyType.String);
 
                 view.PropertySet = new PropertySet(BasePropertySet.IdOnly); //look at particular properties;
                 switch (sort_order) {
@@ -850,6 +850,10 @@ namespace EmailParserBackendApi.Model.Sources {
                 }
             }
             catch {
+                if (this.cached_exchange_service != null) {
+                    this.cached_exchange_service = null;
+                }
+                throw;
                 
             }
         }
