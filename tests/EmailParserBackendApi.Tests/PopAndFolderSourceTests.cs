@@ -89,5 +89,27 @@ namespace EmailParserBackendApi.Tests
             Processing.Run(email);
             Assert.Equal("12345", email.fields.GetValue("invoice"));
         }
+
+        [Fact]
+        public void AFolderSourceMovedToAnotherFolderWatchesOnlyTheNewOne()
+        {
+            string old_folder = TestEnvironment.NewFolder(), new_folder = TestEnvironment.NewFolder();
+            var source = new SourceFileSystemFolder { id = Processing.NewId(), name = "drop", folder_path = old_folder };
+            Processing.SetItems(source);
+            source.CheckForNewEmailsAndUpdateStatusIfRequired();
+            var moved = new SourceFileSystemFolder { id = source.id, name = "drop", folder_path = new_folder };
+            new Service().ReplaceItems(new System.Collections.Generic.List<Item> { moved });
+            moved.CheckForNewEmailsAndUpdateStatusIfRequired();
+
+            string file = Path.Combine(new_folder, "order.eml");
+            File.WriteAllText(file, Processing.SampleEml);
+            for (int i = 0; i < 100 && !moved.IsThereAnyEmailsInTheQueue(); i++)
+                Thread.Sleep(100);
+            Assert.Equal(file, moved.DequeueEmail());
+
+            File.WriteAllText(Path.Combine(old_folder, "other.eml"), Processing.SampleEml);
+            Thread.Sleep(3000);
+            Assert.False(moved.IsThereAnyEmailsInTheQueue());
+        }
     }
 }

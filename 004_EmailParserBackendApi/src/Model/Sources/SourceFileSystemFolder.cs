@@ -37,7 +37,9 @@ namespace EmailParserBackendApi.Model.Sources
 
         public SourceFileSystemFolder()
         {
-
+            timer.AutoReset = false;
+            timer.Interval = 1000;
+            timer.Elapsed += Timer_Elapsed;
         }
 
         protected override void CheckForNewEmailsAndUpdateStatusIfRequiredSpecific()
@@ -181,10 +183,30 @@ namespace EmailParserBackendApi.Model.Sources
             if (GetType() != old_email_source.GetType())
                 return;
 
-            // Hands over the live watcher so a settings change does not miss files. Both instances
-            // then share one watcher, but its handlers stay bound to the old instance and its
-            // timer.
-            fileSystemWatcher = ((SourceFileSystemFolder)old_email_source).fileSystemWatcher;
+            SourceFileSystemFolder old_source = (SourceFileSystemFolder)old_email_source;
+            if (old_source.fileSystemWatcher == null)
+                return;
+
+            // A watcher of another folder is released, so this instance builds its own.
+            if (old_source.folder_path != folder_path)
+            {
+                old_source.ResetSpecific();
+                return;
+            }
+
+            // Hands over the live watcher so a settings change does not miss files. Its handlers
+            // are moved to this instance and the old instance lets go of it.
+            FileSystemWatcher watcher = old_source.fileSystemWatcher;
+            old_source.fileSystemWatcher = null;
+            watcher.Changed -= old_source.FileSystemWatcher_Changed;
+            watcher.Created -= old_source.FileSystemWatcher_Changed;
+            watcher.Error -= old_source.FileSystemWatcher_Error;
+            watcher.Deleted -= old_source.FileSystemWatcher_Deleted;
+            watcher.Changed += FileSystemWatcher_Changed;
+            watcher.Created += FileSystemWatcher_Changed;
+            watcher.Error += FileSystemWatcher_Error;
+            watcher.Deleted += FileSystemWatcher_Deleted;
+            fileSystemWatcher = watcher;
         }
 
         private void Timer_Elapsed(object sender, ElapsedEventArgs e)
@@ -383,8 +405,9 @@ namespace EmailParserBackendApi.Model.Sources
 
             // Stop then Start restarts the one-second countdown. A burst of creations therefore
             // ends in a single list-changed event, sent one second after the last file appears.
-            timer.Stop();
-            timer.Start();
+            // A deserialized instance has no timer until its next check creates one.
+            timer?.Stop();
+            timer?.Start();
 
             Task.Run(() =>
             {
