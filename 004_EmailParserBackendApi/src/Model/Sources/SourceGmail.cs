@@ -334,11 +334,12 @@ namespace EmailParserBackendApi.Model.Sources
                         UsersResource.MessagesResource.GetRequest getRequest = gmailService.Users.Messages.Get(name, uid);
                         getRequest.Fields = CS.L(12146);
 
-                        // Each callback appends its result to the list. The list therefore holds
-                        // one entry per queued request, in the order the callbacks run.
+                        // Each successful callback appends its result to the list. The list therefore
+                        // holds at most one entry per queued request, in the order the callbacks run.
                         batch_request.Queue<Message>(getRequest, (content, error, i, message) =>
                         {
-                            list_of_messages.Add(content);
+                            if (error == null && content != null)
+                                list_of_messages.Add(content);
                         });
                     }
 
