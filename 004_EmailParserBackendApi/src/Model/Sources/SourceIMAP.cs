@@ -271,6 +271,7 @@ namespace EmailParserBackendApi.Model.Sources
         void FillDictUidDate()
         {
             Imap imap = GetLoggedOnImapObject();
+            bool downloaded = false;
 
             lock (mutex_using_cached_logged_on_imap_interface)
             {
@@ -284,6 +285,7 @@ namespace EmailParserBackendApi.Model.Sources
 
                         foreach (Envelope envelope in envelopes)
                             dictionary_of_email_uid_date.Add(envelope.Uid, envelope.DateReceived);
+                        downloaded = true;
 
                         // Last() is the final uid inserted, and insertion follows the "1:*"
                         // sequence order, so this records the newest message as the last known
@@ -294,9 +296,9 @@ namespace EmailParserBackendApi.Model.Sources
                     catch { return; }
                     finally
                     {
-                        // Runs on success and on failure alike, so a failed fill is not retried on
-                        // its own; only ResetSpecific clears the flag.
-                        is_filled_uid_date_dict = true;
+                        // Marks the dictionary filled only once the envelopes arrived, so a failed
+                        // download is retried on a later check.
+                        is_filled_uid_date_dict = downloaded;
                     }
                 }
             }
@@ -420,6 +422,8 @@ namespace EmailParserBackendApi.Model.Sources
                             }
                             if (false == filter_task.IsFaulted)
                                 ordered_uids = (UidCollection)filter_task.Result;
+                            else if (filter_task.Exception.InnerException is MailBeeImapNegativeResponseException)
+                                ordered_uids = (UidCollection)filter_task.GetAwaiter().GetResult();
                             else
                                 ordered_uids = new UidCollection();
                                 
@@ -487,6 +491,10 @@ namespace EmailParserBackendApi.Model.Sources
                         } 
 
                         List<long> filtered_uids_list = (from i in uids_filtered.ToArray() select i).ToList();
+
+                        // Uids the new-mail scan has not seen are enqueued first, so caching their
+                        // dates below does not keep them from being enqueued.
+                        GetListOfNewEmails();
 
                         var not_loaded_uids = 
                             filtered_uids_list.Where(uid_is_not_in_dictionary).Select(k => k.ToString());
@@ -705,11 +713,14 @@ namespace EmailParserBackendApi.Model.Sources
 
             // Selects the inbox so the uid refers to the watched folder even if another folder was
             // selected.
-            bool ok_select = imap.SelectFolder(inbox_imap_folder);
+            lock (mutex_using_cached_logged_on_imap_interface)
+            {
+                bool ok_select = imap.SelectFolder(inbox_imap_folder);
 
-            bool ok_delete = imap.DeleteMessages(email_uid, true);
+                bool ok_delete = imap.DeleteMessages(email_uid, true);
 
-            bool ok_expunge = imap.Expunge();
+                bool ok_expunge = imap.Expunge();
+            }
         }
 
         public List<string> GetFolders()
@@ -969,6 +980,16 @@ namespace EmailParserBackendApi.Model.Sources
             if (false == idling)
             {
                 var ok = OutputHandler.SendMessage("Imap Idling Failed to start.", OutputHandler.MessageType.debug);
+                idling_imap.DataReceived -= Imapobj_OnDataReceived;
+                try
+                {
+                    if (idling_imap.IsConnected == true)
+                        idling_imap.Disconnect();
+                }
+                catch
+                {
+                    idling_imap.Abort();
+                }
                 return;
             }
 
