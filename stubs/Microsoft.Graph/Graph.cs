@@ -99,9 +99,21 @@ namespace Microsoft.Graph
     {
         public GraphServiceClient(string base_url, IAuthenticationProvider authentication_provider) { }
         public UserRequestBuilder Me { get; } = new UserRequestBuilder();
+        public UsersCollectionRequestBuilder Users { get; } = new UsersCollectionRequestBuilder();
     }
 
-    public class UserRequestBuilder
+    public class UsersCollectionRequestBuilder
+    {
+        public IUserRequestBuilder this[string id] => new UserRequestBuilder();
+    }
+
+    public interface IUserRequestBuilder
+    {
+        MessagesRequestBuilder Messages { get; }
+        UserMailFoldersCollectionRequestBuilder MailFolders { get; }
+    }
+
+    public class UserRequestBuilder : IUserRequestBuilder
     {
         public MessagesRequestBuilder Messages { get; } = new MessagesRequestBuilder();
         public UserMailFoldersCollectionRequestBuilder MailFolders { get; } = new UserMailFoldersCollectionRequestBuilder();

@@ -91,7 +91,7 @@ namespace EmailParserBackendApi.Model.Sources
 						options.Add(new QueryOption("$deltaToken", delta_token));
 
 						// Only the first page of changes is read here.
-						Task<IMessageDeltaCollectionPage> t = graph_client.Me.MailFolders.Inbox.Messages.Delta().Request(options).GetAsync();
+						Task<IMessageDeltaCollectionPage> t = (this.access_a_shared_mailbox ? graph_client.Users[this.shared_mailbox_email_address] : graph_client.Me).MailFolders.Inbox.Messages.Delta().Request(options).GetAsync();
 						t.Wait();
 						IMessageDeltaCollectionPage result = t.Result;
 
@@ -123,7 +123,7 @@ namespace EmailParserBackendApi.Model.Sources
 						SetStatus("Subscribing to Email Changes");
 						Thread.Sleep(1000);
 
-						Task<IMessageDeltaCollectionPage> t = graph_client.Me.MailFolders.Inbox.Messages.Delta().Request().GetAsync();
+						Task<IMessageDeltaCollectionPage> t = (this.access_a_shared_mailbox ? graph_client.Users[this.shared_mailbox_email_address] : graph_client.Me).MailFolders.Inbox.Messages.Delta().Request().GetAsync();
 						t.Wait();
 						IMessageDeltaCollectionPage result = t.Result;
 						// Graph puts the deltaLink only on the last page of a delta sequence.
@@ -167,7 +167,8 @@ namespace EmailParserBackendApi.Model.Sources
 			{
 				lock (mutex_using_cached_graph_client)
 				{
-					Task<Stream> t = GetGraphClient().Me.Messages[uid].Content.Request().GetAsync();
+					GraphServiceClient client = GetGraphClient();
+					Task<Stream> t = (this.access_a_shared_mailbox ? client.Users[this.shared_mailbox_email_address] : client.Me).Messages[uid].Content.Request().GetAsync();
 					t.Wait();
 					MailMessage message = new MailMessage();
 					bool success = message.LoadMessage(t.Result);
@@ -253,8 +254,7 @@ namespace EmailParserBackendApi.Model.Sources
 					List<QueryOption> options_ = new List<QueryOption>
 					{
 						new QueryOption("$select", "Id"),
-						new QueryOption("$top", "50"),
-						new QueryOption("$skip", emails_per_page.ToString())
+						new QueryOption("$top", "50")
 					};
 					// Ordering is only requested when there is no search text. Searched results
 					// come back unsorted by these options.
@@ -279,23 +279,24 @@ namespace EmailParserBackendApi.Model.Sources
 
 					Task<IMailFolderMessagesCollectionPage> task_;
 					IMailFolderRequestBuilder inbox_folder_request = null;
+					IUserRequestBuilder mailbox_user = this.access_a_shared_mailbox ? client.Users[this.shared_mailbox_email_address] : client.Me;
 					// Uses the configured folder only when both its name and id are set and a
 					// probe request for it succeeds. Any failure, such as a deleted folder, falls
 					// back to the Inbox.
 					if (string.IsNullOrEmpty(this.inbox_folder_display_name) || string.IsNullOrEmpty(this.inbox_folder_entity_id))
 					{
-						inbox_folder_request = client.Me.MailFolders.Inbox;
+						inbox_folder_request = mailbox_user.MailFolders.Inbox;
 					}
 					else
 					{
 						try
 						{
-							client.Me.MailFolders[this.inbox_folder_entity_id].Request().GetAsync().Wait();
-							inbox_folder_request = client.Me.MailFolders[this.inbox_folder_entity_id];
+							mailbox_user.MailFolders[this.inbox_folder_entity_id].Request().GetAsync().Wait();
+							inbox_folder_request = mailbox_user.MailFolders[this.inbox_folder_entity_id];
 						}
 						catch
 						{
-							inbox_folder_request = client.Me.MailFolders.Inbox;
+							inbox_folder_request = mailbox_user.MailFolders.Inbox;
 						}
 					}
 					long total_messages = -1;
@@ -446,7 +447,7 @@ namespace EmailParserBackendApi.Model.Sources
 
 						// counter starts at 1, so the last item reports 100.
 						report_progress_func((counter * 100) / total, "Getting " + counter.ToString() + " of " + total.ToString() + " emails.");
-						Task<Microsoft.Graph.Message> task_ = client.Me.Messages[uid].Request().GetAsync();
+						Task<Microsoft.Graph.Message> task_ = (this.access_a_shared_mailbox ? client.Users[this.shared_mailbox_email_address] : client.Me).Messages[uid].Request().GetAsync();
 						task_.Wait();
 						// DateTime.MinValue marks a message with no sent date.
 						DateTime sent_date_time_ = DateTime.MinValue;
@@ -648,7 +649,7 @@ namespace EmailParserBackendApi.Model.Sources
 				{
 					client = this.GetGraphClient();
 					List<Office365FolderInfo> results_ = new List<Office365FolderInfo>();
-					Task<IUserMailFoldersCollectionPage> task_ = client.Me.MailFolders.Request().GetAsync();
+					Task<IUserMailFoldersCollectionPage> task_ = (this.access_a_shared_mailbox ? client.Users[this.shared_mailbox_email_address] : client.Me).MailFolders.Request().GetAsync();
 					task_.Wait();
 					IUserMailFoldersCollectionPage folders = task_.Result;
 					foreach (Microsoft.Graph.MailFolder folder_ in folders)
