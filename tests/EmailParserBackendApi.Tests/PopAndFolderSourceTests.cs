@@ -67,6 +67,25 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void AfterADeleteThePopSourceFetchesTheRightEmail()
+        {
+            EmptyInbox();
+            foreach (string subject in new[] { "Pop A", "Pop B", "Pop C" })
+                MailServer.Append("INBOX", MailServer.Message(subject, subject));
+            var source = new SourcePOP { id = Processing.NewId(), name = "pop_delete", server_address = MailServer.Host, server_port = MailServer.Pop3Port, secure_connection = false, user_name = MailServer.User, password = MailServer.Password };
+            Processing.SetItems(source);
+            source.CheckForNewEmailsAndUpdateStatusIfRequired();
+            var service = new Service();
+            int task = service.BeginTaskGetEmailUids("", EmailSortOrder.none, source.id, 1, 10);
+            var uids = MailServer.Wait(() => service.GetTaskResultGetEmailUids(task)).uids;
+
+            // The list starts with the newest email.
+            source.DeleteEmail(uids[2]);
+
+            Assert.Equal("Pop C", source.GetEmailFromUid(uids[0]).fields.GetValue(Global_Constants.FIELD_NAME_SUBJECT));
+        }
+
+        [Fact]
         public void ANewFileInTheFolderIsQueuedAndProcessed()
         {
             string folder = TestEnvironment.NewFolder();

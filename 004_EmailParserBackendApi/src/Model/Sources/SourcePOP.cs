@@ -117,9 +117,11 @@ namespace EmailParserBackendApi.Model.Sources
 
 
                     // check what the new emails are, and queue the new ones
-                    List<KeyValuePair<String, int>> new_emails_uids = get_uids_dict_from_pop3().Where(M => uids_index_dict.ContainsKey(M.Key) == false).ToList();
-                    // The filter only keeps keys that are absent, so in practice the Add branch
-                    // below is the one that runs.
+                    Dictionary<String, int> server_uids_index_dict = get_uids_dict_from_pop3();
+                    List<KeyValuePair<String, int>> new_emails_uids = server_uids_index_dict.Where(M => uids_index_dict.ContainsKey(M.Key) == false).ToList();
+                    // The dictionary is replaced with the server's current UIDL, so indexes stay
+                    // valid and removed UIDs are dropped; the loop below then only rewrites entries.
+                    uids_index_dict = server_uids_index_dict;
                     if (new_emails_uids.Count > 0)
                     {
                         // add new emails to the local dictionary
@@ -549,7 +551,7 @@ namespace EmailParserBackendApi.Model.Sources
 
         /// <summary>
         /// POP3 only carries out deletions when the session ends, so the session is closed and
-        /// reopened. The dictionary still holds the old indexes until the next UIDL.
+        /// reopened. The deleted UID is removed and later indexes are shifted down to match.
         /// </summary>
         public override void DeleteEmail(string email_uid)
         {
@@ -565,6 +567,15 @@ namespace EmailParserBackendApi.Model.Sources
                 int index = uids_index_dict[email_uid];
                 bool delete_sucess = pop_interface.DeleteMessage(index);
                 cached_pop_interface.Disconnect();
+
+                if (delete_sucess)
+                {
+                    uids_index_dict.Remove(email_uid);
+                    foreach (String key_i in uids_index_dict.Where(M => M.Value > index).Select(M => M.Key).ToList())
+                    {
+                        uids_index_dict[key_i] = uids_index_dict[key_i] - 1;
+                    }
+                }
 
                 MailBee.Pop3Mail.Pop3 pop_interface2 = this.connect_and_login(); // this is so that we can synchronize with the pop service about what emails have been deleted
             }
