@@ -32,6 +32,7 @@ namespace EmailParserBackendApi
         [System.Runtime.InteropServices.DllImport("Kernel32")]
         private static extern bool SetConsoleCtrlHandler(SetConsoleCtrlEventHandler handler, bool add);
         private delegate bool SetConsoleCtrlEventHandler(CtrlType sig);
+        private static readonly SetConsoleCtrlEventHandler console_ctrl_handler = new SetConsoleCtrlEventHandler(SignalHandler);
 
         private static System.Collections.Concurrent.ConcurrentDictionary<AutoResetEvent, Model.Sources.Source> dictionary_email_source_events = new System.Collections.Concurrent.ConcurrentDictionary<AutoResetEvent, Model.Sources.Source>();
 
@@ -59,7 +60,7 @@ namespace EmailParserBackendApi
                 // Handle Ctrl-C and other signals
                 try
                 {
-                    _ = SetConsoleCtrlHandler(new SetConsoleCtrlEventHandler(SignalHandler), true);
+                    _ = SetConsoleCtrlHandler(console_ctrl_handler, true);
                 }
                 catch (Exception ex)
                 {
