@@ -66,16 +66,18 @@ namespace EmailParserBackendApi
                 // callbacks capture it.
                 int new_task_id = GetNewTaskId();
               
-                // The task may start before the entry is added below, so the callbacks swallow the
-                // missing-key error. An early progress report is then lost, and the cancel check
-                // reads false.
+                // The task may start before the entry is added below; the callbacks take the lock,
+                // so they wait until the entry exists, and still swallow a missing-key error.
                 var task = Task.Run(() => task_method(task_parameter,
                     (percent, message) =>
                     {
                         try
                         {
-                            tasks_by_id[new_task_id].progress_message = message;
-                            tasks_by_id[new_task_id].progress_percent = percent;
+                            lock (mutex_task_manager)
+                            {
+                                tasks_by_id[new_task_id].progress_message = message;
+                                tasks_by_id[new_task_id].progress_percent = percent;
+                            }
                         }
                         catch
                         {
@@ -88,7 +90,10 @@ namespace EmailParserBackendApi
                         {
                             // Polled by the job itself; cancellation is cooperative, so the Task
                             // never reaches the Canceled state through this flag.
-                            return tasks_by_id[new_task_id].cancel_requested;
+                            lock (mutex_task_manager)
+                            {
+                                return tasks_by_id[new_task_id].cancel_requested;
+                            }
                         }
                         catch
                         {
