@@ -149,8 +149,8 @@ namespace EmailParserBackend.Actions
         {
             var child_actions = new List<Action>();
             child_actions.AddRange(EmailParserBackend.Static.Settings.actions.Where(IsAppliedToOutputOfThisAction));
-            // A child can be found through both lists and will then be run twice.
-            child_actions.AddRange(EmailParserBackend.Static.Settings.actions.Where(x => x.run_condition_settings != null && x.run_condition_settings.run_after_these_items.Contains(id)));
+            // A child found through both lists is added only once.
+            child_actions.AddRange(EmailParserBackend.Static.Settings.actions.Where(x => !IsAppliedToOutputOfThisAction(x) && x.run_condition_settings != null && x.run_condition_settings.run_after_these_items.Contains(id)));
 
             foreach (Action child_action in child_actions)
             {
