@@ -14,6 +14,7 @@ namespace EmailParserBackend.Actions
     [Serializable()]
     [DataContract()]
     [KnownType(typeof(ActionExcel))]
+    [KnownType(typeof(ActionExcelRead))]
     [KnownType(typeof(ActionExcelDelete))]
     [KnownType(typeof(ActionInsertToGoogleSheet))]
     [KnownType(typeof(ActionExcelOnline))]
@@ -326,11 +327,11 @@ namespace EmailParserBackend.Actions
                 {
                     result = ((ActionBase)parent).output_email;
                 }
-                else if (parent.GetType().Equals(typeof(EmailFilter)) && apply_to_output_from_id > 0)
+                else if (parent.GetType().Equals(typeof(EmailFilter)) && mark > 0)
                 {
                     result = ((EmailFilter)parent).output_email_that_passed_the_filter;
                 }
-                else if (parent.GetType().Equals(typeof(EmailFilter)) && apply_to_output_from_id < 0)
+                else if (parent.GetType().Equals(typeof(EmailFilter)) && mark < 0)
                 {
                     result = ((EmailFilter)parent).output_email_that_have_not_passed_the_filter;
                 }
