@@ -122,6 +122,11 @@ namespace EmailParserBackend.Actions
                     {
                         string value = individual_column[i];
 
+                        if (value != null && value.IndexOfAny(new[] { this.separator, '"', '\r', '\n' }) >= 0)
+                        {
+                            value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                        }
+
                         if (i == individual_column.Count() - 1)
                         {
                             csv_builder.Append(value);
