@@ -190,10 +190,11 @@ namespace EmailParserBackend.Actions
             switch (SMTP_security)
             {
                 case SMTPSecurityProtocolForward.None:
-                    smtp.SmtpServers[0].SslProtocol = SecurityProtocol.Auto;
+                    smtp.SmtpServers[0].SslMode = SslStartupMode.Manual;
                     break;
                 case SMTPSecurityProtocolForward.SSL:
                     smtp.SmtpServers[0].SslProtocol = SecurityProtocol.Auto;
+                    smtp.SmtpServers[0].SslMode = SslStartupMode.OnConnect;
                     break;
                 case SMTPSecurityProtocolForward.TLS:
                     smtp.SmtpServers[0].SslProtocol = SecurityProtocol.Tls1;
