@@ -41,6 +41,13 @@ namespace EmailParserBackend.Actions
                 string email_file_name = Path.Combine(ReplacePlaceHoldersWithFieldValues(save_emails_to_filtered, Static.EmailProcessor.email_being_processed.fields),
                    ToFileName(Static.EmailProcessor.email_being_processed.fields.GetValue("subject") + ".eml"));
 
+                if (!IsPathWithinSetting(save_emails_to, email_file_name))
+                {
+                    Static.OutputHandler.SendMessage("The folder '" + email_file_name + "' is not allowed.", Static.OutputHandler.MessageType.general);
+
+                    return false;
+                }
+
                 ulong id = Static.OutputHandler.SendMessage("Saving email to '" + email_file_name + "'...", Static.OutputHandler.MessageType.general);
 
                 bool result = mailbee_copy_of_email.SaveMessage(email_file_name);
@@ -51,6 +58,31 @@ namespace EmailParserBackend.Actions
             }
 
             return true;
+        }
+
+        private static bool IsPathWithinSetting(string setting, string resolved_path)
+        {
+            setting = setting ?? string.Empty;
+
+            if (Path.IsPathRooted(resolved_path) && !Path.IsPathRooted(setting))
+            {
+                return false;
+            }
+
+            return !HasParentSegment(resolved_path) || HasParentSegment(setting);
+        }
+
+        private static bool HasParentSegment(string path)
+        {
+            foreach (string segment in path.Split('\\', '/'))
+            {
+                if (segment.Contains("..") && segment.Trim(' ', '.').Length == 0)
+                {
+                    return true;
+                }
+            }
+
+            return false;
         }
 
         private static string ToFileName(string name)
