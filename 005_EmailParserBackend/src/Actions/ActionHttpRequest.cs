@@ -106,17 +106,20 @@ namespace EmailParserBackend.Actions
                     // basic_auth, bearer_token, etc sets an specific header
 
                     if (header_names[i].Equals(RC.C(34850)))
-                        hc.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(header_values[i]);
+                        hc.DefaultRequestHeaders.Authorization = System.Net.Http.Headers.AuthenticationHeaderValue.Parse(header_values[i]);
                     else
                         hc.DefaultRequestHeaders.Add(header_names[i], header_values[i]);
                 }
 
                 AddAuthorizationHeader(hc.DefaultRequestHeaders);
 
-                // Always issues a GET, whatever verb and body are set. Blocking on Result keeps
+                // Issues the configured verb, with the body when one is set. Blocking on Result keeps
                 // the step synchronous; HTTP errors still produce a status code rather than
                 // throwing.
-                var response = hc.GetAsync(new Uri(url_concrete)).Result;
+                var request = new HttpRequestMessage(new HttpMethod(verb.ToString()), new Uri(url_concrete));
+                if (!string.IsNullOrEmpty(body) && verb != HttpVerb.GET && verb != HttpVerb.HEAD)
+                    request.Content = new StringContent(body);
+                var response = hc.SendAsync(request).Result;
 
                 code = ((int)response.StatusCode).ToString() + " - " + response.StatusCode;
                 resp = response.Content.ReadAsStringAsync().Result;
@@ -139,13 +142,14 @@ namespace EmailParserBackend.Actions
 
         private void AddAuthorizationHeader(System.Net.Http.Headers.HttpRequestHeaders headers)
         {
-            // Header pairs are added again here; adding a name that already exists appends a
-            // second value rather than replacing it.
+            // Header pairs are added here only when the name is not already present, so no
+            // second value is appended.
             if (header_names == null || header_values == null || header_values.Count != header_names.Count)
                 return;
             for (int i = 0; i < header_names.Count; i++)
             {
-                headers.Add(header_names[i], header_values[i]);
+                if (!headers.Contains(header_names[i]))
+                    headers.Add(header_names[i], header_values[i]);
             }
 
             if (authorization_type != AuthorizationType.NoAuth)
@@ -159,9 +163,12 @@ namespace EmailParserBackend.Actions
                 }
                 else if (authorization_type == AuthorizationType.BearerToken)
                 {
-                    // OAuth1 and OAuth2 set no authorization header; OAuth2_access_token is not
-                    // read.
+                    // OAuth1 sets no authorization header.
                     headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(RC.C(34934), bearer_token_auth_token);
+                }
+                else if (authorization_type == AuthorizationType.OAuth2)
+                {
+                    headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(RC.C(34934), OAuth2_access_token);
                 }
             }
         }
