@@ -62,6 +62,7 @@ namespace EmailParserBackend.Actions
                 {
                     string escaped_field_value = field_value;
                     escaped_field_value = escaped_field_value.Replace(@"\", @"\\");
+                    escaped_field_value = escaped_field_value.Replace("'", "''");
                     escaped_field_value = escaped_field_value.Replace("\"", "\\\"");
                     escaped_field_value = escaped_field_value.Replace("\n", "\\n");
                     escaped_field_value = escaped_field_value.Replace("\r", "\\r");
@@ -92,6 +93,8 @@ namespace EmailParserBackend.Actions
                 OutputHandler.SendMessage(statement.Substring(0, 999) + "...", OutputHandler.MessageType.general);
             }
 
+            try
+            {
             if (ContainsInputSensitive(cmd.CommandText, "select"))
             {
                 OdbcDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
@@ -123,6 +126,11 @@ namespace EmailParserBackend.Actions
 
                 OutputHandler.SendMessage(Texts.ROWS_AFFECTED, OutputHandler.MessageType.general);
 
+                current_odbc_connection.Close();
+            }
+            }
+            finally
+            {
                 current_odbc_connection.Close();
             }
 
