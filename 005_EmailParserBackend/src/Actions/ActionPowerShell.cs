@@ -34,7 +34,7 @@ namespace EmailParserBackend.Actions
 
             Process process = new Process();
             process.StartInfo.FileName = "powershell.exe";
-            process.StartInfo.Arguments = file_to_exec;
+            process.StartInfo.Arguments = "-File \"" + file_to_exec + "\"";
             process.StartInfo.RedirectStandardOutput = true;
             process.StartInfo.RedirectStandardError = true;
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
