@@ -45,6 +45,10 @@ namespace EmailParserBackend.Actions
 				{
 					string last_added;
 					List<string> l = fvl.GetValues(name);
+					if (l.Count() == 0)
+					{
+						continue;
+					}
 					if (i <= l.Count())
 					{
 						last_added = l[i - 1];
