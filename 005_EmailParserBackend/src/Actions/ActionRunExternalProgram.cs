@@ -35,10 +35,12 @@ namespace EmailParserBackend.Actions
 			Process process = Process.Start(Info);
 			StreamReader standardOutput = process.StandardOutput;
 			StreamReader standardError = process.StandardError;
+			var errorRead = standardError.ReadToEndAsync();
 			do
 			{
 				Static.OutputHandler.SendMessage(standardOutput.ReadToEnd(), Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
-				Static.OutputHandler.SendMessage(standardError.ReadToEnd(), Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
+				Static.OutputHandler.SendMessage(errorRead.Result, Static.OutputHandler.MessageType.general, null, null, null, -1, "", false);
+				errorRead = standardError.ReadToEndAsync();
 				process.WaitForExit(200);
 			}
 			while (!process.HasExited);
