@@ -137,12 +137,11 @@ namespace EmailParserBackend.Actions
 			parameters.GenerateExecutable = false;
 			parameters.GenerateInMemory = true;
 			int my_index = parameters.ReferencedAssemblies.Add(System.Reflection.Assembly.GetExecutingAssembly().Location);
-			parameters.ReferencedAssemblies.Add("System.dll");
-			int act_index = parameters.ReferencedAssemblies.Add("System.Net.Mail.dll");
+			int act_index = parameters.ReferencedAssemblies.Add("System.dll");
 			int mbm_index = parameters.ReferencedAssemblies.Add("System.Web.dll");
-			parameters.ReferencedAssemblies.Add("System.Collections.dll");
-			parameters.ReferencedAssemblies.Add("System.Threading.dll");
-			parameters.ReferencedAssemblies.Add("Runtime.Serialization.dll");
+			parameters.ReferencedAssemblies.Add("System.Core.dll");
+			parameters.ReferencedAssemblies.Add("mscorlib.dll");
+			parameters.ReferencedAssemblies.Add("System.Runtime.Serialization.dll");
 			int xml_index = parameters.ReferencedAssemblies.Add("System.Xml.dll");
 			foreach (string assembly in referenced_assemblies)
 			{
