@@ -58,8 +58,8 @@ namespace EmailParserBackend.EmailParsers
 
 
         /// <summary>
-        /// Applies the enabled transforms in a fixed order: text replace, character replace, upper
-        /// case, lower case, then HTML to text. When both case options are set, lower case wins
+        /// Applies the enabled transforms in a fixed order: text replace, character replace, blank
+        /// line removal, line break removal, upper case, lower case, then HTML to text. When both case options are set, lower case wins
         /// because it runs last. Example: "Ab" with both set gives "ab".
         /// </summary>
         protected override FieldParsingResults ParseSpecific(string source_text)
@@ -110,6 +110,14 @@ namespace EmailParserBackend.EmailParsers
                 
                 
 
+                if (this.remove_blank_lines)
+                {
+                    parsed_text = Regex.Replace(parsed_text, @"^[ \t]*\r?\n", "", RegexOptions.Multiline);
+                }
+                if (this.remove_all_line_breaks)
+                {
+                    parsed_text = Regex.Replace(parsed_text, @"\r\n|\r|\n", "");
+                }
                 if (this.uppercase_the_text)
                 {
                     parsed_text = parsed_text.ToUpper();
