@@ -140,7 +140,7 @@ namespace EmailParserBackend.EmailParsers
                     for ( int i = 0; i < arr.Length; i++ )
                     {
                         var tag = arr[i];
-                        css_properties += @"contains(translate(@class,'ABCDEFGHIJKLMNOPQRSTUVWXYZ','abcdefghijklmnopqrstuvwxyz'),' " + 
+                        css_properties += @"contains(concat(' ',translate(@class,'ABCDEFGHIJKLMNOPQRSTUVWXYZ','abcdefghijklmnopqrstuvwxyz'),' '),' " + 
                             tag + @" ')" + " and ";
                     }
                 }
@@ -290,11 +290,10 @@ namespace EmailParserBackend.EmailParsers
                     return true;
                 }
 
-                // The inner pattern matches only a tag without attributes, such as "<td>". It
-                // takes the first such tag anywhere in OuterHtml, so for "<td
-                // class='a'><b>x</b></td>" the tested text is "<b>". When no such tag exists it
-                // tests an empty string.
-                return Regex.IsMatch(Regex.Match(node.OuterHtml, "<((?!\\/)(\\w*))>").Value, tag_regular_expression);
+                // The inner pattern takes the first opening tag in OuterHtml, attributes included,
+                // so for "<td class='a'><b>x</b></td>" the tested text is "<td class='a'>". When
+                // no such tag exists it tests an empty string.
+                return Regex.IsMatch(Regex.Match(node.OuterHtml, "<((?!\\/)(\\w*))[^>]*>").Value, tag_regular_expression);
 
             }
             catch
