@@ -104,6 +104,8 @@ namespace EmailParserBackend.EmailParsers
 			// ScriptBasedParser.
 			parameters.ReferencedAssemblies.Add(Assembly.GetExecutingAssembly().Location);
 			parameters.ReferencedAssemblies.Add("System.dll");
+			if (referenced_assemblies != null)
+				parameters.ReferencedAssemblies.AddRange(referenced_assemblies.ToArray());
 
 			var compile_results = code_provider.CompileAssemblyFromSource(parameters, new string[] { source });
 			if (compile_results.Errors.HasErrors)
