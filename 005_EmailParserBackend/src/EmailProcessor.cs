@@ -66,20 +66,30 @@ namespace EmailParserBackend
                     try
                     {
                         //copy the entire output log into database.
-                        var output = OutputHandler.GetOutput(main_message_id).Select(item => item.Item2).Aggregate((accum, x) => accum + Environment.NewLine + x);
+                        var output = string.Join(Environment.NewLine, OutputHandler.GetOutput(main_message_id).Select(item => item.Item2));
 
-                        var processing_date = DateTime.Now;
-                        email_being_processed.fields.SetValue("processing_date", processing_date.ToString("yyyy/MMM/dd-HH:mm:ss"));
-
-                        ProcessedEmailsDB.StoreEmailInfo(email_source.id, email_being_processed, output);
-
-
-                        //if this email was previously cached then store it again with the new changes.
-                        if (EmailCache.IsCached(email_source.id, email_uid))
+                        if (email_being_processed != null)
                         {
-                            EmailCache.SaveToCache(email_source.id, email_uid, email_being_processed);
-                        }
+                            var processing_date = DateTime.Now;
+                            email_being_processed.fields.SetValue("processing_date", processing_date.ToString("yyyy/MMM/dd-HH:mm:ss"));
 
+                            ProcessedEmailsDB.StoreEmailInfo(email_source.id, email_being_processed, output);
+
+
+                            //if this email was previously cached then store it again with the new changes.
+                            if (EmailCache.IsCached(email_source.id, email_uid))
+                            {
+                                EmailCache.SaveToCache(email_source.id, email_uid, email_being_processed);
+                            }
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        try { HandleEmailAndParserItemException(e); } catch { }
+                    }
+
+                    try
+                    {
                         var completing_email_processing_message = OutputHandler.SendMessage("Email processing complete.", MessageType.general_fading_background);
 
                         //clear state of all items before processing the next email
