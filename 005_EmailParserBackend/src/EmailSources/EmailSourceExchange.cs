@@ -39,14 +39,13 @@ namespace EmailParserBackend.EmailSources
 
         protected override void CheckForNewEmailsAndUpdateStatusIfRequiredSpecific()
         {
+            List<String> new_email_uids = new List<String>();
             try
             {
                 ExchangeService service = getExchangeServiceAndSetup();
                 Folder inbox = getInboxFolder(service);
 
                 ChangeCollection<ItemChange> sync;
-
-                List<String> new_email_uids = new List<String>();
 
                 if (exchange_server_last_sync_state == null)
                 {
@@ -89,6 +88,7 @@ namespace EmailParserBackend.EmailSources
                     if (new_email_uids.Count > 0)
                     {
                         EnqueueEmail(new_email_uids);
+                        new_email_uids = new List<String>();
                         OutputHandler.SendEvent(new Event() { ep_item_id = id, event_type = Service.EventType.inbox_email_list_changed });
                     }
 
@@ -99,8 +99,14 @@ namespace EmailParserBackend.EmailSources
             {
                 this.SetStatus("A problem occurred while retrieving your emails:\r\n" + e.Message);
                 // The sync state already saved from earlier pages is kept, so the next check
-                // resumes from the last page that succeeded rather than starting over.
+                // resumes from the last page that succeeded rather than starting over; messages
+                // found on those pages are enqueued here so they are not lost.
                 consecutive_check_for_new_email_errors++;
+                if (new_email_uids.Count > 0)
+                {
+                    EnqueueEmail(new_email_uids);
+                    OutputHandler.SendEvent(new Event() { ep_item_id = id, event_type = Service.EventType.inbox_email_list_changed });
+                }
             }
         }
 
@@ -205,7 +211,7 @@ namespace EmailParserBackend.EmailSources
 
                 // Sorting by sender uses this extended property, which must also be in the
                 // property set to be ordered on.
-                ExtendedPropertyDefinition PR_SENT_REPRESENTING_EMAIL_ADDRESS = new ExtendedPropertyDefinition(3098, MapiPropertyType.StringArray);
+                ExtendedPropertyDefinition PR_SENT_REPRESENTING_EMAIL_ADDRESS = new ExtendedPropertyDefinition(0x0065, MapiPropertyType.String);
 
                 view.PropertySet = new PropertySet(BasePropertySet.IdOnly);
 
