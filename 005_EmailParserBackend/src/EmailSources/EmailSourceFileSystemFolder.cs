@@ -162,6 +162,7 @@ namespace EmailParserBackend.EmailSources
         {
             //prevent this being serialized... it can't be serialized...
             //so set it to null
+            file_watcher?.Dispose();
             file_watcher = null;
         }
 
@@ -175,7 +176,19 @@ namespace EmailParserBackend.EmailSources
 
             // The running watcher is carried over from the old source of the same type, so the
             // next check does not start a second one on the same folder.
-            file_watcher = ((EmailSourceFileSystemFolder)old_email_source).file_watcher;
+            EmailSourceFileSystemFolder old_folder_source = (EmailSourceFileSystemFolder)old_email_source;
+            file_watcher = old_folder_source.file_watcher;
+            old_folder_source.file_watcher = null;
+
+            if (file_watcher != null)
+            {
+                file_watcher.Changed -= old_folder_source.file_watcher_created_new_file;
+                file_watcher.Created -= old_folder_source.file_watcher_created_new_file;
+                file_watcher.Error -= old_folder_source.file_watcher_error;
+                file_watcher.Changed += file_watcher_created_new_file;
+                file_watcher.Created += file_watcher_created_new_file;
+                file_watcher.Error += file_watcher_error;
+            }
         }
 
         public override Tuple<List<string>, long> GetListOfEmailUidsSpecific(string search_query, Service.EmailSortOrder sort_order, long page_number)
