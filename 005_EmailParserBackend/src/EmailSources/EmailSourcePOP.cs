@@ -68,7 +68,15 @@ namespace EmailParserBackend.EmailSources
                     }
 
                     //contains <uid, pop3_index>
-                    List<KeyValuePair<string, int>> email_in_inbox_that_are_new = UpdateUidsIndexDict().Where(x => !uids_index_dict.ContainsKey(x.Key)).ToList();
+                    Dictionary<string, int> uids_index_on_server = UpdateUidsIndexDict();
+                    List<KeyValuePair<string, int>> email_in_inbox_that_are_new = uids_index_on_server.Where(x => !uids_index_dict.ContainsKey(x.Key)).ToList();
+                    foreach (KeyValuePair<string, int> p in uids_index_on_server)
+                    {
+                        if (uids_index_dict.ContainsKey(p.Key))
+                        {
+                            uids_index_dict[p.Key] = p.Value;
+                        }
+                    }
                     if (email_in_inbox_that_are_new.Count != 0)
                     {
                         foreach (KeyValuePair<string, int> p in email_in_inbox_that_are_new)
@@ -193,10 +201,10 @@ namespace EmailParserBackend.EmailSources
                 bool success = pop_interface.ExecuteCustomCommand("UIDL", true);
 
 
-                // Anchored at the end of the line, so the status line and the closing "." line do
+                // Anchored at both ends of the line, so the status line and the closing "." line do
                 // not match; a uid with characters outside this class does not match either and is
                 // skipped.
-                Regex uid_in_server_response = new Regex(@"(\d+) ([a-zA-Z0-9._%+-]+)$");
+                Regex uid_in_server_response = new Regex(@"^(\d+) ([\x21-\x7E]+)$");
                 string server_response = pop_interface.GetServerResponse();
                 string[] explode = server_response.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);  //split the server response into separate lines
                 for (int i = 0; i < explode.Length; i++)
@@ -467,7 +475,7 @@ namespace EmailParserBackend.EmailSources
                 searching = false,
                 sorting = false,
                 listing = true,
-                deleting = true
+                deleting = false
             };
         }
 
