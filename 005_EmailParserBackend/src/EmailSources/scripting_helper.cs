@@ -160,8 +160,9 @@ namespace EmailParserBackend.EmailSources
 
             // Dependencies run first so their email_has_passed_the_filter is set before the
             // additional-filter condition reads it. The has_been_run guard stops repeat runs
-            // within one email. It does not stop a cycle whose members are still mid-run, because
-            // the flag is set only after evaluation.
+            // within one email. It also stops a cycle, because the flag is set before the
+            // dependencies run.
+            has_been_run = true;
             foreach (int filter_id in ids_of_additional_filters)
             {
                 var item = Static.Settings.GetItemFromId(filter_id);
@@ -586,8 +587,8 @@ namespace EmailParserBackend.EmailSources
             return true;
         }
         /// <summary>
-        /// The script may reference only this assembly and System.dll. The
-        /// script_referenced_assemblies list is not added here. Compile errors are thrown with one
+        /// The script may reference this assembly, System.dll and the
+        /// script_referenced_assemblies list. Compile errors are thrown with one
         /// line per error.
         /// </summary>
         private System.Reflection.Assembly CompileScript(string the_script)
@@ -601,6 +602,7 @@ namespace EmailParserBackend.EmailSources
             // ScriptingInterface.ScriptBasedEmailFilter.
             parameters.ReferencedAssemblies.Add(System.Reflection.Assembly.GetExecutingAssembly().Location);
             parameters.ReferencedAssemblies.Add("System.dll");
+            parameters.ReferencedAssemblies.AddRange(script_referenced_assemblies.ToArray());
 
             var results = codeProvider.CompileAssemblyFromSource(parameters, the_script);
             if (results.Errors.HasErrors)
