@@ -78,7 +78,8 @@ namespace EmailParserBackend
             public static void CloseLog()
             {
                 //Close log file
-                log_writer.Close();
+                if (log_writer != null)
+                    log_writer.Close();
 
                 //Delete log snapshots
                 foreach (string temp_file_path in from tuple in log_snapshot_list select tuple.Item2)
@@ -267,9 +268,8 @@ namespace EmailParserBackend
 
                     //We really need to reduce the size: Determine the start of the first available line approximately 50kB
                     //from the end of the threshold.
-                    long length_to_keep = total_length - LOG_FILE_CUT_SIZE_THRESHOLD - 1024 * 50;
-                    // This is negative when the file is under 15 MB + 50 kB, so small overruns are
-                    // left uncut.
+                    long length_to_keep = total_length - LOG_FILE_CUT_SIZE_THRESHOLD + 1024 * 50;
+                    // This is never negative here, since the file has reached the threshold.
                     if (length_to_keep < 0)
                         return;
 
