@@ -64,7 +64,7 @@ namespace EmailParserBackend
                 string[] str_values = name_value_collection.GetValues(tmp_key);
                 // GetValues keeps the values in the order they were added, so the list keeps the
                 // order that ToNameValueCollection wrote.
-                for (int i = 0; i < str_values.Length; i++)
+                for (int i = 0; str_values != null && i < str_values.Length; i++)
                 {
                     string tmp_value = str_values[i];
                     values.Add(tmp_value);
