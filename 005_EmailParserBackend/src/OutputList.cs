@@ -67,7 +67,7 @@ namespace EmailParserBackend
                     // evicted items and gets the whole list.
                     if (i < 0)
                     {
-                        return this.list;
+                        return new List<Tuple<UInt64, T>>(this.list);
                     }
                     else if (i > (this.list.Count - 1))
                     {
