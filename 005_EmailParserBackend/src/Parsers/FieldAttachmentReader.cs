@@ -147,8 +147,9 @@ namespace EmailParserBackend.Parsers
 
                 // The extension is appended so the type checks in ReadAttachmentContent can
                 // recognise the file. GetTempFileName also creates the extension-less file, which
-                // is not deleted here.
+                // is deleted together with the saved copy.
                 string filename_to_save = Path.GetTempFileName();
+                string temp_file_base = filename_to_save;
                 string filename_ext = Path.GetExtension(attached_file_name);
                 filename_to_save += filename_ext;
 
@@ -160,6 +161,7 @@ namespace EmailParserBackend.Parsers
 
                 // Not reached if Save or reading throws, so the saved copy is then left behind.
                 File.Delete(filename_to_save);
+                File.Delete(temp_file_base);
             }
             else
             {
@@ -220,6 +222,7 @@ namespace EmailParserBackend.Parsers
                     Regex.IsMatch(attachment_file_path, @"\.(api_converter)$", RegexOptions.IgnoreCase) == true)
                 {
                     string file_name_used_to_store_file_contents = null;
+                    string temp_file_base = null;
 
                     try
                     {
@@ -227,7 +230,8 @@ namespace EmailParserBackend.Parsers
                         {
                             // The reader writes its extracted text into this temp file, which is
                             // read back after it exits.
-                            file_name_used_to_store_file_contents = Path.GetTempFileName() + ".txt";
+                            temp_file_base = Path.GetTempFileName();
+                            file_name_used_to_store_file_contents = temp_file_base + ".txt";
 
                             string file_reader_path = this.GetPathToAttachmentReader();
 
@@ -262,6 +266,13 @@ namespace EmailParserBackend.Parsers
                             if (File.Exists(file_name_used_to_store_file_contents))
                             {
                                 File.Delete(file_name_used_to_store_file_contents);
+                            }
+                        }
+                        if (temp_file_base != null)
+                        {
+                            if (File.Exists(temp_file_base))
+                            {
+                                File.Delete(temp_file_base);
                             }
                         }
                     }
