@@ -63,6 +63,20 @@ namespace EmailParserBackend.Parsers
             string source_text_copy = source_text;
             try
             {
+                // === REMOVE BLANK LINES ===
+                if (remove_blank_lines)
+                {
+                    source_text_copy = Regex.Replace(source_text_copy, @"^[ \t]*(\r\n|\n|\r)", "", RegexOptions.Multiline);
+                }
+
+
+                // === REMOVE ALL LINE BREAKS ===
+                if (remove_all_line_breaks)
+                {
+                    source_text_copy = source_text_copy.Replace("\r\n", "").Replace("\n", "").Replace("\r", "");
+                }
+
+
                 // === REPLACE THE FOLLOWING TEXT ===
                 if (replace_the_following_text)
                 {
