@@ -56,7 +56,7 @@ namespace EmailParserBackend
                         SQLiteCommand createtable_processedemails = new SQLiteCommand(processed_emails_table_create_query, db);
                         // field rows are linked to processed_emails only through
                         // email_source_and_uid. There is no foreign key, so pruning
-                        // processed_emails leaves their field rows in place.
+                        // removes their field rows separately.
                         SQLiteCommand createtable_processedemailadditionalfields = new SQLiteCommand(processed_email_additional_fields_table_create_query, db);
                         createtable_processedemails.ExecuteNonQuery();
                         createtable_processedemailadditionalfields.ExecuteNonQuery();
@@ -88,11 +88,10 @@ namespace EmailParserBackend
                         //Extract email's UID from fields
                         string email_uid = email.fields.GetValue("kimbleone_uid");
 
-                        // Field names matching this pattern are not stored. With no grouping
-                        // around the alternation, ^ anchors only "true" and $ anchors only the
-                        // decimal form, so any name starting with "true" or containing a non-zero
-                        // digit matches.
-                        Regex is_true_regex = new Regex("^(?<true>true)|(?<positive_number>0*[1-9][0-9]*)|(?<non_zero_decimal>0*[1-9][0-9]*\\.[0-9]+)$", RegexOptions.IgnoreCase);
+                        // Field names matching this pattern are not stored. The alternation is
+                        // grouped, so ^ and $ anchor every alternative and only whole names
+                        // match.
+                        Regex is_true_regex = new Regex("^(?:(?<true>true)|(?<positive_number>0*[1-9][0-9]*)|(?<non_zero_decimal>0*[1-9][0-9]*\\.[0-9]+))$", RegexOptions.IgnoreCase);
 
                         // The key is "<source id>-<uid>", e.g. source 3 with UID "abc" gives
                         // "3-abc".
@@ -132,8 +131,8 @@ namespace EmailParserBackend
                             storeprocessedemailadditionalfieldscommand.Parameters.Add(field_value_parameter);
 
                             // Wrapping the inserts in one transaction avoids a commit per field
-                            // row. If an insert fails, the catch skips END, leaving the
-                            // transaction open for later commands on this connection.
+                            // row. If an insert fails, the catch skips END and rolls the
+                            // transaction back.
                             using (SQLiteCommand dummytransactioncommand = new SQLiteCommand("BEGIN TRANSACTION", db))
                             {
                                 dummytransactioncommand.ExecuteNonQuery();
@@ -157,6 +156,15 @@ namespace EmailParserBackend
                     catch
                     {
                         //Email information will not be stored
+                        try
+                        {
+                            if (!db.AutoCommit)
+                                using (SQLiteCommand rollbackcommand = new SQLiteCommand("ROLLBACK TRANSACTION", db))
+                                    rollbackcommand.ExecuteNonQuery();
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
             }
@@ -247,12 +255,12 @@ namespace EmailParserBackend
                                         TextReader text_reader = reader.GetTextReader(0);
                                         string email_source_and_uid = text_reader.ReadToEnd();
                                         // The text after the first '-' is the UID. The match below
-                                        // ignores the source id, so two emails with the same UID
-                                        // from different sources are not told apart.
+                                        // compares the whole key, so two emails with the same UID
+                                        // from different sources are told apart.
                                         string email_uid = email_source_and_uid.Substring(email_source_and_uid.IndexOf('-') + 1);
-                                        // Only the first email with a matching UID is flagged. No
+                                        // Only the first email with a matching key is flagged. No
                                         // match throws, which the catch below turns into a skip.
-                                        brief_email_list.FirstOrDefault(brief_email => brief_email.uid.Equals(email_uid)).is_processed = true;
+                                        brief_email_list.FirstOrDefault(brief_email => (brief_email.email_source_id + "-" + brief_email.uid).Equals(email_source_and_uid)).is_processed = true;
                                     }
                                     catch
                                     {
@@ -314,6 +322,7 @@ namespace EmailParserBackend
                 {
                     //Prepare the commands that we will be using throughout
                     SQLiteCommand deletecommand = new SQLiteCommand("DELETE FROM processed_emails WHERE email_source_and_uid IN (SELECT email_source_and_uid FROM processed_emails ORDER BY rowid ASC LIMIT 1000)", db);
+                    SQLiteCommand deletefieldscommand = new SQLiteCommand("DELETE FROM processed_email_additional_fields WHERE email_source_and_uid NOT IN (SELECT email_source_and_uid FROM processed_emails)", db);
                     SQLiteCommand pagesizecommand = new SQLiteCommand("PRAGMA [page_size]", db);
                     SQLiteCommand pagecountcommand = new SQLiteCommand("PRAGMA [page_count]", db);
                     SQLiteCommand freelistcountcommand = new SQLiteCommand("PRAGMA [freelist_count]", db);
@@ -335,10 +344,11 @@ namespace EmailParserBackend
                         //Delete old processed emails in batches of 1000
                         while (current_size > 1024 * 1024 * 30 * 0.75 /*i.e. 75% of MAX_DB_SIZE*/)
                         {
-                            // Only processed_emails rows are deleted here. If the field rows hold
-                            // most of the size, this loop may not bring the total under the
-                            // target.
-                            deletecommand.ExecuteNonQuery();
+                            // Field rows left without a processed_emails row are deleted too, and
+                            // the loop stops once nothing more can be deleted.
+                            int deleted_rows = deletecommand.ExecuteNonQuery() + deletefieldscommand.ExecuteNonQuery();
+                            if (deleted_rows == 0)
+                                break;
                             free_page_count = (long)freelistcountcommand.ExecuteScalar();
                             current_size = ((long)pagecountcommand.ExecuteScalar() - free_page_count) * page_size;
                         }
