@@ -40,8 +40,11 @@ namespace EmailParserFrontendApp {
 
             if(parameterString == null) {
                 return DependencyProperty.UnsetValue;
+            } else if (value is bool && (bool)value == false) {
+                // An unchecked button leaves the bound value as it is.
+                return Binding.DoNothing;
             } else {
-                // Returns the parameter's member whichever way the check state changed.
+                // Returns the parameter's member when the button becomes checked.
                 return Enum.Parse(targetType, parameterString);
             }
         }
