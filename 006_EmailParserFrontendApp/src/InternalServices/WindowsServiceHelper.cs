@@ -123,7 +123,7 @@ namespace EmailParserFrontendApp.InternalServices
                     DebugModeHelper.ShowDebugMessage($"Calling sc create EmailParser binpath= {path} start= demand");
                     // sc requires a space after "binpath=" and "start="; demand means the service
                     // is created with manual start.
-                    ProcessStartInfo sc_create_info = new("sc", $"create EmailParser binpath= {path} start= demand")
+                    ProcessStartInfo sc_create_info = new("sc", $"create EmailParser binpath= \"\\\"{path}\\\"\" start= demand")
                     {
                         Verb = "runas"
                     };
@@ -152,7 +152,7 @@ namespace EmailParserFrontendApp.InternalServices
                 {
                     string path = GetEmailParserServiceEXEPath();
                     DebugModeHelper.ShowDebugMessage($"Calling sc create EmailParser binpath= {path} start= demand");
-                    ProcessStartInfo sc_create_info = new("sc", $"create EmailParser binpath= {path} start= demand")
+                    ProcessStartInfo sc_create_info = new("sc", $"create EmailParser binpath= \"\\\"{path}\\\"\" start= demand")
                     {
                         Verb = "runas"
                     };
@@ -168,6 +168,7 @@ namespace EmailParserFrontendApp.InternalServices
             {
                 DebugModeHelper.ShowDebugMessage("The service is already installed!");
             }
+            Start();
         }
 
         /// <summary>
