@@ -447,15 +447,15 @@ namespace EmailParserFrontendApp
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         { 
-            // A null value gives null rather than false. ConvertBack returns the parameter for
-            // every value it receives, which suits radio buttons whose checked state writes their
+            // A null value gives null rather than false. ConvertBack returns the parameter only
+            // for a true value, which suits radio buttons whose checked state writes their
             // own option back.
             return value?.Equals(parameter);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return parameter;
+            return (value is bool && (bool)value) ? parameter : Binding.DoNothing;
         }
     }
 
@@ -510,11 +510,11 @@ namespace EmailParserFrontendApp
                     return ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name;
                 case "the_following_file_name":
                     return ActionAttachmentSaver.SaveAttachmentAs.the_following_file_name;
-                case "the_original_file_name_with_some_text_appended":
+                case nameof(ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name_apppending_this_text):
                     return ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name_apppending_this_text;
-                case "the_original_file_name_with_email_received_datetime_appended":
+                case nameof(ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name_appending_email_date_and_time):
                     return ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name_appending_email_date_and_time;
-                case "the_original_file_name_with_some_text_prepended":
+                case nameof(ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name_prepending_this_text):
                     return ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name_prepending_this_text;
                 default:
                     return ActionAttachmentSaver.SaveAttachmentAs.the_original_file_name;
