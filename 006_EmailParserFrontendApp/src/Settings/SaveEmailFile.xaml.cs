@@ -52,6 +52,7 @@ namespace EmailParserFrontendApp.Settings
         /// </summary>
         private void Download_file_background_worker_DoWork(object sender, DoWorkEventArgs e)
         {
+            FileStream out_file = null;
             try
             {
                 var background_worker_parameters = e.Argument as BackgroundWorkerParameters;
@@ -60,7 +61,7 @@ namespace EmailParserFrontendApp.Settings
                 long eml_file_size = 0;
                 long number_of_chunks = 0;
 
-                FileStream out_file = new FileStream(background_worker_parameters.eml_file_path, FileMode.Create, FileAccess.Write);                                
+                out_file = new FileStream(background_worker_parameters.eml_file_path, FileMode.Create, FileAccess.Write);                                
                 byte[] chunk_byte_array = new byte[chunk_size];
                 // The zero offset and zero length request is used only for total_file_size; its
                 // bytes are not written.
@@ -103,6 +104,7 @@ namespace EmailParserFrontendApp.Settings
             }
             catch (Exception ex)
             {
+                out_file?.Close();
                 this.Dispatcher.Invoke(() =>
                 {
                     label_progress.Text = ex.Message;
