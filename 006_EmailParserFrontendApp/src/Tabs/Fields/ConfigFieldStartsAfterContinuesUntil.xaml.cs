@@ -28,7 +28,8 @@ namespace EmailParserFrontendApp.Tabs.Fields
                     // used by the API
                     start_delimiter_type = FieldStartsWithContinuesUntil.DelimiterType.text,
                     start_delimiter = "(",
-                    end_delimiter_type = FieldStartsWithContinuesUntil.DelimiterType.end_of_text,
+                    end_delimiter_type = FieldStartsWithContinuesUntil.DelimiterType.text,
+                    end_delimiter = ")",
 
                     // just used by this frontend
                     test_input_text = "From: John <some@email.sep>\nTo: machine (this part should be extracted)\n>all characters found while searching this section until end of text were returned...",
@@ -307,6 +308,7 @@ namespace EmailParserFrontendApp.Tabs.Fields
                 settings.remove_line_breaks_from_input = clicked_item.remove_line_breaks_from_input;
                 settings.convert_field_value_from_HTML_to_plain_text = clicked_item.convert_field_value_from_HTML_to_plain_text;
                 settings.has_multiple_values = clicked_item.has_multiple_values;
+                settings.trim_output = clicked_item.trim_output;
                 settings.ignore_case = clicked_item.ignore_case;
                 settings.include_delimiters_in_result = clicked_item.include_delimiters_in_result;
                 settings.test_input_text = clicked_item.test_input_text;
