@@ -391,9 +391,10 @@ namespace EmailParserFrontendApp.Tabs.Fields
                 }
             }
 
-            // Any other change rebuilds the list from the collection that raised the event.
+            // Any other change rebuilds the list from the fields of the same parser in the
+            // collection that raised the event.
             if (sender is ObservableCollection<Field>)
-                PopulateComboboxGetFieldsFrom(sender as ObservableCollection<Field>);
+                PopulateComboboxGetFieldsFrom((sender as ObservableCollection<Field>).Where(f => f.belongs_to_the_parser_id == (this.DataContext as Field).belongs_to_the_parser_id));
 
         }
 
