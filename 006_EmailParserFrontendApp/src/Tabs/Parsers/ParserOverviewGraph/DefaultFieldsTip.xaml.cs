@@ -37,6 +37,7 @@ namespace EmailParserFrontendApp.Tabs.Parsers.ParserOverviewGraph
                 try
                 {
                     var parser = DataContext as Parser;
+                    SetValue(ConnectedSourceProperty, null);
 
                     //connect the parser with an source or filter, and find the corresponding email source from this
                     if (ItemsStore.dict_item_by_id.ContainsKey(Math.Abs(parser.applied_to_emails_from_emailsource_or_filter_id)))
@@ -45,9 +46,8 @@ namespace EmailParserFrontendApp.Tabs.Parsers.ParserOverviewGraph
                         // form.
                         var source_or_filter = ItemsStore.dict_item_by_id[Math.Abs(parser.applied_to_emails_from_emailsource_or_filter_id)];
 
-                        // ConnectedSource is not cleared when the id or the filter's source id is
-                        // missing, so the tip keeps whatever it showed for the previous
-                        // DataContext.
+                        // ConnectedSource was cleared above, so a missing id or filter source id
+                        // shows the notice.
                         Filter filter = null;
 
                         if( source_or_filter is Source )
