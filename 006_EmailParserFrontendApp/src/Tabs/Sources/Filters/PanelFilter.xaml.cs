@@ -16,6 +16,17 @@ namespace EmailParserFrontendApp.Tabs.Sources.Filters
         public PanelFilter()
         {
             InitializeComponent();
+
+            // The store subscription is held only while the panel is in the visual tree.
+            Loaded += (s, args) =>
+            {
+                if (DataContext is Filter)
+                {
+                    ItemsStore.filters.CollectionChanged -= Email_filters_CollectionChanged;
+                    ItemsStore.filters.CollectionChanged += Email_filters_CollectionChanged;
+                }
+            };
+            Unloaded += (s, args) => ItemsStore.filters.CollectionChanged -= Email_filters_CollectionChanged;
         }
         #endregion
 
@@ -33,6 +44,7 @@ namespace EmailParserFrontendApp.Tabs.Sources.Filters
 
             // Keeps the list of other filters in step with additions and removals in the shared
             // filter store.
+            ItemsStore.filters.CollectionChanged -= Email_filters_CollectionChanged;
             ItemsStore.filters.CollectionChanged += Email_filters_CollectionChanged;
         }
 
@@ -158,10 +170,8 @@ namespace EmailParserFrontendApp.Tabs.Sources.Filters
                 Filter email_filter = DataContext as Filter;
 
                 ApiClient.Model.Sources.Source parent_email_source = ItemsStore.sources.FirstOrDefault(es => es.id == email_filter.filters_email_from_the_email_source_id);
-                // Returns "" unless combination is on and the filter's mailbox source is present
-                // in ItemsStore.sources. Everything below therefore runs only with
-                // apply_additional_filters true.
-                if (email_filter.apply_additional_filters == false || parent_email_source == null)
+                // Returns "" unless the filter's mailbox source is present in ItemsStore.sources.
+                if (parent_email_source == null)
                     return "";
 
                 // The "disabled" text is used only when to, from, subject, body and script are all
