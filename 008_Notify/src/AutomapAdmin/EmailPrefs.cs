@@ -63,6 +63,7 @@ namespace AutomapAdmin
 			// mLogin must be set before this, because the Password setter encrypts using it.
 			Password = string.Empty;
 			FromEmail = string.Empty;
+			ToEmail = string.Empty;
 			AttachLog = true;
 			EnableNotificaton = false;
 		}
