@@ -22,6 +22,7 @@ namespace Notify.Tests
         private readonly string mRoot = Path.Combine(Path.GetTempPath(), "NotifyTests-" + Guid.NewGuid().ToString("N"));
         private readonly SimpleSmtpServer mSmtp = Configuration.Configure().WithAddress(IPAddress.Loopback).WithRandomPort().Build();
         private readonly string mJobFile;
+        private string mBin = AppDomain.CurrentDomain.BaseDirectory;
 
         public NotifyTests()
         {
@@ -66,7 +67,7 @@ namespace Notify.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            psi.Arguments = string.Join(" ", new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Notify.exe") }.Concat(args).Select(a => "\"" + a + "\""));
+            psi.Arguments = string.Join(" ", new[] { Path.Combine(mBin, "Notify.exe") }.Concat(args).Select(a => "\"" + a + "\""));
             psi.EnvironmentVariables["HOME"] = Path.Combine(mRoot, "home");
             using (Process process = Process.Start(psi))
             {
@@ -100,6 +101,22 @@ namespace Notify.Tests
             Assert.Contains("Nightly ended Failed", mail.MessageParts[0].BodyData);
             Assert.Equal(new[] { "lead@example.org", "qa@example.org" }, mail.ToAddresses.Select(a => a.ToString()));
             Assert.Equal("automap@example.org", mail.FromAddress.ToString());
+        }
+
+        [Fact]
+        public void WithoutASettingsFileTheMailIsSentWithAnEmptySubject()
+        {
+            SavePrefs(true, Server);
+            // The program alone, without the default notify.props beside it.
+            mBin = Path.Combine(mRoot, "bin");
+            Directory.CreateDirectory(mBin);
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(f => f.EndsWith(".dll") || f.EndsWith("Notify.exe")))
+                File.Copy(file, Path.Combine(mBin, Path.GetFileName(file)));
+
+            var (exitCode, output) = RunJob();
+
+            Assert.True(exitCode == 0, output);
+            Assert.Equal("", Assert.Single(mSmtp.ReceivedEmail).Subject);
         }
 
         [Fact]

@@ -266,11 +266,14 @@ namespace Notify
 		private static bool PopulateProperties(StringDictionary args, EmailNotify em)
 		{
 			bool ret = true;
-			// Each argument is applied in turn; unknown keys such as jobname, jobfile and result
-			// are ignored by SetArguments.
+			// Each argument that has a value is applied in turn; unknown keys such as jobname,
+			// jobfile and result are ignored by SetArguments.
 			foreach (DictionaryEntry entry in args)
 			{
-				SetArguments(entry.Key.ToString(), entry.Value.ToString(), em);
+				if (entry.Value != null)
+				{
+					SetArguments(entry.Key.ToString(), entry.Value.ToString(), em);
+				}
 			}
 
 			// Empty-string checks only; a null value left by SetArguments would pass this test.
