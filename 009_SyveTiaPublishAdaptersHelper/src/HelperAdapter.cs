@@ -512,8 +512,8 @@ namespace SyveTia.Publish.Adapters.Helper
               {
                 // FOWRAPPER takes {0} as the image URI, {1} as the width and {2} as the height,
                 // and puts the width and height into both the page size and the graphic size. The
-                // pixel counts calculated above are written into slots that carry a "pt" suffix.
-                sw.Write(string.Format(FOWRAPPER, imageUri.AbsoluteUri, targetWidthPx, targetHeightPx));
+                // pixel counts calculated above are converted back to points at 96 px per inch.
+                sw.Write(string.Format(CultureInfo.InvariantCulture, FOWRAPPER, imageUri.AbsoluteUri, targetWidthPx * 72.0 / 96.0, targetHeightPx * 72.0 / 96.0));
               }
 
               Process process = new Process();
@@ -620,10 +620,10 @@ namespace SyveTia.Publish.Adapters.Helper
             // dimensions are positive. A zero or negative size keeps the file's own dimensions.
             if (svgRoot != null && svgRoot.LocalName == "svg" && syvetiaWidthPt > 0 && syvetiaHeightPt > 0)
             {
-              // The numbers are concatenated using the current culture. Under a culture with a
-              // comma decimal separator this writes values like "7,5pt".
-              svgRoot.SetAttribute("width", syvetiaWidthPt + "pt");
-              svgRoot.SetAttribute("height", syvetiaHeightPt + "pt");
+              // The numbers are written with the invariant culture, so the decimal separator is
+              // always a point.
+              svgRoot.SetAttribute("width", syvetiaWidthPt.ToString(CultureInfo.InvariantCulture) + "pt");
+              svgRoot.SetAttribute("height", syvetiaHeightPt.ToString(CultureInfo.InvariantCulture) + "pt");
               // GetTempFileName creates an empty file without the ".svg" suffix. Only the suffixed
               // copy is deleted in the finally block below.
               tempSvgFile = Path.GetTempFileName() + ".svg";
@@ -643,7 +643,7 @@ namespace SyveTia.Publish.Adapters.Helper
         {
           // Here {1} and {2} get point values, so the page and the graphic match the sizes written
           // into the SVG.
-          sw.Write(string.Format(FOWRAPPER, imageUri.AbsoluteUri, syvetiaWidthPt, syvetiaHeightPt));
+          sw.Write(string.Format(CultureInfo.InvariantCulture, FOWRAPPER, imageUri.AbsoluteUri, syvetiaWidthPt, syvetiaHeightPt));
         }
 
         Uri preferedLocation = new Uri("wwhelpers:apache-fop-2.0/fop.cmd");
@@ -665,10 +665,11 @@ namespace SyveTia.Publish.Adapters.Helper
         psi.CreateNoWindow = true;
         psi.UseShellExecute = false;
         process.StartInfo = psi;
+        LongPathIO.DeleteFile(postScriptPath);
         process.Start();
         process.WaitForExit();
 
-        return true;
+        return process.ExitCode == 0 && LongPathIO.FileExists(postScriptPath);
       }
       catch (Exception ex)
       {

@@ -155,9 +155,27 @@ namespace SyveTia.Publish.Adapters.Helper.Tests
             File.WriteAllText(svg, "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"4\" height=\"2\"/>");
             var adapter = Load("exit 1");
             Assert.True(adapter.GeneratePostScriptForImage(mHost, new Hashtable { ["path"] = Doc() + ".ps", ["image-path"] = png, ["width"] = "30pt" }, ps));
-            Assert.Contains("%%BoundingBox: 0 0 40 20", File.ReadAllText(ps));
+            Assert.Contains("%%BoundingBox: 0 0 30 15", File.ReadAllText(ps));
             Assert.True(adapter.GeneratePostScriptForImage(mHost, new Hashtable { ["image-path"] = svg }, svgPs, 160, 80));
             Assert.Contains("%%BoundingBox: 0 0 120 60", File.ReadAllText(svgPs));
+        }
+
+        [Fact]
+        public void GeneratePostScriptForImageWritesSizesWithAPointUnderACommaCulture()
+        {
+            string svg = Path.Combine(mRoot, "b.svg"), ps = Path.Combine(mRoot, "b.ps");
+            File.WriteAllText(svg, "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"4\" height=\"2\"/>");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.True(Load("exit 1").GeneratePostScriptForImage(mHost, new Hashtable { ["image-path"] = svg }, ps, 162, 82));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Contains("%%BoundingBox: 0 0 122 62", File.ReadAllText(ps));
         }
 
         [Fact]
