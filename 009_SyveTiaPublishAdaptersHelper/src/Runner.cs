@@ -47,15 +47,18 @@ namespace SyveTia.Publish.Adapters.Helper
                 process.StartInfo.RedirectStandardInput = false;
                 process.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
                 process.StartInfo.StandardErrorEncoding = System.Text.Encoding.UTF8;
+                process.ErrorDataReceived += (sender, e) => {
+                    if (e.Data != null) {
+                        Log.User.Warn(e.Data);
+                    }
+                };
                 process.Start();
+                process.BeginErrorReadLine();
                 List<string> stdout = new List<string>();
-                // Peek returns -1 once no character is available, so reading can stop before the
-                // helper has written all of its output.
-                while (process.StandardOutput.Peek() > -1) {
-                    stdout.Add(process.StandardOutput.ReadLine());
-                }
-                while (process.StandardError.Peek() > -1) {
-                    Log.User.Warn(process.StandardError.ReadLine());
+                // ReadLine returns null only once the helper closes stdout, so all of its output is read.
+                string line;
+                while ((line = process.StandardOutput.ReadLine()) != null) {
+                    stdout.Add(line);
                 }
                 // If we input large JSON content it is possible for process execution to fail. 
                 // A likely symptom is running out of memory. In this case we want to see the exception but

@@ -145,6 +145,13 @@ namespace SyveTia.Publish.Adapters.Helper.Tests
         }
 
         [Fact]
+        public void AnAnswerWrittenInPartsIsReadToItsEnd()
+        {
+            var adapter = Load("echo '{\"result\":'; sleep 1; echo ' 3}'");
+            Assert.Equal(3, adapter.GeneratePostScriptForPDF(mHost, Doc(), Doc(), 0, true, null, null, Path.Combine(mRoot, "doc.ps")));
+        }
+
+        [Fact]
         public void GeneratePostScriptForImageRendersThroughFop()
         {
             string png = Path.Combine(mRoot, "a.png"), svg = Path.Combine(mRoot, "b.svg"), ps = Path.Combine(mRoot, "a.ps"), svgPs = Path.Combine(mRoot, "b.ps");
