@@ -205,6 +205,17 @@ namespace SyveTia.InstallerHelper.Tests
         }
 
         [Fact]
+        public void UninstallRemovesTheReleaseNotesShortcutAndTheStartMenuFolders()
+        {
+            Install();
+            Assert.True(File.Exists(Path.Combine(mStartMenu, "Release Notes.lnk")));
+
+            Run("/action=uninstall", "/installPath=" + mInstall);
+
+            Assert.False(Directory.Exists(Path.Combine(mRoot, "allusers", "SyveTia")));
+        }
+
+        [Fact]
         public void UninstallKeepsWhatAnInstalledSiblingProductShares()
         {
             SetMachineValue(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\SyveTia ePublisher Express x64", "DisplayName", "Express");

@@ -127,14 +127,16 @@ namespace SyveTia.InstallerHelper.Pro
 
             // Toolbar, dock state and style designer files are deleted so the new version starts
             // with default layouts.
-            CleanUpTemporaryFiles(appPrefPath);
+            try { CleanUpTemporaryFiles(appPrefPath); }
+            catch {}
 
 
             // remove folder to reset size to default
             RemoveDirectory(tempFolder);
 
             // setup default preferences for this machine
-            SetPreferenceFalse("General/DefaultDirectoriesCreated", Path.GetDirectoryName(appPrefPath));
+            try { SetPreferenceFalse("General/DefaultDirectoriesCreated", Path.GetDirectoryName(appPrefPath)); }
+            catch {}
 
             // Registration only runs when the executable is present; the helper blocks until it
             // exits.
@@ -618,13 +620,16 @@ namespace SyveTia.InstallerHelper.Pro
 
                 string startMenuPath = Path.Combine(startMenuFolder, GlobalApplicationShortcutName);
 
+                string releaseNotePath = Path.Combine(startMenuFolder, "Release Notes.lnk");
+
                 // delete a shortcut if it exists
                 if (File.Exists(startMenuPath)) File.Delete(startMenuPath);
+                if (File.Exists(releaseNotePath)) File.Delete(releaseNotePath);
 
                 // on to remove the Syvetia Designer directory from the start menu programs folder
                 if (Directory.Exists(startMenuFolder) && (Directory.GetFiles(startMenuFolder, "*.lnk").Length == 0))
                 {
-                    // Removed recursively only once no .lnk remains; a leftover release-notes
+                    // Removed recursively only once no .lnk remains; any other leftover
                     // shortcut keeps the folder.
                     Directory.Delete(startMenuFolder, true);
                 }
