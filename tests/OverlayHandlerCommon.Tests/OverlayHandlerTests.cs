@@ -96,6 +96,19 @@ namespace OverlayHandlerCommon.Tests
             Assert.Equal("config", Common.GetSytadorConfigXdoc().Root.Name.LocalName);
         }
 
+        [Fact]
+        public void TheLogKeepsItsStartLinesPastTheFirstTrimPasses()
+        {
+            Config(XmlMode + "\"" + Shared + "\"");
+            Common.CanShowOverlay_safe(@"C:\docs\report.txt", 6, new handlerData());
+
+            // The trim thread passes every 2.5 seconds; the start lines are written at the first pass.
+            string log = Path.Combine(Root, "Confidential", "log_overlay_handler6.txt");
+            Assert.True(WaitFor(() => File.Exists(log)));
+            Thread.Sleep(4000);
+            Assert.Contains("overlay handler 6 is starting", File.ReadAllText(log));
+        }
+
         /// <summary>
         /// The main program's part, in this process: named memory maps and mutexes are process-local
         /// under Mono.

@@ -128,6 +128,8 @@ namespace SytadorOverlayHandler
                     logquick (String.Format("overlay handler {0} is starting. ", idHandler) );
                     logquick ("cache len =  " + d.cache.Count.ToString() );
 
+                    try
+                    {
                     debugPrintMmfSytadorOverlayToLog(idHandler, d, logquick);
                     debugPrintMmfCmOverlayToLog(idHandler, d, logquick);
 
@@ -141,6 +143,15 @@ namespace SytadorOverlayHandler
 
 
 			        
+                    }
+                    catch (Exception e)
+                    {
+                        try
+                        {
+                            logquick("overlay: error accessing mmf at startup - " + CrashReportFsharp.stringOfException(e));
+                        }
+                        catch {}
+                    }
                     logquick(   DateTime.Now.ToString() + " initializing ver " + AssemblyVer_safe() + " . debug subversion = " + DebugSubVersion ) ;
 
                     logquick("Fsharp is working? " + CrashReportFsharp.debugFsharpIsWorking());
@@ -200,14 +211,16 @@ namespace SytadorOverlayHandler
 			                                // The log is deleted on the first pass, when more than
 			                                // 30 minutes have passed since the last deletion, or
 			                                // when it exceeds 500000 bytes. lastTimeDeletedLog is
-			                                // never assigned in this loop, so it stays null and
-			                                // every pass deletes the file before appending the
-			                                // queued lines.
+			                                // set at each deletion, so it is null only before the
+			                                // first deletion.
 			                                if ( 
                                                 lastTimeDeletedLog == null
                                                 || sinceLastDeletion > 30
                                                 || info.Length > 500000 )
+			                                {
 			                                    File.Delete(logFilePath);
+			                                    lastTimeDeletedLog = DateTime.Now ;
+			                                }
 
 				                            var content = new List<string>()  ;
 				                            lock(d.gLock)
