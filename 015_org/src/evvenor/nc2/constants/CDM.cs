@@ -21,7 +21,7 @@ namespace evvenor.nc2.constants
 
 		/// <summary>
 		/// UTF-8 Character set </summary>
-		public static readonly Charset utf8Charset;
+		public static readonly Charset utf8Charset = Charset.forName(UTF8);
 
 		/* NetCDF-4 special attributes */
 		public const String CHUNK_SIZES = "_ChunkSizes";
