@@ -279,7 +279,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 			{
 				// Runs on first use of the holder, so the type is set before any factory method
 				// reads it.
-				type = global::org.openxmlformats.schemas.drawingml.x2006.chart.CTLegendPos.type;
+				type = global::org.apache.xmlbeans.XmlBeans.typeLoaderForClassLoader(ClassLiteral<global::org.openxmlformats.schemas.drawingml.x2006.chart.CTLegendPos>.Value.getClassLoader()).typeForClassname("org.openxmlformats.schemas.drawingml.x2006.chart.CTLegendPos");
 			}
 		}
 	}
