@@ -206,14 +206,13 @@ class AnnotationConverter
         lineAnnot.y1 = ToPixels(annotation.Y1, true, 96);
         lineAnnot.x2 = ToPixels(annotation.X2, true, 96);
         lineAnnot.y2 = ToPixels(annotation.Y2, true, 96);
-        // A zero-sized stored rectangle is rebuilt from the end points. The left and top always
-        // come from the first point, even when the second lies above or to the left. Only width
-        // and height use absolute differences.
+        // A zero-sized stored rectangle is rebuilt from the end points. The left and top come
+        // from the smaller coordinates of the two points. Width and height use absolute differences.
         if (lineAnnot.rectangle.height == 0 || lineAnnot.rectangle.width == 0)
         {
             lineAnnot.rectangle = new Rectangle();
-            lineAnnot.rectangle.left = lineAnnot.x1;
-            lineAnnot.rectangle.top = lineAnnot.y1;
+            lineAnnot.rectangle.left = Math.Min(lineAnnot.x1, lineAnnot.x2);
+            lineAnnot.rectangle.top = Math.Min(lineAnnot.y1, lineAnnot.y2);
             lineAnnot.rectangle.width = Math.Abs(lineAnnot.x2 - lineAnnot.x1);
             lineAnnot.rectangle.height = Math.Abs(lineAnnot.y2 - lineAnnot.y1);
             //need to update view port rect to page to update rect to get added correctly
