@@ -223,9 +223,11 @@ internal class DocumentCache2 : IDocumentViewerService
     public string LoadDocument2(string documentFileNameWithPath, string password = "", string tempFolderName = "", int pageNo = 1)
     {
         FileName = Path.GetFileName(documentFileNameWithPath);
-        Stream _stream = new FileStream(documentFileNameWithPath, FileMode.Open, FileAccess.Read);
-        _stream.Position = 0;
-        return LoadDocument3(_stream, password, tempFolderName, pageNo);
+        using (Stream _stream = new FileStream(documentFileNameWithPath, FileMode.Open, FileAccess.Read))
+        {
+            _stream.Position = 0;
+            return LoadDocument3(_stream, password, tempFolderName, pageNo);
+        }
     }
     /// <summary>
     /// Loads the docuemnt from run time using Base64 string of doocument and saves the files and returns unique ID for the loaded document.
@@ -1017,7 +1019,7 @@ internal class DocumentCache2 : IDocumentViewerService
         Stream stream = OpenPageStream(docId, pageNO);
         PDF serverPDF = new PDF();
         Stream docStream = stream;
-        string documentPassword = "";
+        string documentPassword = !string.IsNullOrEmpty(userPassword) ? CryptoHelper.Decrypt(userPassword) : "";
         serverPDF.LoadDocument(docStream, documentPassword);
 
         //This is required so that the coordinates data sent from the client can be directly used
@@ -1062,7 +1064,7 @@ internal class DocumentCache2 : IDocumentViewerService
 
             serverPDF = new PDF();
 
-            serverPDF.LoadDocument(mStream, "");
+            serverPDF.LoadDocument(mStream, documentPassword);
 
             serverPDF.MeasurementUnit = PDFMeasurementUnit.Pixels;
 
