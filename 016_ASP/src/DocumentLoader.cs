@@ -22,11 +22,15 @@ class DocumentLoader
 
         // Registries are static, so only the first instance fills them; a load that finds no
         // extensions is retried by the next instance.
-        if (supportedFormats.Count == 0)
-            LoadReaders();
+        lock (readersLock)
+        {
+            if (supportedFormats.Count == 0)
+                LoadReaders();
+        }
     }
 
     private static readonly ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+    private static readonly object readersLock = new object();
 
     private static List<string> supportedFormats = new List<string>();
     private static Dictionary<string, Type> formatReader = new Dictionary<string, Type>();
@@ -124,23 +128,24 @@ class DocumentLoader
             // Load and add only readable file types.
             logger.Info("Processing file of type - " + fileInfo.fileExtension);
             var readerType = formatReader[fileInfo.fileExtension.ToUpper()];
-            // Assigns the shared static field, so concurrent primary runs overwrite each other's
-            // converter.
-            PrimaryConverter = CreateConverter(readerType);
+            // The shared static field holds the latest converter; each run works on its own
+            // local instance.
+            var converter = CreateConverter(readerType);
+            PrimaryConverter = converter;
             logger.Info("Loaded Corresponding module for the file type");
             if (fileInfo.isEncrypted && fileInfo.requiredOpenPassword)
             {
                 // The owner password takes precedence; the user password is used only when no
                 // owner password is stored.
                 if (!String.IsNullOrEmpty(fileInfo.ownerPassword))
-                    PrimaryConverter.sourcePath = fileInfo.ownerPassword;
+                    converter.sourcePath = fileInfo.ownerPassword;
                 else if (!String.IsNullOrEmpty(fileInfo.userPassword))
-                    PrimaryConverter.sourcePath = fileInfo.userPassword;
+                    converter.sourcePath = fileInfo.userPassword;
             }
 
-            PrimaryConverter.Host = Processor;
-            PrimaryConverter.LoadDocument4(path, ticksForCurrentFile);
-            PrimaryConverter.RenderAllPages();
+            converter.Host = Processor;
+            converter.LoadDocument4(path, ticksForCurrentFile);
+            converter.RenderAllPages();
         }
     }
 
