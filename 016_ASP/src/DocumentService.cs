@@ -237,6 +237,10 @@ internal class DocumentService : IDocumentViewerService
         }
       }
     }
+    catch (InvalidPasswordException)
+    {
+      throw;
+    }
     catch (Exception ex)
     {
       log.Error("Password is invalid." + ex.Message, ex);
