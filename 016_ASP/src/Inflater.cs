@@ -397,8 +397,15 @@ internal sealed class Inflater
 
         internal void ReadRawBytes(byte[] buffer, int offset, int count)
         {
-            int read = stream.Read(buffer, offset, count);
+            int read = 0;
             // Stream.Read may return fewer bytes than requested.
+            while (read < count)
+            {
+                int n = stream.Read(buffer, offset + read, count - read);
+                if (n <= 0)
+                    throw new EndOfStreamException();
+                read += n;
+            }
             Position += read << 3;
         }
     }
@@ -430,11 +437,11 @@ internal sealed class Inflater
         {
             TotalWritten += count;
 
-            // A write at least as long as the window copies only its first Size bytes and resets
+            // A write at least as long as the window copies only its last Size bytes and resets
             // position to 0.
             if (count >= Size)
             {
-                Array.Copy(source, offset, data, 0, Size);
+                Array.Copy(source, offset + count - Size, data, 0, Size);
                 position = 0;
                 return;
             }
