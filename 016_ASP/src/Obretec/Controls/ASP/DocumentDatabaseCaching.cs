@@ -278,6 +278,9 @@ namespace Obretec.Controls.ASP
                             }
 
                             _log.Info("DocumentDatabaseCaching:RemoveDocumentDataInDays() Removed all cached document's data last accessed before " + _cacheCleanTime.ToString());
+
+                            ctx.InstalledProductInfoes.Where(p => p.Version == strVersion).First().LastCleanupTime = DateTime.Now;
+                            ctx.SaveChanges();
                         }
                     }
                 }
@@ -456,7 +459,7 @@ namespace Obretec.Controls.ASP
             if (mDocumentInfoModel != null)
             {
                 pageImageAndInfoResponse.renderingComplete = (mDocumentInfoModel.renderingStatus == 4);
-                pageImageAndInfoResponse.loadedPageCount = mDocumentInfoModel.pageCount;
+                pageImageAndInfoResponse.loadedPageCount = mDocumentInfoModel.loadedPageCount;
             }
             return pageImageAndInfoResponse;
         }
@@ -672,7 +675,7 @@ namespace Obretec.Controls.ASP
             if (mDocumentInfoModel != null)
             {
                 pageImageAndInfoResponse.renderingComplete = (mDocumentInfoModel.renderingStatus == 4);
-                pageImageAndInfoResponse.loadedPageCount = mDocumentInfoModel.pageCount;
+                pageImageAndInfoResponse.loadedPageCount = mDocumentInfoModel.loadedPageCount;
             }
             return pageImageAndInfoResponse;
         }
@@ -1400,6 +1403,7 @@ namespace Obretec.Controls.ASP
                         product.LastCleanupTime = DateTime.Now;
                         ctx.InstalledProductInfoes.Add(product);
                         ctx.SaveChanges();
+                        productId = product.ProductID;
                     }
                     else
                     {
