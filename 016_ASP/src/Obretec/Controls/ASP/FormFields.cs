@@ -186,6 +186,7 @@ namespace Obretec.Controls.ASP
             alternateName = x.alternateName;
             backgroundColor = x.backgroundColor;
             borderColor = x.borderColor;
+            fontColor = x.fontColor;
             borderWidth = x.borderWidth;
             defaultValue = x.defaultValue;
             fieldMappingName = x.fieldMappingName;
