@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -152,6 +153,25 @@ namespace Obretec.Controls.ASP.Tests
             Assert.Equal("application/pdf", download.Content.Headers.ContentType.MediaType);
             Assert.Contains("\"content\":\"Looks good\"", site.GetText("documents/id/" + reloaded + "/pg=1/index/1/xml"));
             Assert.Contains("\"fieldValue\":\"Bob\"", site.GetText("documents/id/" + reloaded + "/pg=1/index/1/html"));
+        }
+
+        private static string Note(string name, bool isNew)
+        {
+            return @"{""name"":""" + name + @""",""val"":{""rectangle"":{""left"":100,""top"":100,""width"":24,""height"":24},""isNew"":" + (isNew ? "true" : "false") + @",
+                ""content"":""Note"",""title"":""Bob"",""popupCommentThread"":{""comments"":[{""title"":""Ann"",""content"":""Reply to " + name + @""",""time"":""t"",""annotationStates"":{""Ann"":1}}]},
+                ""pageNumber"":1,""time"":""t"",""isDeleted"":false,""annotationStates"":{}}}";
+        }
+
+        [Fact]
+        public void SavingOneNoteKeepsTheReplyStatesOfAnother()
+        {
+            string id = OpenSample();
+            string page = ViewerSite.Api + "documents/id/" + id + "/pg=1?user=bob";
+            site.Client.PutAsync(page, new StringContent(@"{""annotations"":[" + Note("note-a", true) + "," + Note("note-b", true) + "]}", Encoding.UTF8, "application/json")).Wait();
+            site.Client.PutAsync(page, new StringContent(@"{""annotations"":[" + Note("note-a", false) + "]}", Encoding.UTF8, "application/json")).Wait();
+
+            JObject noteB = (JObject)JArray.Parse(site.GetText("documents/id/" + id + "/pg=1/index/1/xml")).First(a => (string)a["name"] == "note-b");
+            Assert.Equal(1, (int?)noteB.SelectToken("popupAnnot.comments[0].annotationStates.Ann"));
         }
 
         [Fact]

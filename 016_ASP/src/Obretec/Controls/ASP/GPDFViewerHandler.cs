@@ -269,8 +269,8 @@ internal class AnnotSynchronizer
     }
     /// <summary>
     /// Removes every text reply whose InReplyTo has the same Tag as the given annotation, then
-    /// recurses so replies to those replies go too. Matching is by Tag, so untagged replies match
-    /// any untagged parent.
+    /// recurses so replies to those replies go too. A tagged parent matches by Tag; an untagged
+    /// parent matches only replies whose InReplyTo is that same annotation.
     /// </summary>
     private void deleteReplyTo(PDFAnnot markupAnnot, ArrayList allAnnotations)
     {
@@ -281,7 +281,7 @@ internal class AnnotSynchronizer
             {
                 continue;
             }
-            if(drTextAnnot.InReplyTo != null && drTextAnnot.InReplyTo.Tag == markupAnnot.Tag)
+            if(drTextAnnot.InReplyTo != null && (markupAnnot.Tag != null ? drTextAnnot.InReplyTo.Tag == markupAnnot.Tag : drTextAnnot.InReplyTo == markupAnnot))
             {
                 drTextAnnot.Delete();
                 deleteReplyTo(drTextAnnot, allAnnotations);
