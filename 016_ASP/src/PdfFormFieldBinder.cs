@@ -401,7 +401,7 @@ internal class PdfFormFieldBinder
                 if (dataArray.Length == 0)
                     break;
 
-                comboBox.SelectedItemIndices = new int[dataArray.Length];
+                comboBox.SelectedItemIndices = Enumerable.Repeat(-1, dataArray.Length).ToArray();
                 comboBox.FieldValue = "";
 
                 for (int j = 0; j < dataArray.Length; j++)
@@ -424,8 +424,8 @@ internal class PdfFormFieldBinder
                             if ((comboBox.OptionList[i] as string) == data)
                             {
                                 comboBox.SelectedItemIndex = i;
-                                // Unmatched pieces leave 0 in SelectedItemIndices, because a new
-                                // int array starts zero-filled. SelectedItemIndex ends at the last
+                                // Unmatched pieces leave -1 in SelectedItemIndices, because the
+                                // array starts filled with -1. SelectedItemIndex ends at the last
                                 // matched option.
                                 comboBox.SelectedItemIndices[j] = i;
                                 if (comboBox.FieldValue != "")
@@ -499,8 +499,8 @@ internal class PdfFormFieldBinder
                 // this will select none of the items from the list box
                 listBox.SelectedItemIndex = -1;
                 // Sized to the number of pieces, not to the number of matches, so unmatched slots
-                // stay 0.
-                listBox.SelectedItemIndices = new int[dataArray.Length];
+                // stay -1.
+                listBox.SelectedItemIndices = Enumerable.Repeat(-1, dataArray.Length).ToArray();
                 listBox.FieldValue = "";
 
                 // go over every element in data array because when multiselect was set up for this list box

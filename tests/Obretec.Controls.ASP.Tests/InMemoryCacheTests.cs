@@ -175,6 +175,17 @@ namespace Obretec.Controls.ASP.Tests
         }
 
         [Fact]
+        public void UnknownComboBoxValueSelectsNoOption()
+        {
+            string id = site.Upload(TestFiles.ComboBoxPdf(), "combo.pdf");
+            site.WaitForInfo(id);
+            site.Client.PutAsync(ViewerSite.Api + "documents/id/" + id + "/pg=1?user=bob", new StringContent(@"{""formfields"":[{""fieldName"":""color"",""fieldValue"":""Blue""}]}", Encoding.UTF8, "application/json")).Wait();
+
+            JToken color = JArray.Parse(site.GetText("documents/id/" + id + "/pg=1/index/1/html")).First(f => (string)f["fieldName"] == "color");
+            Assert.DoesNotContain(0, color["selectedItemIndices"].Values<int>());
+        }
+
+        [Fact]
         public void ServerEventsHandlerHooksRun()
         {
             string id = OpenSample();

@@ -34,6 +34,16 @@ namespace Obretec.Controls.ASP.Tests
                 "<< /Type /XObject /Subtype /Form /BBox [0 0 15 15] /Length 0 >>\nstream\n\nendstream");
         }
 
+        /// <summary>A one-page PDF with a combo box "color" (options Red, Green; Green chosen).</summary>
+        public static byte[] ComboBoxPdf()
+        {
+            return Pdf(
+                "<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [4 0 R] >> >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 792] /Annots [4 0 R] >>",
+                "<< /Type /Annot /Subtype /Widget /FT /Ch /Ff 131072 /T (color) /Opt [(Red) (Green)] /V (Green) /I [1] /Rect [120 640 300 660] /P 3 0 R /F 4 >>");
+        }
+
         /// <summary>A blank one-page PDF, encrypted with the user password "secret" (made with Ghostscript).</summary>
         public static byte[] EncryptedPdf()
         {
