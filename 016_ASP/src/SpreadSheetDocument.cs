@@ -117,6 +117,7 @@ internal class OdsConverter : DocumentLoaderBase
         System.Drawing.Graphics defaultGraphics = System.Drawing.Graphics.FromHwndInternal(IntPtr.Zero);
         _displayResolutionX = defaultGraphics.DpiX;
         _displayResolutionY = defaultGraphics.DpiY;
+        defaultGraphics.Dispose();
 
         float pageWidth = x.PageWidth;
         float pageHeight = x.PageHeight;
@@ -237,6 +238,7 @@ internal class XlsConverter : DocumentLoaderBase
         System.Drawing.Graphics defaultGraphics = System.Drawing.Graphics.FromHwndInternal(IntPtr.Zero);
         var resX = defaultGraphics.DpiX;
         var resY = defaultGraphics.DpiY;
+        defaultGraphics.Dispose();
 
         float pageWidth = x.PageWidth;
         float pageHeight = x.PageHeight;
@@ -351,6 +353,7 @@ internal class XlsxConverter : DocumentLoaderBase
         System.Drawing.Graphics defaultGraphics = System.Drawing.Graphics.FromHwndInternal(IntPtr.Zero);
         var resX = defaultGraphics.DpiX;
         var resY = defaultGraphics.DpiY;
+        defaultGraphics.Dispose();
 
         float pageWidth = x.PageWidth;
         float pageHeight = x.PageHeight;
