@@ -11,6 +11,8 @@ internal class XpsDocumentRenderer : DocumentLoaderBase
     public XpsDocumentRenderer()
     {
         pdfXPS = new XPS();
+        pdfXPS.PageReady += pdfXPS_PageReady;
+        pdfXPS.LoadCompleted += pdfXPS_LoadCompleted;
     }
 
     public override void LoadDocument4(string documentSource, int sourceType)
