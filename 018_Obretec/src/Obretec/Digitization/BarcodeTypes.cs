@@ -27,7 +27,7 @@ namespace Obretec.Digitization
         /// <summary>
         /// The barcode decoder detects any Data Matric barcode!
         /// </summary>
-        DATA_MATRIX = 0x03,
+        DATA_MATRIX = 0x08,
 
         /// <summary>
         /// The barcode decoder detects any Code 128 barcode!

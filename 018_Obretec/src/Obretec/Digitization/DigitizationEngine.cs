@@ -90,8 +90,6 @@ namespace Obretec.Digitization
         private static void AddEngineSupportedBarcodeTypes(string fullName, BarcodeTypes barcodeTypes)
         {
             // Because All is 0, HasFlag(All) is always true, so each engine also registers "All".
-            // DATA_MATRIX equals 3, which is QR_CODE | CODE_39, so an engine that supports both of
-            // those is also recorded under DATA_MATRIX.
             foreach (BarcodeTypes flagValue in Enum.GetValues(typeof(BarcodeTypes)))
             {
                 if (!barcodeTypes.HasFlag(flagValue))
