@@ -92,11 +92,10 @@ namespace Obretec.Digitization
             // Because All is 0, HasFlag(All) is always true, so each engine also registers "All".
             foreach (BarcodeTypes flagValue in Enum.GetValues(typeof(BarcodeTypes)))
             {
-                if (!barcodeTypes.HasFlag(flagValue))
+                if (!barcodeTypes.HasFlag(flagValue) || engineSupportedBarcodeTypes.ContainsKey(flagValue.ToString()))
                     continue;
 
-                // Dictionary.Add throws on a duplicate key. A second engine that supports a type
-                // already registered, including "All", therefore fails the static constructor.
+                // A type already registered, including "All", keeps the engine that registered it first.
                 engineSupportedBarcodeTypes.Add(flagValue.ToString(), fullName);
             }
         }
@@ -127,10 +126,9 @@ namespace Obretec.Digitization
                 return new List<IDocItem>();
             }
 
-            // A new engine is created on every call and stored in a static field, so concurrent
-            // calls overwrite each other's engine. The chosen class must have a constructor that
-            // takes a language string.
-            ocrEngine = Activator.CreateInstance(ocrEngineClass, language) as IOCREngine;
+            // A new engine is created on every call and kept local to that call. The chosen class
+            // must have a constructor that takes a language string.
+            IOCREngine ocrEngine = Activator.CreateInstance(ocrEngineClass, language) as IOCREngine;
 
             List<IDocItem> listOfDigitizedDocItems = new List<IDocItem>();
             string fullName;
