@@ -119,17 +119,17 @@ internal class TesseractOcrEngine : IOCREngine
                     {
                         // Only the angle from the last deskew is kept, so several SkewCorrection
                         // entries report the last angle alone.
-                        pixImage = pixImage.Deskew(out var scew);
+                        pixImage = ReplacePix(pixImage, pixImage.Deskew(out var scew));
                         skewAngle = scew.Angle;
                     }
                     else if (technique is Scaling)
                     {
                         float scalingFactor = (technique as Scaling).ScalingFactor;
-                        pixImage = pixImage.Scale(scalingFactor, scalingFactor);
+                        pixImage = ReplacePix(pixImage, pixImage.Scale(scalingFactor, scalingFactor));
                     }
                     else if (technique is Gray)
                     {
-                        pixImage = pixImage.ConvertRGBToGray();
+                        pixImage = ReplacePix(pixImage, pixImage.ConvertRGBToGray());
 
                     }
                 }
@@ -138,6 +138,7 @@ internal class TesseractOcrEngine : IOCREngine
 
         engine.DefaultPageSegMode = Tesseract.PageSegMode.SingleBlock;
         // Passing null lets the engine use the DefaultPageSegMode set just above.
+        using (pixImage)
         using (var page = engine.Process(pixImage, default(Tesseract.PageSegMode?)))
         {
             ocrText = page.GetText();
@@ -232,5 +233,14 @@ internal class TesseractOcrEngine : IOCREngine
             }
             return new List<IDocItem>() { digitizedPage };
         }
+    }
+
+    private static Pix ReplacePix(Pix oldPix, Pix newPix)
+    {
+        if (!ReferenceEquals(oldPix, newPix))
+        {
+            oldPix.Dispose();
+        }
+        return newPix;
     }
 }
