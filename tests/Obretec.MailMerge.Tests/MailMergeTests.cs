@@ -189,6 +189,19 @@ namespace Obretec.MailMerge.Tests
         }
 
         [Fact]
+        public void Stream_OutputReadyGetsTheStreamTheHandlerSupplied()
+        {
+            var own = new MemoryStream();
+            Stream ready = null;
+            var streams = new SaveToStreamAction();
+            streams.NeedOutputStream += (s, e) => e.Stream = own;
+            streams.OutputReady += (s, e) => ready = e.Stream;
+            NewMailMerge(Table().Rows[0]).Merge(streams);
+            Assert.Same(own, ready);
+            Assert.StartsWith("Dear AnnLee|", Text(ready));
+        }
+
+        [Fact]
         public void Dictionary_MergesIntoAnIDocument_ThroughTheFieldMapping()
         {
             MailMerge mm = NewMailMerge(new Dictionary<string, object> { { "FirstName", "Di" }, { "City", "Hull" } });

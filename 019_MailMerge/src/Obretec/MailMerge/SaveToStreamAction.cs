@@ -114,7 +114,7 @@ namespace Obretec.MailMerge
                 }
 
                 // Output file ready event
-                MailMergeStreamOutputReadyEventArgs o = new MailMergeStreamOutputReadyEventArgs(outputStream, documentIndex);
+                MailMergeStreamOutputReadyEventArgs o = new MailMergeStreamOutputReadyEventArgs(e.Stream, documentIndex);
                 this.OnOutputReady(o);
 
                 // Cancel
