@@ -24,6 +24,9 @@ namespace SyveTia.Localhost
 
 			// The server starts on its own thread so a blocking start never freezes the window;
 			// failures come back through StartFailed.
+			// The window handle is created here, on the form's thread, so InvokeRequired is reliable
+			// when StartFailed is raised from the server thread.
+			IntPtr handle = this.Handle;
 			Thread thread = new Thread( new ThreadStart( mServer.StartServer ) );
 			thread.Start();
 		}
