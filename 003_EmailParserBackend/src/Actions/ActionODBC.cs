@@ -61,6 +61,8 @@ namespace EmailParserBackend.Actions
                 }
             }
 
+            try
+            {
             //2) We replace quotes with the sql variant for this DBMS
             FieldValueList modified_field_value_pairs = new FieldValueList();
             foreach (string key in run_with_the_fields_from_this_email.field_value_pairs.GetFieldNames())
@@ -133,6 +135,12 @@ namespace EmailParserBackend.Actions
                 int rows_affected = cmd.ExecuteNonQuery();
 
                 OutputHandler.SendMessage(StringConstants.C0030511, OutputHandler.MessageType.general);
+                current_odbc_connection.Close();
+            }
+
+            }
+            finally
+            {
                 current_odbc_connection.Close();
             }
 
