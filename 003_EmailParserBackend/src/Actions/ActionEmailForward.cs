@@ -82,9 +82,10 @@ namespace EmailParserBackend.Actions
 					break;
 				case SMTPSecurityProtocolForward.SSL:
 					SmtpMessenger.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
+					SmtpMessenger.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.OnConnect;
 					break;
 				case SMTPSecurityProtocolForward.TLS:
-					SmtpMessenger.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Tls1;
+					SmtpMessenger.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
 					break;
 			}
 			SmtpMessenger.From.AsString = to;
