@@ -95,9 +95,10 @@ namespace EmailParserBackend.Actions
                     break;
                 case SMTPSecurityProtocolSendEmail.SSL:
                     smtp.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
+                    smtp.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.OnConnect;
                     break;
                 case SMTPSecurityProtocolSendEmail.TLS:
-                    smtp.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Tls1;
+                    smtp.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
                     break;
             }
 
