@@ -124,7 +124,10 @@ namespace EmailParserBackendApi
         {
             try
             { 
-                tasks_by_id[task_id].cancel_requested = true;
+                lock (mutex_task_manager)
+                {
+                    tasks_by_id[task_id].cancel_requested = true;
+                }
             }
             catch
             {
