@@ -146,7 +146,7 @@ namespace EmailParserBackendApi.Model.Actions
             return folder;
         }
 
-        private static bool IsInsideFixedFolder(string template, string replaced, string fullPath)
+        internal static bool IsInsideFixedFolder(string template, string replaced, string fullPath)
         {
             //The folder part of the path that comes before the first placeholder must contain the final file
             int len = 0;

@@ -189,7 +189,8 @@ namespace EmailParserBackendApi.Model.Actions
 
         private string GetFixedExcelFilePath()
         {
-            string s = System.Environment.ExpandEnvironmentVariables(ReplacePlaceHoldersWithFieldValues(excel_file_path.Trim(), EmailProcessor.email_being_processed.fields));
+            string replaced = ReplacePlaceHoldersWithFieldValues(excel_file_path.Trim(), EmailProcessor.email_being_processed.fields);
+            string s = System.Environment.ExpandEnvironmentVariables(replaced);
 
             try
             {
@@ -199,6 +200,8 @@ namespace EmailParserBackendApi.Model.Actions
             {
                 throw new Exception(s + CS.L(20364));
             }
+            if (!ActionCSV.IsInsideFixedFolder(excel_file_path.Trim(), replaced, s))
+                throw new Exception(s + " is outside the configured folder.");
 
             return s;
         }
