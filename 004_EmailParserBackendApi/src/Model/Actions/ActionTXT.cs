@@ -65,11 +65,17 @@ namespace EmailParserBackendApi.Model.Actions
 
             //Evaluating this property at this point in time instead of when the program is opened or added to the processing queue allows the value
             //of environment varabiles to change in between.
-            string local_txt_file_path = System.Environment.ExpandEnvironmentVariables(ReplacePlaceHoldersWithFieldValues(this.TXT_file_path, EmailProcessor.email_being_processed.fields, FieldValueEncodeType.None));
+            string replaced_txt_file_path = ReplacePlaceHoldersWithFieldValues(this.TXT_file_path, EmailProcessor.email_being_processed.fields, FieldValueEncodeType.None);
+            string local_txt_file_path = System.Environment.ExpandEnvironmentVariables(replaced_txt_file_path);
 
             if (local_txt_file_path.Trim().Length == 0)
             {
                 throw new Exception(L("Text file path cannot be empty"));
+            }
+
+            if (!ActionCSV.IsInsideFixedFolder(this.TXT_file_path, replaced_txt_file_path, Path.GetFullPath(local_txt_file_path)))
+            {
+                throw new Exception(local_txt_file_path + " is outside the configured folder.");
             }
 
             OutputHandler.SendMessage(L("Writing to text file ") + System.Net.WebUtility.UrlEncode(local_txt_file_path) + " (<a href=\"file://" + System.Net.WebUtility.HtmlEncode(local_txt_file_path) + "\">open</a>)",
