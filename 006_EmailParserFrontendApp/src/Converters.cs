@@ -483,8 +483,10 @@ namespace EmailParserFrontendApp
             if (enumString == null)
                 return DependencyProperty.UnsetValue;
 
-            // On the way back, only the parameter matters. The checked control's own bool is
-            // ignored and its mode is always written.
+            // On the way back, only a checked control writes its mode; an unchecked one leaves
+            // the bound value as it is.
+            if (value is bool && (bool)value == false)
+                return Binding.DoNothing;
             return Enum.Parse(targetType, enumString);
         }
     }
@@ -569,6 +571,8 @@ namespace EmailParserFrontendApp
         {
             // The parameter names the option the control stands for. An unrecognised parameter
             // maps to SSL.
+            if (value is bool && (bool)value == false)
+                return Binding.DoNothing;
             switch (parameter as string)
             {
                 case "None":   //None
@@ -599,6 +603,8 @@ namespace EmailParserFrontendApp
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // The parameter is mapped onto the forward action's protocol enum.
+            if (value is bool && (bool)value == false)
+                return Binding.DoNothing;
             switch (parameter as string)
             {
                 case "None":   //None
