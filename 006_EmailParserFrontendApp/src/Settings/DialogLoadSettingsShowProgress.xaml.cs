@@ -100,17 +100,18 @@ namespace EmailParserFrontendApp.Settings
 
         /// <summary>
         /// Any exception, from opening the file, a chunk upload or the load call, switches to the
-        /// error state with the message; the file stream is not closed on that path.
+        /// error state with the message; the file stream is closed on that path too.
         /// </summary>
         private void Upload_file_background_worker_DoWork(object sender, DoWorkEventArgs e)
         {
+            FileStream in_file = null;
             try
             {
                 var param = e.Argument as BackgroundWorkerParameters;
 
                 int chunk_size = 512 * 1024;
                 FileInfo info = new FileInfo(epsettings_filename_path);
-                FileStream in_file = new FileStream(param.epsettings_file_path, FileMode.Open, FileAccess.Read);                
+                in_file = new FileStream(param.epsettings_file_path, FileMode.Open, FileAccess.Read);                
                 byte[] chunk_byte_array = new byte[chunk_size];
 
                 this.Dispatcher.Invoke(() =>
@@ -159,6 +160,7 @@ namespace EmailParserFrontendApp.Settings
             }
             catch (Exception ex)
             {                
+                in_file?.Close();
                 this.Dispatcher.Invoke(() =>
                 {
                     ChangeUIState(UIState.error);
