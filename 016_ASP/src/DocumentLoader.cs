@@ -159,21 +159,22 @@ class DocumentLoader
             // Load and add only readable file types.
             logger.Info("Processing file of type - " + fileInfo.fileExtension);
             var readerType = formatReader[fileInfo.fileExtension.ToUpper()];
-            SecondaryConverter = CreateConverter(readerType);
+            var converter = CreateConverter(readerType);
+            SecondaryConverter = converter;
             logger.Info("Loaded Corresponding module for the file type");
             if (fileInfo.isEncrypted && fileInfo.requiredOpenPassword)
             {
                 if (!String.IsNullOrEmpty(fileInfo.ownerPassword))
-                    SecondaryConverter.sourcePath = fileInfo.ownerPassword;
+                    converter.sourcePath = fileInfo.ownerPassword;
                 else if (!String.IsNullOrEmpty(fileInfo.userPassword))
-                    SecondaryConverter.sourcePath = fileInfo.userPassword;
+                    converter.sourcePath = fileInfo.userPassword;
             }
 
-            SecondaryConverter.Host = Processor;
+            converter.Host = Processor;
             // Set before LoadDocument4 so the load sees it.
-            SecondaryConverter.IsFirstLoad = false;
-            SecondaryConverter.LoadDocument4(path, ticksForCurrentFile);
-            SecondaryConverter.PrintAllPages();
+            converter.IsFirstLoad = false;
+            converter.LoadDocument4(path, ticksForCurrentFile);
+            converter.PrintAllPages();
         }
     }
 
