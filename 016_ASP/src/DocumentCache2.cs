@@ -744,7 +744,7 @@ internal class DocumentCache2 : IDocumentViewerService
         if (docInfoModel != null)
         {
             response.renderingComplete = docInfoModel.renderingStatus == 4;
-            response.loadedPageCount = docInfoModel.pageCount;
+            response.loadedPageCount = docInfoModel.loadedPageCount;
         }
 
         Bitmap pageImage = LoadPageViewImage(docID, pageNo, selectionPageNo);
@@ -957,7 +957,7 @@ internal class DocumentCache2 : IDocumentViewerService
         if (docInfoModel != null)
         {
             response.renderingComplete = docInfoModel.renderingStatus == 4;
-            response.loadedPageCount = docInfoModel.pageCount;
+            response.loadedPageCount = docInfoModel.loadedPageCount;
         }
         return response;
     }
