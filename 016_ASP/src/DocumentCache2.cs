@@ -552,6 +552,7 @@ internal class DocumentCache2 : IDocumentViewerService
                 g.CompositingQuality = CompositingQuality.HighQuality;
                 g.SmoothingMode = SmoothingMode.AntiAlias;
                 g.DrawImage(imageBitmap, new Rectangle(((int)imageWidth - _imageWidth) / 2, ((int)imageHeight - _imageHeight) / 2, _imageWidth, _imageHeight));
+                g.Dispose();
                 result.Save(DocumentPathHelper.GetPageViewImagePath(docID, pageNo, selectionPageNo));
                 logger.Info("saving document with name " + docID + " and page number " + pageNo + " and page image " + selectionPageNo);
 
