@@ -106,5 +106,20 @@ namespace EmailParserBackendApi.Tests
 
             Assert.Equal(new[] { "pen", "ink", "pad" }, email.fields.GetValues("seen"));
         }
+
+        [Fact]
+        public void RepeatSkipsAnIterateFieldTheEmailLacks()
+        {
+            var repeat = After(source.id, RunCondition.AfterSource, new ActionRepeat { iterate_on_these_fields = new List<string> { "item", "colour" } });
+            var each = After(repeat.id, RunCondition.AfterAction, new ActionStaticFields { field_names = { "seen" }, field_values = { "${item}" } });
+            Processing.SetItems(source, repeat, each);
+            var email = Processing.EmailFrom(Processing.SampleEml, source);
+            email.fields.SetValues("item", new List<string> { "pen", "ink" });
+
+            Processing.Run(email);
+
+            Assert.Equal(new[] { "pen", "ink" }, email.fields.GetValues("seen"));
+            Assert.Equal(new[] { "pen", "ink" }, email.fields.GetValues("item"));
+        }
     }
 }

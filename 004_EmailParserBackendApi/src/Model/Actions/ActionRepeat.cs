@@ -119,6 +119,10 @@ namespace EmailParserBackendApi.Model.Actions
             {
                 string iteration_value;
                 List<string> values = things_we_will_iterate_on.GetValues(fn);
+                if (values.Count() == 0)
+                {
+                    continue;
+                }
                 if (pos <= values.Count())
                 {
                     iteration_value = values[pos - 1];
