@@ -65,6 +65,8 @@ namespace EmailParserBackendApi.Model.Actions
                 }
             }
 
+            try
+            {
             FieldValueList fields_to_use_in_sql_sentence = new FieldValueList();
             foreach (string field_name in EmailProcessor.email_being_processed.fields.GetFieldNames())
             {
@@ -134,7 +136,11 @@ namespace EmailParserBackendApi.Model.Actions
 
             int i = query.ExecuteNonQuery();
             OutputHandler.SendMessage("The Datbase as been updated.");
-            current_odbc_connection.Close();
+            }
+            finally
+            {
+                current_odbc_connection.Close();
+            }
         }
 
         private bool MyContains(string source, string value, StringComparison sc)
