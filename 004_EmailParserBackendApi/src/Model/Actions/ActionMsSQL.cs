@@ -39,6 +39,8 @@ namespace EmailParserBackendApi.Model.Actions
 			connection.ConnectionString = connection_string_nice;
 
 			connection.Open();
+			try
+			{
 			OutputHandler.SendMessage("Connected.", OutputHandler.MessageType.general);
 
 			SqlCommand command = new SqlCommand();
@@ -102,7 +104,11 @@ namespace EmailParserBackendApi.Model.Actions
 					OutputHandler.SendMessage(change_count.ToString() + " rows were affected.", OutputHandler.MessageType.general);
 				}
 			}
+			}
+			finally
+			{
 			if (connection != null) { connection.Close(); }
+			}
 		}
 
 		private bool Contains(string source, string toCheck, StringComparison comp)
