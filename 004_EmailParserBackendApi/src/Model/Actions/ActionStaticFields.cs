@@ -81,7 +81,7 @@ namespace EmailParserBackendApi.Model.Actions
 
             foreach (string field_name in this.field_names)
             {
-                if (!added_fields.Exists(existing_field => existing_field.Equals(field_name)))
+                if (!added_fields.Exists(existing_field => string.Equals(existing_field, field_name)))
                 {
                     added_fields.Add(field_name);
                 }
