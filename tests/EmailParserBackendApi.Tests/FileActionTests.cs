@@ -51,6 +51,15 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void CsvQuotesAValueHoldingTheSeparator()
+        {
+            string csv = Path.Combine(folder, "notes.csv");
+            email.fields.SetValue("note", "blue, \"fine\"");
+            Run(new ActionCSV { csv_file_path = csv, columns = { "note", "qty" }, separator = ',' });
+            Assert.Equal(new[] { "\"blue, \"\"fine\"\"\",2" }, File.ReadAllLines(csv));
+        }
+
+        [Fact]
         public void ExcelAddsRowsToTheSheet()
         {
             string xlsx = Path.Combine(folder, "orders.xlsx");

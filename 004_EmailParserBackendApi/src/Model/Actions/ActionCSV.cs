@@ -84,6 +84,8 @@ namespace EmailParserBackendApi.Model.Actions
                     try
                     {
                         string value = values[row];
+                        if (value != null && value.IndexOfAny(new[] { separator, '"', '\r', '\n' }) >= 0)
+                            value = "\"" + value.Replace("\"", "\"\"") + "\"";
                         if (row == rows - 1)
                             sbLine.Append(value);
                         else
