@@ -116,7 +116,7 @@ namespace EmailParserBackendApi.Model.Actions
             string ifttt_event_url_for_output = "https://maker.ifttt.com/trigger/" + HttpUtility.UrlEncode(this.ifttt_event_name) + "/with/key/***";
 
             //Use all supported TLS protocols
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
             using (var client = new HttpClient())
             {
