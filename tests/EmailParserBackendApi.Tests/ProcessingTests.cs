@@ -57,6 +57,24 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void AScriptFilterCompilesAgainstItsReferencedAssemblies()
+        {
+            var source = NewSource();
+            var script = new Filter
+            {
+                id = Processing.NewId(), name = "script", filters_email_from_the_email_source_id = source.id, apply_script_filter_cs = true,
+                script_cs_referenced_assemblies = { "System.Transactions.dll" },
+                script_filter_cs = "public class F : EmailParserBackendApi.ScriptingInterface.ScriptBasedEmailFilter { public override bool FilterEmail(System.Net.Mail.MailMessage msg) { return System.Transactions.Transaction.Current == null; } }"
+            };
+            Processing.SetItems(source, script, Mark(script.id, RunCondition.AfterFilterPassed, "m_script"));
+
+            var email = Processing.EmailFrom(Processing.SampleEml, source);
+            Processing.Run(email);
+
+            Assert.True(email.fields.ContainsFieldName("m_script"));
+        }
+
+        [Fact]
         public void AParserWritesItsFieldsIntoTheEmail()
         {
             var source = NewSource();

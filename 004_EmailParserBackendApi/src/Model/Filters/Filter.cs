@@ -605,9 +605,10 @@ namespace EmailParserBackendApi.Model.Filters
             compilerparams.GenerateExecutable = false;
             compilerparams.GenerateInMemory = true;
             // This assembly is referenced so the script can derive from ScriptBasedEmailFilter.
-            // System.dll is the only other reference, so scripts can use nothing beyond those two.
+            // System.dll and the filter's own referenced assemblies are the other references.
             var loc = compilerparams.ReferencedAssemblies.Add(Assembly.GetExecutingAssembly().Location);
             compilerparams.ReferencedAssemblies.Add("System.dll");
+            compilerparams.ReferencedAssemblies.AddRange(script_cs_referenced_assemblies.ToArray());
             var results = csharp_code_provider.CompileAssemblyFromSource(compilerparams, new[] { source });
             if (results.Errors.HasErrors)
                 {
