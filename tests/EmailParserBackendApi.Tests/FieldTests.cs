@@ -71,6 +71,23 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void ScriptCSCompilesAgainstItsReferencedAssemblies()
+        {
+            var field = new FieldScriptCS
+            {
+                name = "scheme",
+                referenced_assemblies = { "System.Transactions.dll" },
+                script = "using System.Collections.Generic;\n" +
+                         "public class P : EmailParserBackendApi.ScriptingInterface.ScriptBasedParser {\n" +
+                         "  public override List<string> ExtractTextFrom(string input_text) {\n" +
+                         "    return new List<string> { System.Transactions.IsolationLevel.Serializable.ToString() }; }\n" +
+                         "}"
+            };
+            var result = field.Parse("x", NoAttachments);
+            Assert.Equal(new[] { "Serializable" }, result.field_values);
+        }
+
+        [Fact]
         public void EmptyLineRemovalKeepsLinesOfOneWord()
         {
             var field = new FieldFilteringAndReplacing { name = "text", remove_empty_lines = true };
