@@ -122,9 +122,9 @@ namespace EmailParserBackendApi.Model.Sources
                     {
                         StartIdlingImap();
                         // StartIdlingImap returns early without replacing the field when IDLE
-                        // fails to start, so this reads the previous connection's state, or throws
-                        // if the field is still null (caught below as a check error).
-                        if (false == imap_interface_for_idling.IsIdle)
+                        // fails to start, so this reads the previous connection's state, or finds
+                        // the field still null.
+                        if (null == imap_interface_for_idling || false == imap_interface_for_idling.IsIdle)
                         {
                             ResetSpecific();
                             SetStatus("Lost connection to server. Will attempt to reconnect on next check...");
@@ -1078,7 +1078,7 @@ namespace EmailParserBackendApi.Model.Sources
                     }
                     EnqueueEmail(unloaded_uids);
                 }
-                catch { return; }
+                catch { throw; }
             }
         }
 
