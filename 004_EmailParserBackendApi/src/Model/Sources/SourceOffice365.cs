@@ -90,10 +90,18 @@ namespace EmailParserBackendApi.Model.Sources
 						List<Option> options = new List<Option>();
 						options.Add(new QueryOption("$deltaToken", delta_token));
 
-						// Only the first page of changes is read here.
+						// Every page of changes is read, since Graph puts the deltaLink only on the last page.
 						Task<IMessageDeltaCollectionPage> t = (this.access_a_shared_mailbox ? graph_client.Users[this.shared_mailbox_email_address] : graph_client.Me).MailFolders.Inbox.Messages.Delta().Request(options).GetAsync();
 						t.Wait();
 						IMessageDeltaCollectionPage result = t.Result;
+						List<Message> changed_messages = new List<Message>(result);
+						while (result.NextPageRequest != null)
+						{
+							Task<IMessageDeltaCollectionPage> tt = result.NextPageRequest.GetAsync();
+							tt.Wait();
+							result = tt.Result;
+							changed_messages.AddRange(result);
+						}
 
 						object the_new_value;
 						result.AdditionalData.TryGetValue("@odata.deltaLink", out the_new_value);
@@ -108,7 +116,7 @@ namespace EmailParserBackendApi.Model.Sources
 						LastEmails.UpdateLastKnownEmail(this.id, delta_token);
 
 						List<string> uids = new List<string>();
-						foreach (Message msg in result)
+						foreach (Message msg in changed_messages)
 						{
 							uids.Add(msg.Id);
 						}
