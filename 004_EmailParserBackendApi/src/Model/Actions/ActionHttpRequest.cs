@@ -160,6 +160,12 @@ namespace EmailParserBackendApi.Model.Actions
                                 request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(CS.L(22194), bearer_token_auth_token);
                             }
                             break;
+
+                        case AuthorizationType.OAuth2:
+                            {
+                                request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(CS.L(22194), OAuth2_access_token);
+                            }
+                            break;
                        
                     }
                     headersAdded = request.Headers.ToString();
