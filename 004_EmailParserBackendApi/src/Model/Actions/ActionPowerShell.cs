@@ -40,7 +40,7 @@ namespace EmailParserBackendApi.Model.Actions
             // Execute PowerShell script
             Process proc = new Process();
             proc.StartInfo.FileName = "powershell.exe";
-            proc.StartInfo.Arguments = filePath;
+            proc.StartInfo.Arguments = "-File \"" + filePath + "\"";
             proc.StartInfo.RedirectStandardOutput = true;
             proc.StartInfo.RedirectStandardError = true;
             proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
