@@ -30,6 +30,8 @@ namespace EmailParserBackendApi.Model.Actions
             string psFileName = System.Text.RegularExpressions.Regex.Replace(InternalServices.EmailProcessor.email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_UID), special, "");
 
             string psTargetFile = psEmailFolder + @"\" + psFileName;
+            if (!ActionCSV.IsInsideFixedFolder(save_emails_to, psEmailFolder, System.IO.Path.GetFullPath(psEmailFolder + System.IO.Path.DirectorySeparatorChar)))
+                throw new Exception(psEmailFolder + " is outside the configured folder.");
 
             //Save the email in the specified location
             if (save_as_format == ActionEmailSaver.EmailFormat.MSG)
