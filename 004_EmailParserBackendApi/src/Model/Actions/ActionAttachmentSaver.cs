@@ -81,7 +81,10 @@ namespace EmailParserBackendApi.Model.Actions
             // Field placeholders are filled first and %VARS% expanded second, so a field value
             // that contains %VAR% text is expanded as well. The trailing separator is removed so
             // joining with "\" below does not produce a double backslash.
-            string target_dir_for_save_attachment_method = System.Environment.ExpandEnvironmentVariables(this.ReplacePlaceHoldersWithFieldValues(save_email_attachments_to, InternalServices.EmailProcessor.email_being_processed.fields)).TrimEnd(new char[] { Path.DirectorySeparatorChar });
+            string replaced_dir = this.ReplacePlaceHoldersWithFieldValues(save_email_attachments_to, InternalServices.EmailProcessor.email_being_processed.fields);
+            string target_dir_for_save_attachment_method = System.Environment.ExpandEnvironmentVariables(replaced_dir).TrimEnd(new char[] { Path.DirectorySeparatorChar });
+            if (!ActionCSV.IsInsideFixedFolder(save_email_attachments_to, replaced_dir, Path.GetFullPath(target_dir_for_save_attachment_method + Path.DirectorySeparatorChar)))
+                throw new Exception(target_dir_for_save_attachment_method + " is outside the configured folder.");
             if (Directory.Exists(target_dir_for_save_attachment_method) == false)
             {
                 var dirInfo = System.IO.Directory.CreateDirectory(target_dir_for_save_attachment_method);
