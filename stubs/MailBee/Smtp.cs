@@ -21,6 +21,7 @@ namespace MailBee.SmtpMail
         /// so the connection stays plain.
         /// </summary>
         public SecurityProtocol SslProtocol { get; set; }
+        public SslStartupMode SslMode { get; set; } = SslStartupMode.Manual;
     }
 
     public class SmtpServerCollection
@@ -70,7 +71,7 @@ namespace MailBee.SmtpMail
         {
             var server = SmtpServers[0];
             client = new SmtpClient(new ProtocolEvents(this, () => DataSent, () => DataReceived));
-            client.Connect(server.Name, server.Port, MailKit.Security.SecureSocketOptions.None);
+            client.Connect(server.Name, server.Port, ImapMail.Imap.Options(server.SslMode));
             return true;
         }
 
