@@ -258,6 +258,7 @@ namespace EmailParserBackendApi.Model.Actions
                     case SMTPSecurityProtocolSendEmail.SSL:
                         {
                             smtpSession.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
+                            smtpSession.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.OnConnect;
                             break;
                         }
                     case SMTPSecurityProtocolSendEmail.TLS:
