@@ -104,6 +104,7 @@ namespace EmailParserBackendApi.Model.Actions
                     break;
                 case SMTPSecurityProtocolForward.SSL:
                     forwarder.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Auto;
+                    forwarder.SmtpServers[0].SslMode = MailBee.Security.SslStartupMode.OnConnect;
                     break;
                 case SMTPSecurityProtocolForward.TLS:
                     forwarder.SmtpServers[0].SslProtocol = MailBee.Security.SecurityProtocol.Tls1 | MailBee.Security.SecurityProtocol.Tls11 | MailBee.Security.SecurityProtocol.Tls12;
