@@ -47,6 +47,7 @@ namespace EmailParserBackend.Actions
     [KnownType(typeof(ActionExcelDelete))]
     [KnownType(typeof(ActionExcelOnline))]
     [KnownType(typeof(ActionExcelFind))]
+    [KnownType(typeof(ActionExcelRead))]
     [KnownType(typeof(ActionExcel))]
     [KnownType(typeof(ActionEmpty))]
     [KnownType(typeof(ActionAttachmentSaver))]
