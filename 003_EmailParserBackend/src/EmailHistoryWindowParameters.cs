@@ -78,7 +78,7 @@ namespace EmailParserBackend
                 List<string> list = new List<string>();
                 // Every value under a key becomes its own list entry. A NameValueCollection built
                 // with "k"="a" and "k"="b" gives k -> ["a","b"].
-                foreach (string value in name_value_collection.GetValues(key))
+                foreach (string value in name_value_collection.GetValues(key) ?? new string[0])
                 {
                     list.Add(value);
                 }
