@@ -269,7 +269,7 @@ namespace EmailParserBackend.Model.Sources
 
                 // Per line, group 1 is the whole first parenthesised part and group 2 is the inner
                 // number. The quoted UIDL value is group 3.
-                Regex uid_parser = new Regex(@"(\([\w\d%]* (\d+) 0\)) \('UIDL' '([\w\d]+)'\)");
+                Regex uid_parser = new Regex(@"(\([\w\d%]* (\d+) 0\)) \('UIDL' '([\x21-\x7E]+)'\)");
 
                 var lines = pop_interface.GetServerResponse().Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 
