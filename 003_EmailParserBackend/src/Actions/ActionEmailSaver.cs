@@ -28,6 +28,11 @@ namespace EmailParserBackend.Actions
 		public override bool RunSpecific(EmailSources.Email run_with_the_fields_from_this_email)
 		{
 			string file_path_base = ReplacePlaceHoldersWithFieldValues(save_emails_to, run_with_the_fields_from_this_email.field_value_pairs);
+			if (!IsPathWithinSetting(save_emails_to, ReplacePlaceHoldersWithFieldValues((file_path_base), run_with_the_fields_from_this_email.field_value_pairs)))
+			{
+				OutputHandler.SendMessage("The folder '" + file_path_base + "' is not allowed.", OutputHandler.MessageType.error);
+				return false;
+			}
 			if (save_as_format == EmailFormat.MSG)
 			{
 				MemoryStream eml_in = new MemoryStream(run_with_the_fields_from_this_email.EmlFile);
@@ -50,6 +55,28 @@ namespace EmailParserBackend.Actions
 				run_with_the_fields_from_this_email.field_value_pairs.SetValue("email_save_to_file_path", log_outfile);
 			}
 			return true;
+		}
+
+		private static bool IsPathWithinSetting(string setting, string resolved_path)
+		{
+			setting = setting ?? string.Empty;
+			if (Path.IsPathRooted(resolved_path) && !Path.IsPathRooted(setting))
+			{
+				return false;
+			}
+			return !HasParentSegment(resolved_path) || HasParentSegment(setting);
+		}
+
+		private static bool HasParentSegment(string path)
+		{
+			foreach (string segment in path.Split('\\', '/'))
+			{
+				if (segment.Contains("..") && segment.Trim(' ', '.').Length == 0)
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		public override List<string> ActionGetAddedFields()
