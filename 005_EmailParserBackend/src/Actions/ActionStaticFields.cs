@@ -68,7 +68,7 @@ namespace EmailParserBackend.Actions
 
             foreach (string static_name in field_names)
             {
-                if (!r_added_fields.Exists(l => l.Equals(static_name))) { r_added_fields.Add(static_name); }
+                if (!r_added_fields.Exists(l => string.Equals(l, static_name))) { r_added_fields.Add(static_name); }
             }
 
             return r_added_fields;
