@@ -835,7 +835,7 @@ namespace SyveTia.RasterizerHelper
             {
                 mLog.WriteLine("  none registered.");
             }
-            else if (lastError == 3001)    // ERROR_PRINTER_DRIVER_IN_USE
+            else if (lastError == Printer.ERROR_PRINTER_DRIVER_IN_USE)
             {
                 mLog.WriteLine("  in use by an existing printer; it will be updated in place.");
             }
@@ -865,7 +865,7 @@ namespace SyveTia.RasterizerHelper
                 mLog.Error("AddPrinterDriver failed: {0}", Printer.DescribeError(lastError));
                 // Code 5 means the process lacked rights; any other code is taken as a policy or
                 // protected-mode block.
-                if (lastError == 5)    // ERROR_ACCESS_DENIED
+                if (lastError == Printer.ERROR_ACCESS_DENIED)
                 {
                     mLog.WriteLine("  Run this program from an elevated command prompt.");
                 }
