@@ -292,7 +292,7 @@ namespace Notify
 				newMsg = msg.Replace("{JobName}",mJobName);
 				// Only OK, value 0, counts as successful; Warnings and every other result read as
 				// "Failed".
-				newMsg = newMsg.Replace("{JobResult}",((int)mResult == 0) ? "Successful" : "Failed");
+				newMsg = newMsg.Replace("{JobResult}",(mResult == StatusResult.OK) ? "Successful" : "Failed");
 			}
 
 			return newMsg;
