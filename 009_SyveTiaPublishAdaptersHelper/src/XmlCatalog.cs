@@ -120,7 +120,7 @@ namespace SyveTia.Publish.Adapters.Helper
             List<Uri> possibleMappedUris = new List<Uri>();
 
             if (_PublicToSystem.ContainsKey(uriToMapAsString) == true) {
-                Uri         _UriToMap        = (Uri)_PublicToSystem[uriToMapAsString];
+                Uri         _UriToMap        = _PublicToSystem[uriToMapAsString];
                 List<Uri>   _PossibleMapped  = _BaseUriMapper.PossibleMappedUris(_UriToMap.OriginalString);
 
                 if (_PossibleMapped.Count > 0) {
@@ -145,7 +145,7 @@ namespace SyveTia.Publish.Adapters.Helper
 
             // public to custom file...?
             if (_PublicToSystem.ContainsKey(uriToMapAsString) == true) {
-                Uri _UriToMap = (Uri)_PublicToSystem[uriToMapAsString];
+                Uri _UriToMap = _PublicToSystem[uriToMapAsString];
                 Uri _MappedUri = _BaseUriMapper.MapUri(_UriToMap.OriginalString);
 
                 uri = _UriToMap;
