@@ -40,7 +40,7 @@ internal class DocDocumentLoader : DocumentLoaderBase
         {
             // The base call sets DocumentId and RevisionNumber, which the following lookups use.
             base.LoadDocument4(documentId, revisionNum);
-            var stream = Host.OpenPageStream(DocumentId, revisionNum);
+            var stream = Host.GetDocumentStream(DocumentId, revisionNum);
             m_Document.LoadDocument(stream, "");
             var docInfo = Host.GetPageInfo(DocumentId, RevisionNumber);
             docInfo.formatType = m_Document.FormatType;
@@ -92,26 +92,26 @@ internal class DocDocumentLoader : DocumentLoaderBase
 
             // The converted pgNum is passed directly here, whereas the docx loader uses
             // image.pageNumber.
-            Host.RenderPageToBitmap(DocumentId, RevisionNumber, (pgNum),
+            Host.SavePageViewImage(DocumentId, RevisionNumber, (pgNum),
                                             image.image, image.width, image.height);
 
             //We are creating page image for thumbnail
             image = RenderPageImage(page, pgNum,
                                     renderingSize, 20, false);
 
-            Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
+            Host.SavePageThumbnail(DocumentId, RevisionNumber,
                                             (pgNum), image.image, image.width, image.height);
 
             //Process text for all versions
             var pageText = getPageText(m_Document, e.PageNumber);
-            Host.StorePageText(DocumentId, RevisionNumber,
+            Host.SavePageText(DocumentId, RevisionNumber,
                 pgNum, pageText);
 
             //We are creating page image for printing
             image = RenderPageImage(page, pgNum, renderingSize,
                                     Host.ViewerPreferences.Rendering.PrintingDPI, false);
 
-            Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, pgNum,
+            Host.SavePagePrintImage(DocumentId, RevisionNumber, pgNum,
                                             image.image, image.width, image.height);
         }
 

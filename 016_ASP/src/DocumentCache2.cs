@@ -86,10 +86,10 @@ internal class DocumentCache2 : IDocumentViewerService
     // Members that this class holds under other names.
     DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences2; } }
     string IDocumentViewerService.ViewerSessionId { get { return FileName; } set { FileName = value; } }
-    string IDocumentViewerService.GetDocumentUrl(string base64Data) { return initializeAppusingBase64String(base64Data); }
-    string IDocumentViewerService.GetPageFormField(string docID, int pageNo, string userPassword, int selectionPageNo) { return GetPageAnnots(docID, pageNo, userPassword, selectionPageNo); }
-    void IDocumentViewerService.RenderPageToBitmap(string docID, int pageNo, int selectionPageNo, Bitmap image, float width, float height) { processAndWriteDocumentPageImage(docID, pageNo, selectionPageNo, image, width, height); }
-    void IDocumentViewerService.DrawBitmapOnPage(string docID, int pageNo, int selectionPageNo, Bitmap image, float width, float height) { processAndWriteThumbImage(docID, pageNo, selectionPageNo, image, width, height); }
+    string IDocumentViewerService.LoadDocumentFromBase64(string base64Data) { return initializeAppusingBase64String(base64Data); }
+    string IDocumentViewerService.GetPageAnnotations(string docID, int pageNo, string userPassword, int selectionPageNo) { return GetPageAnnots(docID, pageNo, userPassword, selectionPageNo); }
+    void IDocumentViewerService.SavePageViewImage(string docID, int pageNo, int selectionPageNo, Bitmap image, float width, float height) { processAndWriteDocumentPageImage(docID, pageNo, selectionPageNo, image, width, height); }
+    void IDocumentViewerService.SavePageThumbnail(string docID, int pageNo, int selectionPageNo, Bitmap image, float width, float height) { processAndWriteThumbImage(docID, pageNo, selectionPageNo, image, width, height); }
 
 
     /// <summary>
@@ -100,7 +100,7 @@ internal class DocumentCache2 : IDocumentViewerService
     /// <param name="tempFolderName">Identifier of the document on the server, empty to generate a new one.</param>
     /// <param name="pageNo">The Page number of the document</param>
     /// <returns> The hex string to be used to identify the document on the server.</returns>
-    public string LoadDocument3(Stream docStream, string password = "", string tempFolderName = "", int pageNo = 1)
+    public string LoadDocumentFromStream(Stream docStream, string password = "", string tempFolderName = "", int pageNo = 1)
     {
         bool generateNewHex = tempFolderName == "";
         while (generateNewHex)
@@ -220,13 +220,13 @@ internal class DocumentCache2 : IDocumentViewerService
     /// </summary>
     /// <param name="documentFileNameWithPath">Local document file to be loaded.</param>
     /// <returns>The hex string to be used to identify the document on the server.</returns>
-    public string LoadDocument2(string documentFileNameWithPath, string password = "", string tempFolderName = "", int pageNo = 1)
+    public string LoadDocumentFromPath(string documentFileNameWithPath, string password = "", string tempFolderName = "", int pageNo = 1)
     {
         FileName = Path.GetFileName(documentFileNameWithPath);
         using (Stream _stream = new FileStream(documentFileNameWithPath, FileMode.Open, FileAccess.Read))
         {
             _stream.Position = 0;
-            return LoadDocument3(_stream, password, tempFolderName, pageNo);
+            return LoadDocumentFromStream(_stream, password, tempFolderName, pageNo);
         }
     }
     /// <summary>
@@ -241,7 +241,7 @@ internal class DocumentCache2 : IDocumentViewerService
         MemoryStream _stream = new MemoryStream(bytes, 0, bytes.Length);
 
         _stream.Position = 0;
-        return LoadDocument3(_stream, "", "", 1);
+        return LoadDocumentFromStream(_stream, "", "", 1);
     }
 
     /// <summary>
@@ -250,7 +250,7 @@ internal class DocumentCache2 : IDocumentViewerService
     /// </summary>
     /// <param name="url">Url with the from which the document needs to be loaded.</param>
     /// <returns>The hex string to be used to identify the document on the server.</returns>
-    public string GetThumbnailUrl(string url)
+    public string LoadDocumentFromUrl(string url)
     {
         byte[] streamData = null;
         using (WebClient client = new WebClient())
@@ -261,10 +261,10 @@ internal class DocumentCache2 : IDocumentViewerService
 
         MemoryStream _stream = new MemoryStream(streamData);
 
-        return LoadDocument3(_stream, "", "", 1);
+        return LoadDocumentFromStream(_stream, "", "", 1);
     }
 
-    public string GetSerializedInfo(string downloadedfileName)
+    public string LoadDocumentFromVirtualPath(string downloadedfileName)
     {
         string documentFolder = System.Web.HttpContext.Current.Server.MapPath(StringTable.amh(19367));
         string _documentName = documentFolder + downloadedfileName;
@@ -277,7 +277,7 @@ internal class DocumentCache2 : IDocumentViewerService
         {
             throw new ArgumentException("The file name must refer to a file inside the document folder.", "downloadedfileName");
         }
-        return LoadDocument2(_documentName, "", "", 1);
+        return LoadDocumentFromPath(_documentName, "", "", 1);
     }
 
 
@@ -310,7 +310,7 @@ internal class DocumentCache2 : IDocumentViewerService
                             supplyPassword = CryptoHelper.Decrypt(userPassword);
                         }
 
-                        Stream serverStream = OpenPageStream(docID, pageNo);
+                        Stream serverStream = GetDocumentStream(docID, pageNo);
                         serverStream.Position = 0;
                         fileinfo = DocumentManager.GetFileInfo(serverStream, supplyPassword, null);
 
@@ -362,7 +362,7 @@ internal class DocumentCache2 : IDocumentViewerService
     /// <param name="docID">The unique identifier for the document being viewed.</param>
     /// <param name="pageNo">The Page number of the PDF document</param>
     /// <returns>Always null.</returns>
-    public string[] GetPageUrls(string docID, int pageNo)
+    public string[] DeleteDocument(string docID, int pageNo)
     {
         return null;
     }
@@ -373,7 +373,7 @@ internal class DocumentCache2 : IDocumentViewerService
     /// <param name="docID">This number will identify which uploaded file to use</param>
     /// <param name="pageNo">The Page number of the document</param>
     /// <returns>The stream of the stored document.</returns>
-    public Stream OpenPageStream(string docID, int pageNo)
+    public Stream GetDocumentStream(string docID, int pageNo)
     {
         Stream fs = new MemoryStream();
 
@@ -570,7 +570,7 @@ internal class DocumentCache2 : IDocumentViewerService
     /// <param name="imageBitmap">Page image</param>
     /// <param name="imageWidth">Width of the processed image.</param>
     /// <param name="imageHeight">Height of the processed image.</param>
-    public void RenderPageToBitmapScaled(string docID, int pageNo, int selectionPageNo, Bitmap imageBitmap, float imageWidth, float imageHeight)
+    public void SavePagePrintImage(string docID, int pageNo, int selectionPageNo, Bitmap imageBitmap, float imageWidth, float imageHeight)
     {
         if (DocumentPathHelper.DocumentExists(docID, pageNo))
         {
@@ -622,7 +622,7 @@ internal class DocumentCache2 : IDocumentViewerService
         }
     }
 
-    public void SavePageImage(string docID, int pageNo, int selectionPageNo, string pageData)
+    public void SavePageFormFields(string docID, int pageNo, int selectionPageNo, string pageData)
     {
         if (DocumentPathHelper.DocumentExists(docID, pageNo))
         {
@@ -634,7 +634,7 @@ internal class DocumentCache2 : IDocumentViewerService
         }
     }
 
-    public void SavePageText(string docID, int pageNo, int selectionPageNo, string pageData)
+    public void SavePageAnnotations(string docID, int pageNo, int selectionPageNo, string pageData)
     {
         if (DocumentPathHelper.DocumentExists(docID, pageNo))
         {
@@ -646,7 +646,7 @@ internal class DocumentCache2 : IDocumentViewerService
         }
     }
 
-    public void StorePageText(string docID, int pageNo, int selectionPageNo, PageTextResponse pageText)
+    public void SavePageText(string docID, int pageNo, int selectionPageNo, PageTextResponse pageText)
     {
         if (DocumentPathHelper.DocumentExists(docID, pageNo))
         {
@@ -795,7 +795,7 @@ internal class DocumentCache2 : IDocumentViewerService
         return response;
     }
 
-    public string GetPageLink(string docID, int pageNo, string userPassword)
+    public string GetDocumentBookmarks(string docID, int pageNo, string userPassword)
     {
         string bookmarks = string.Empty;
         if (DocumentPathHelper.DocumentExists(docID, pageNo))
@@ -809,7 +809,7 @@ internal class DocumentCache2 : IDocumentViewerService
         return bookmarks;
     }
 
-    public string GetPageHtml(string docID, int pageNo, string userPassword, int selectionPageNo)
+    public string GetPageFormFields(string docID, int pageNo, string userPassword, int selectionPageNo)
     {
         string formFields = string.Empty;
         if (DocumentPathHelper.DocumentExists(docID, pageNo) && DocumentPathHelper.PageFileExists(docID, pageNo, selectionPageNo, ViewerConstants.PageFormFieldExtension))
@@ -1017,7 +1017,7 @@ internal class DocumentCache2 : IDocumentViewerService
         SaveDocumentResponse saveDocumentResponse = new SaveDocumentResponse();
 
         //Apply changes to current doc & return updated hextoken
-        Stream stream = OpenPageStream(docId, pageNO);
+        Stream stream = GetDocumentStream(docId, pageNO);
         PDF serverPDF = new PDF();
         Stream docStream = stream;
         string documentPassword = !string.IsNullOrEmpty(userPassword) ? CryptoHelper.Decrypt(userPassword) : "";
@@ -1087,7 +1087,7 @@ internal class DocumentCache2 : IDocumentViewerService
         ServerEventDispatcher.DispatchAfterDocumentSave(afterDocumentSaveEventArgs);
 
         mStream.Position = 0;
-        docId = LoadDocument3(mStream, "", docId, pageNO);
+        docId = LoadDocumentFromStream(mStream, "", docId, pageNO);
 
         string[] arrhextoken = docId.Split('/');
 

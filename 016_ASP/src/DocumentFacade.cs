@@ -87,10 +87,10 @@ internal class DocumentFacade : IDocumentService
 		string openPassword = ""
 	)
 	{
-		// The open password is passed through ViewerSessionId because LoadDocument3 takes no
+		// The open password is passed through ViewerSessionId because LoadDocumentFromStream takes no
 		// password argument.
 		Engine.ViewerSessionId = openPassword;
-		return Engine.LoadDocument3
+		return Engine.LoadDocumentFromStream
 						(inputStream, fileName,
 						 "", 0);
 	}
@@ -101,24 +101,24 @@ internal class DocumentFacade : IDocumentService
 	
 )
 	{
-		return Engine.LoadDocument2
+		return Engine.LoadDocumentFromPath
 						(filename, openPassword,
 						 "", 0);
 	}
 
 	public string ConvertDocument(string documentId)
     {
-		return Engine.GetSerializedInfo(documentId);
+		return Engine.LoadDocumentFromVirtualPath(documentId);
     }
 
     public string UploadFromData(string documentId)
     {
-		return Engine.GetDocumentUrl(documentId);
+		return Engine.LoadDocumentFromBase64(documentId);
     }
 
 	public string UploadFromUrl(string documentId)
     {
-		return Engine.GetThumbnailUrl(documentId);
+		return Engine.LoadDocumentFromUrl(documentId);
     }
     
     public DocumentInfoResponse GetDocumentInfo
@@ -374,17 +374,17 @@ internal class DocumentFacade : IDocumentService
 
     public string GetPageUrl(string documentId, int revisionNumber, string userName)
     {
-        return Engine.GetPageLink(documentId, revisionNumber, userName);
+        return Engine.GetDocumentBookmarks(documentId, revisionNumber, userName);
     }
 
     public string GetPageHtml(string documentId, int revisionNumber, string userName, int pageNumber)
     {
-		return Engine.GetPageHtml(documentId, revisionNumber, userName, pageNumber);
+		return Engine.GetPageFormFields(documentId, revisionNumber, userName, pageNumber);
     }
 
     public string GetPageXml(string documentId, int revisionNumber, string userName, int pageNumber)
     {
-		return Engine.GetPageFormField(documentId, revisionNumber, userName, pageNumber);
+		return Engine.GetPageAnnotations(documentId, revisionNumber, userName, pageNumber);
     }
     
     public DocumentInfoResponse GetDocumentInfoDetailed(string documentId, int revisionNumber, string userName)
@@ -441,7 +441,7 @@ internal class DocumentFacade : IDocumentService
 
     public string[] GetPageUrls(string documentid, int revisionNumber)
     {
-		return Engine.GetPageUrls(documentid, revisionNumber);
+		return Engine.DeleteDocument(documentid, revisionNumber);
     }
 
 	/// <summary>
@@ -455,7 +455,7 @@ internal class DocumentFacade : IDocumentService
 
 	public string DeleteDocument(string documentId, int revisionNumber)
 	{
-		string[] urls = Engine.GetPageUrls(documentId, revisionNumber);
+		string[] urls = Engine.DeleteDocument(documentId, revisionNumber);
 		return urls == null ? null : urls[0];
 	}
 

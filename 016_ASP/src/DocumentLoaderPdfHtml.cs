@@ -36,7 +36,7 @@ internal class DocumentLoaderPdfHtml : DocumentLoaderBase
         {
             base.LoadDocument4(documentName, revNum);
 
-            Stream stream = Host.OpenPageStream(documentName, revNum);
+            Stream stream = Host.GetDocumentStream(documentName, revNum);
             // The stream is rewound before loading so the document is read from its start.
             stream.Position = 0;
             html.LoadDocument(stream, "");
@@ -69,19 +69,19 @@ internal class DocumentLoaderPdfHtml : DocumentLoaderBase
 
         PageRenderingArgs args = RenderPageImage(page, pageEventNumber, pageSize,
             Host.ViewerPreferences.Rendering.ViewingDPI, false);
-        Host.RenderPageToBitmap(DocumentId, RevisionNumber,
+        Host.SavePageViewImage(DocumentId, RevisionNumber,
             pageEventNumber, args.image, args.width, args.height);
 
         args = RenderPageImage(page, pageEventNumber, pageSize, 20f, false);
-        Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
+        Host.SavePageThumbnail(DocumentId, RevisionNumber,
                 pageEventNumber, args.image, args.width, args.height);
 
         PageTextResponse pageTextResponse = GetPageText(html, e.PageNumber);
-        Host.StorePageText(DocumentId, RevisionNumber, pageEventNumber, pageTextResponse);
+        Host.SavePageText(DocumentId, RevisionNumber, pageEventNumber, pageTextResponse);
 
         args = RenderPageImage(page, pageEventNumber, pageSize,
             Host.ViewerPreferences.Rendering.PrintingDPI, false);
-        Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, pageEventNumber,
+        Host.SavePagePrintImage(DocumentId, RevisionNumber, pageEventNumber,
             args.image, args.width, args.height);
     }
 

@@ -75,9 +75,9 @@ internal class DocumentService : IDocumentViewerService
   // IDocumentViewerService members that this class holds under other names.
   DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences3; } }
   string IDocumentViewerService.ViewerSessionId { get { return DefaultFileName; } set { DefaultFileName = value; } }
-  string IDocumentViewerService.GetDocumentUrl(string base64Data) { return LoadDocumentFromBase64(base64Data); }
-  string IDocumentViewerService.GetPageFormField(string uri, int pagenumber, string accessKey, int requestedPage) { return GetPageAnnotations(uri, pagenumber, accessKey, requestedPage); }
-  void IDocumentViewerService.DrawBitmapOnPage(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY) { RenderPageToBitmapCropped(uri, pagenumber, pageNumber, bitmap, scaleX, scaleY); }
+  string IDocumentViewerService.LoadDocumentFromBase64(string base64Data) { return LoadDocumentFromBase64(base64Data); }
+  string IDocumentViewerService.GetPageAnnotations(string uri, int pagenumber, string accessKey, int requestedPage) { return GetPageAnnotations(uri, pagenumber, accessKey, requestedPage); }
+  void IDocumentViewerService.SavePageThumbnail(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY) { RenderPageToBitmapCropped(uri, pagenumber, pageNumber, bitmap, scaleX, scaleY); }
 
   /// <summary>
   /// Method to open document with the document uri.
@@ -85,7 +85,7 @@ internal class DocumentService : IDocumentViewerService
   /// <param name="filePath">Document location.</param>
   /// <param name="password">Document password.</param>
   /// <returns>Cache key.</returns>
-  public string LoadDocument2(string filePath, string password = "", string accessKey = "", int errorCode = 0)
+  public string LoadDocumentFromPath(string filePath, string password = "", string accessKey = "", int errorCode = 0)
   {
     DocumentContext context = new DocumentContext();
     context.IsDocumentLoaded = false;
@@ -104,10 +104,10 @@ internal class DocumentService : IDocumentViewerService
     byte[] bytes = System.Convert.FromBase64String(filePath);
     MemoryStream stream = new MemoryStream(bytes, 0, bytes.Length);
     stream.Position = 0;
-    return this.LoadDocument3(stream, "", "", 0);
+    return this.LoadDocumentFromStream(stream, "", "", 0);
   }
 
-  public string GetThumbnailUrl(string url)
+  public string LoadDocumentFromUrl(string url)
   {
     byte[] data = null;
     using (WebClient webClient = new WebClient())
@@ -115,7 +115,7 @@ internal class DocumentService : IDocumentViewerService
       data = webClient.DownloadData(url);
     }
     MemoryStream urlStream = new MemoryStream(data);
-    return this.LoadDocument3(urlStream, "", "", 0);
+    return this.LoadDocumentFromStream(urlStream, "", "", 0);
   }
 
   /// <summary>
@@ -123,7 +123,7 @@ internal class DocumentService : IDocumentViewerService
   /// </summary>
   /// <param name="filePath">Input document file path.</param>
   /// <returns>Unique key to get document.</returns>
-  public string GetSerializedInfo(string filePath)
+  public string LoadDocumentFromVirtualPath(string filePath)
   {
     string basePath = HttpContext.Current.Server.MapPath("ContentStream/");
     string path = Path.GetFullPath(basePath + filePath);
@@ -132,7 +132,7 @@ internal class DocumentService : IDocumentViewerService
       root += Path.DirectorySeparatorChar;
     if (!path.StartsWith(root, StringComparison.OrdinalIgnoreCase))
       throw new UnauthorizedAccessException("The file path is outside the content folder.");
-    return LoadDocument2(path, "", "", 0);
+    return LoadDocumentFromPath(path, "", "", 0);
   }
 
   /// <summary>
@@ -141,7 +141,7 @@ internal class DocumentService : IDocumentViewerService
   /// <param name="stream">Stream of the file.</param>
   /// <param name="password">Password of the document.</param>
   /// <returns>Unique string for the document.</returns>
-  public string LoadDocument3(Stream stream, string password = "", string accessKey = "", int errorCode = 0)
+  public string LoadDocumentFromStream(Stream stream, string password = "", string accessKey = "", int errorCode = 0)
   {
     stream.Position = 0;
     DocumentContext context = new DocumentContext();
@@ -487,7 +487,7 @@ internal class DocumentService : IDocumentViewerService
     return docInfo;
   }
 
-  public string[] GetPageUrls(string uri, int pagenumber)
+  public string[] DeleteDocument(string uri, int pagenumber)
   {
     string[] urls = new string[3];
     if (HttpContext.Current.Cache[uri] != null)
@@ -557,7 +557,7 @@ internal class DocumentService : IDocumentViewerService
     }
   }
 
-  public Stream OpenPageStream(string uri, int pagenumber)
+  public Stream GetDocumentStream(string uri, int pagenumber)
   {
     return null;
   }
@@ -575,11 +575,11 @@ internal class DocumentService : IDocumentViewerService
   {
   }
 
-  public void RenderPageToBitmap(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY)
+  public void SavePageViewImage(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY)
   {
   }
 
-  public void RenderPageToBitmapScaled(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY)
+  public void SavePagePrintImage(string uri, int pagenumber, int pageNumber, Bitmap bitmap, float scaleX, float scaleY)
   {
   }
 
@@ -587,19 +587,19 @@ internal class DocumentService : IDocumentViewerService
   {
   }
 
-  public void SavePageImage(string uri, int pagenumber, int pageNumber, string image)
+  public void SavePageFormFields(string uri, int pagenumber, int pageNumber, string image)
   {
   }
 
-  public void SavePageText(string uri, int pagenumber, int pageNumber, string text)
+  public void SavePageAnnotations(string uri, int pagenumber, int pageNumber, string text)
   {
   }
 
-  public void StorePageText(string uri, int pagenumber, int pageNumber, PageTextResponse pageText)
+  public void SavePageText(string uri, int pagenumber, int pageNumber, PageTextResponse pageText)
   {
   }
 
-  public string GetPageLink(string uri, int pagenumber, string password)
+  public string GetDocumentBookmarks(string uri, int pagenumber, string password)
   {
     StringBuilder response = new StringBuilder();
     try
@@ -702,7 +702,7 @@ internal class DocumentService : IDocumentViewerService
     return pageImageAndInfoResponse;
   }
 
-  public string GetPageHtml(string uri, int pagenumber, string accessKey, int requestedPage)
+  public string GetPageFormFields(string uri, int pagenumber, string accessKey, int requestedPage)
   {
     try
     {

@@ -31,7 +31,7 @@ internal class DocxDocumentLoader : DocumentLoaderBase
     {
         // The base call sets DocumentId and RevisionNumber, which the lookups below rely on.
         base.LoadDocument4(documentId, revisionNum);
-        var stream = Host.OpenPageStream(documentId, revisionNum);
+        var stream = Host.GetDocumentStream(documentId, revisionNum);
         m_Document.LoadDocument(stream, "");
         var docInfo = Host.GetPageInfo(DocumentId, RevisionNumber);
         docInfo.formatType = m_Document.FormatType;
@@ -91,7 +91,7 @@ internal class DocxDocumentLoader : DocumentLoaderBase
                                         renderingSize,
                                         Host.ViewerPreferences.Rendering.ViewingDPI, false);
 
-            Host.RenderPageToBitmap(
+            Host.SavePageViewImage(
 				DocumentId, RevisionNumber, image.pageNumber, image.image, image.width,
                                             image.height);
 
@@ -101,18 +101,18 @@ internal class DocxDocumentLoader : DocumentLoaderBase
                                     renderingSize, 20, false);
 
 
-            Host.DrawBitmapOnPage(DocumentId, RevisionNumber, 
+            Host.SavePageThumbnail(DocumentId, RevisionNumber, 
 				image.pageNumber, image.image, image.width, image.height);
 
 			// The 1-based number is passed, since getPageText subtracts one itself.
 			var pageText = getPageText(m_Document, e.PageNumber);
-            Host.StorePageText(DocumentId, RevisionNumber,
+            Host.SavePageText(DocumentId, RevisionNumber,
                 image.pageNumber, pageText);
 
 			//We are creating page image for printing
             image = RenderPageImage(page, pgNum, renderingSize, Host.ViewerPreferences.Rendering.PrintingDPI, false);
 
-            Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, image.pageNumber, image.image,
+            Host.SavePagePrintImage(DocumentId, RevisionNumber, image.pageNumber, image.image,
                                             image.width, image.height);
         }
 

@@ -6,7 +6,7 @@ using Obretec.Controls.ASP;
 
 /// <summary>
 /// Contract between the viewer and its document backend; every per-document call takes the id
-/// returned by LoadDocument3 or LoadDocument2.
+/// returned by LoadDocumentFromStream or LoadDocumentFromPath.
 /// </summary>
 internal interface IDocumentViewerService
 {
@@ -20,22 +20,22 @@ internal interface IDocumentViewerService
     /// Returns the document id that the other members take; name, password and state default to
     /// empty or zero when omitted.
     /// </summary>
-    string LoadDocument3(Stream stream,                                                                  string name = "",                                           string password = "",                    int state = 0);
+    string LoadDocumentFromStream(Stream stream,                                                                  string name = "",                                           string password = "",                    int state = 0);
     /// <summary>
-    /// Same as LoadDocument3 but takes the document bytes as a Base64 string, so the caller must
+    /// Same as LoadDocumentFromStream but takes the document bytes as a Base64 string, so the caller must
     /// encode them first.
     /// </summary>
-    string LoadDocument2(string rawBytesInBase64,                                                        string name = "",                                           string password = "",                    int state = 0);
-    string GetDocumentUrl(string documentId);
-    string GetThumbnailUrl(string documentId);
-    string GetSerializedInfo(string documentId);
+    string LoadDocumentFromPath(string rawBytesInBase64,                                                        string name = "",                                           string password = "",                    int state = 0);
+    string LoadDocumentFromBase64(string documentId);
+    string LoadDocumentFromUrl(string documentId);
+    string LoadDocumentFromVirtualPath(string documentId);
     /// <summary>
     /// Unlike most members this also takes the calling machine name alongside the thread id.
     /// </summary>
     DocumentInfoModel GetDocumentInfo(string documentId, int threadId, string machineName);
-    string[] GetPageUrls(string documentId,                                                 int threadId);
-    Stream OpenPageStream(string documentId,                                                   int threadId);
-    string GetPageLink(string documentId,                                                   int threadId,                         string password);
+    string[] DeleteDocument(string documentId,                                                 int threadId);
+    Stream GetDocumentStream(string documentId,                                                   int threadId);
+    string GetDocumentBookmarks(string documentId,                                                   int threadId,                         string password);
     DocumentInfoModel GetPageInfo(string documentId,                                        int threadId);
     /// <summary>
     /// show toggles the stored state of one page; pageNo identifies the page within documentId.
@@ -60,23 +60,23 @@ internal interface IDocumentViewerService
     /// </summary>
     PageImageAndInfoResponse GetPageImageAndInfo(string documentId,                                int threadId,                         string imageFormat,               int pageNo,                 bool GetPageInfo,                 bool skipImageCreation);
     PageTextResponse GetPageText(string documentId,                                         int threadId,                         string textFormat,                int pageNo);
-    string GetPageHtml(string documentId,                                                  int threadId,                         string printerName,               int pageNo);
-    string GetPageFormField(string documentId,                                                   int threadId,                         string passwordFieldName,         int pageNo);
+    string GetPageFormFields(string documentId,                                                  int threadId,                         string printerName,               int pageNo);
+    string GetPageAnnotations(string documentId,                                                   int threadId,                         string passwordFieldName,         int pageNo);
     /// <summary>
     /// Returns a MemoryStream, so the whole page image is held in memory at once.
     /// </summary>
     MemoryStream GetPageImageStream(string documentId,                                             int threadId,                         string imageFormat,               int pageNo);
     PageImageAndInfoResponse GetPageThumbnail(string documentId,                                 int threadId,                         string signatureFieldName,        int pageNo);
     /// <summary>
-    /// RenderPageToBitmap, RenderPageToBitmapScaled and DrawBitmapOnPage share one signature;
+    /// SavePageViewImage, SavePagePrintImage and SavePageThumbnail share one signature;
     /// leftPosition and topPosition are floats, so callers may pass fractional offsets.
     /// </summary>
-    void RenderPageToBitmap(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
-    void RenderPageToBitmapScaled(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
-    void DrawBitmapOnPage(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
-    void SavePageImage(string documentId,                                                     int threadId,                         int pageNo,                       string plainText);
-    void SavePageText(string documentId,                                                     int threadId,                         int pageNo,                       string rawText);
-    void StorePageText(string documentId,                                                     int threadId,                         int pageNo,                       PageTextResponse newPageText);
+    void SavePageViewImage(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
+    void SavePagePrintImage(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
+    void SavePageThumbnail(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
+    void SavePageFormFields(string documentId,                                                     int threadId,                         int pageNo,                       string plainText);
+    void SavePageAnnotations(string documentId,                                                     int threadId,                         int pageNo,                       string rawText);
+    void SavePageText(string documentId,                                                     int threadId,                         int pageNo,                       PageTextResponse newPageText);
     /// <summary>
     /// Takes the complete bookmark list for the document.
     /// </summary>

@@ -19,7 +19,7 @@ internal class ImageDocumentLoader : DocumentLoaderBase
             base.LoadDocument4(documentName, revNum);
 
             // This passes DocumentId, which the base call has just set to documentName.
-            Stream stream = Host.OpenPageStream(DocumentId, revNum);
+            Stream stream = Host.GetDocumentStream(DocumentId, revNum);
             imageBase.LoadDocument(stream, "");
             DocumentInfoModel docInfoModel = Host.GetPageInfo(DocumentId, RevisionNumber);
             docInfoModel.formatType = imageBase.FormatType;
@@ -83,23 +83,23 @@ internal class ImageDocumentLoader : DocumentLoaderBase
            PageSize, Host.ViewerPreferences.Rendering.ViewingDPI, false);
 
 
-        Host.RenderPageToBitmap(DocumentId, RevisionNumber, renderEventNumber + 1,
+        Host.SavePageViewImage(DocumentId, RevisionNumber, renderEventNumber + 1,
            args1.image, args1.width, args1.height);
 
         args1 = RenderPageImage(page, pageEventNumber, PageSize,
             20f, false);
 
-        Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
+        Host.SavePageThumbnail(DocumentId, RevisionNumber,
                    renderEventNumber + 1, args1.image, args1.width, args1.height);
 
 
         PageTextResponse pageTextResponse = GetPageText(imageBase, pageEventNumber + 1);
 
-        Host.StorePageText(DocumentId, RevisionNumber, renderEventNumber + 1, pageTextResponse);
+        Host.SavePageText(DocumentId, RevisionNumber, renderEventNumber + 1, pageTextResponse);
 
         args1 = RenderPageImage(page, pageEventNumber, PageSize,
             Host.ViewerPreferences.Rendering.PrintingDPI, false);
-        Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, pageEventNumber + 1,
+        Host.SavePagePrintImage(DocumentId, RevisionNumber, pageEventNumber + 1,
             args1.image, args1.width, args1.height);
 
         Host.UpdatePageState(DocumentId, RevisionNumber, docInfo.PageCount, docInfo.renderingComplete);

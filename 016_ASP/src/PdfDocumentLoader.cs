@@ -48,7 +48,7 @@ internal class PdfDocumentLoader : DocumentLoaderBase
         {
             base.LoadDocument4(documentName, revNum);
 
-            Stream stream = Host.OpenPageStream(documentName, revNum);
+            Stream stream = Host.GetDocumentStream(documentName, revNum);
             // An empty key is passed when sourcePath is empty; otherwise sourcePath is decrypted
             // to obtain the key.
             string decryptkey = "";
@@ -201,30 +201,30 @@ internal class PdfDocumentLoader : DocumentLoaderBase
                 Size pageSize = this.GetSize(page);
                 PageRenderingArgs args = RenderPageImage(page, pageEventNumber, pageSize,
                                 Host.ViewerPreferences.Rendering.ViewingDPI, false);
-                Host.RenderPageToBitmap(DocumentId, RevisionNumber,
+                Host.SavePageViewImage(DocumentId, RevisionNumber,
                     args.pageNumber, args.image, args.width, args.height);
                 args = RenderPageImage(page, pageEventNumber, pageSize,
                             20f, true);
-                Host.DrawBitmapOnPage(DocumentId, RevisionNumber,
+                Host.SavePageThumbnail(DocumentId, RevisionNumber,
                     args.pageNumber, args.image, args.width, args.height);
 
 
                 PdfFormFieldBinder formFieldBinder = new PdfFormFieldBinder();
                 string formFields = formFieldBinder.ExportFormFieldsJson(renderPdfLocal, pageEventNumber + 1);
 
-                Host.SavePageImage(DocumentId, RevisionNumber,
+                Host.SavePageFormFields(DocumentId, RevisionNumber,
                     pageEventNumber + 1, formFields);
 
 
                 AnnotSynchronizer annotSynchronizer = new AnnotSynchronizer();
                 string annotations = annotSynchronizer.ExportAnnotationsJson(renderPdfLocal, pageEventNumber + 1);
 
-                Host.SavePageText(DocumentId, RevisionNumber,
+                Host.SavePageAnnotations(DocumentId, RevisionNumber,
                     pageEventNumber + 1, annotations);
 
                 PageTextResponse text = SerializeTextWPS(renderPdfLocal, pageEventNumber + 1);
 
-                Host.StorePageText(DocumentId, RevisionNumber,
+                Host.SavePageText(DocumentId, RevisionNumber,
                     pageEventNumber + 1, text);
 
                 // The page's resources are freed after all its outputs are stored, keeping memory
@@ -262,7 +262,7 @@ internal class PdfDocumentLoader : DocumentLoaderBase
             PageRenderingArgs args = RenderPageImage(page, pageEventNumber, pageSize,
                                Host.ViewerPreferences.Rendering.PrintingDPI, true);
 
-            Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber,
+            Host.SavePagePrintImage(DocumentId, RevisionNumber,
                 args.pageNumber, args.image, args.width, args.height);
 
             renderPdfLocal.DisposePage(pageEventNumber);

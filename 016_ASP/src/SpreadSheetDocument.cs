@@ -33,7 +33,7 @@ internal class OdsConverter : DocumentLoaderBase
             // RevisionNumber, used below, are members of the base class.
             base.LoadDocument4(file, renderingTimeout);
 
-            Stream stream = Host.OpenPageStream(file, renderingTimeout);
+            Stream stream = Host.GetDocumentStream(file, renderingTimeout);
             _odsDocument.LoadDocument(stream, "");
             // The host's existing record is fetched and only the format fields and status are
             // replaced. Every other field goes back unchanged in UpdateDocumentInfo.
@@ -91,10 +91,10 @@ internal class OdsConverter : DocumentLoaderBase
                                                  false);
         // The viewing image must be stored before the thumbnail render, because args is reassigned
         // by each later render.
-        Host.RenderPageToBitmap(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageViewImage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
         // thumbnail rendering
         args = RenderPageImage(spreadSheetPage, x, size, 20, false);
-        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageThumbnail(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
 
         // generate page image for printing
         args = RenderPageImage(spreadSheetPage, x, size,
@@ -102,7 +102,7 @@ internal class OdsConverter : DocumentLoaderBase
                                false);
         // The printing image is rendered at the configured printing DPI and handed to the host's
         // scaled bitmap store.
-        Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePagePrintImage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
     }
 
     /// <summary>
@@ -173,7 +173,7 @@ internal class XlsConverter : DocumentLoaderBase
 
         // The base loader runs first, before the file stream is opened.
         base.LoadDocument4(file, renderingTimeout);
-        Stream stream = Host.OpenPageStream(file, renderingTimeout);
+        Stream stream = Host.GetDocumentStream(file, renderingTimeout);
         _xlsDocument.LoadDocument(stream, "");
         // The host record is fetched, its format fields and status are overwritten, and the whole
         // record is written back.
@@ -215,16 +215,16 @@ internal class XlsConverter : DocumentLoaderBase
         PageRenderingArgs args = RenderPageImage(spreadSheetPage, x, size,
                                                  Host.ViewerPreferences.Rendering.ViewingDPI,
                                                  false);
-        Host.RenderPageToBitmap(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageViewImage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
         // thumbnail rendering
         args = RenderPageImage(spreadSheetPage, x, size, 20, false);
-        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageThumbnail(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
 
         // generate page image for printing
         args = RenderPageImage(spreadSheetPage, x, size,
                                Host.ViewerPreferences.Rendering.PrintingDPI,
                                false);
-        Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePagePrintImage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
     }
 
 
@@ -291,7 +291,7 @@ internal class XlsxConverter : DocumentLoaderBase
     {
 
         base.LoadDocument4(file, renderingTimeout);
-        Stream stream = Host.OpenPageStream(file, renderingTimeout);
+        Stream stream = Host.GetDocumentStream(file, renderingTimeout);
         _xlsxDocument.LoadDocument(stream, "");
         // Only the format fields and status change in the host record before it is written back.
         DocumentInfoModel docInfo = Host.GetPageInfo(this.DocumentId, this.RevisionNumber);
@@ -331,16 +331,16 @@ internal class XlsxConverter : DocumentLoaderBase
         PageRenderingArgs args = RenderPageImage(spreadSheetPage, x, size,
                                                  Host.ViewerPreferences.Rendering.ViewingDPI,
                                                  false);
-        Host.RenderPageToBitmap(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageViewImage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
         // thumbnail rendering
         args = RenderPageImage(spreadSheetPage, x, size, 20, false);
-        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageThumbnail(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
 
         // generate page image for printing
         args = RenderPageImage(spreadSheetPage, x, size,
                                Host.ViewerPreferences.Rendering.PrintingDPI,
                                false);
-        Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePagePrintImage(DocumentId, RevisionNumber, args.pageNumber, args.image, args.width, args.height);
     }
 
     /// <summary>

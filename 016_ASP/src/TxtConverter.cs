@@ -26,7 +26,7 @@ internal class TxtConverter : DocumentLoaderBase
     public override void LoadDocument4(string file, int renderingTimeout)
     {
         base.LoadDocument4(file, renderingTimeout);
-        Stream stream = Host.OpenPageStream(file, renderingTimeout);
+        Stream stream = Host.GetDocumentStream(file, renderingTimeout);
         _txtDocument.LoadDocument(stream, "");
         DocumentInfoModel docInfo = Host.GetPageInfo(this.DocumentId, this.RevisionNumber);
         docInfo.formatType = _txtDocument.FormatType;
@@ -79,21 +79,21 @@ internal class TxtConverter : DocumentLoaderBase
 
         args = RenderPageImage(iPage, x, pageSize, Host.ViewerPreferences.Rendering.ViewingDPI, false);
 
-        Host.RenderPageToBitmap(txId, whm, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageViewImage(txId, whm, args.pageNumber, args.image, args.width, args.height);
 
         args = RenderPageImage(iPage, x, pageSize, 20, false);
 
-        Host.DrawBitmapOnPage(txId, whm, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePageThumbnail(txId, whm, args.pageNumber, args.image, args.width, args.height);
 
         // PageTextTask expects a 1-based page and subtracts 1 itself, so x + 1 here maps back to
         // index x.
         pageTextResponse = PageTextTask(_txtDocument, x + 1);
 
-        Host.StorePageText(txId, whm, x + 1, pageTextResponse);
+        Host.SavePageText(txId, whm, x + 1, pageTextResponse);
 
         args = RenderPageImage(iPage, x, pageSize, Host.ViewerPreferences.Rendering.PrintingDPI, false);
 
-        Host.RenderPageToBitmapScaled(txId, whm, args.pageNumber, args.image, args.width, args.height);
+        Host.SavePagePrintImage(txId, whm, args.pageNumber, args.image, args.width, args.height);
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ internal class TxtConverter : DocumentLoaderBase
 
     public static new bool IsTextBased()
     {
-        // True: this converter stores page text through StorePageText.
+        // True: this converter stores page text through SavePageText.
         return true;
 
     }

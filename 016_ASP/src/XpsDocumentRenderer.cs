@@ -18,7 +18,7 @@ internal class XpsDocumentRenderer : DocumentLoaderBase
     public override void LoadDocument4(string documentSource, int sourceType)
     {
         base.LoadDocument4(documentSource, sourceType);
-        Stream documentStream = Host.OpenPageStream(documentSource, sourceType);
+        Stream documentStream = Host.GetDocumentStream(documentSource, sourceType);
         pdfXPS.LoadDocument(documentStream, "");
         // Format, type and extension are read from the loaded document, so this must follow
         // LoadDocument; the stored info is read, changed and written back in one update.
@@ -53,17 +53,17 @@ internal class XpsDocumentRenderer : DocumentLoaderBase
         };
         PageRenderingArgs preThumb;
         preThumb = RenderPageImage(page, e.PageNumber, psz, Host.ViewerPreferences.Rendering.ViewingDPI, false);
-        Host.RenderPageToBitmap(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
+        Host.SavePageViewImage(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
 
         preThumb = RenderPageImage(page, e.PageNumber, psz, 20f, false);
-        Host.DrawBitmapOnPage(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
+        Host.SavePageThumbnail(DocumentId, RevisionNumber, preThumb.pageNumber, preThumb.image, preThumb.width, preThumb.height);
 
         PageTextResponse pageText = GetPageText(pdfXPS, e.PageNumber);
-        Host.StorePageText(DocumentId, RevisionNumber, e.PageNumber, pageText);
+        Host.SavePageText(DocumentId, RevisionNumber, e.PageNumber, pageText);
 
         PageRenderingArgs postPP;
         postPP = RenderPageImage(page, e.PageNumber, psz, Host.ViewerPreferences.Rendering.PrintingDPI, false);
-        Host.RenderPageToBitmapScaled(DocumentId, RevisionNumber, postPP.pageNumber, postPP.image, postPP.width, postPP.height);
+        Host.SavePagePrintImage(DocumentId, RevisionNumber, postPP.pageNumber, postPP.image, postPP.width, postPP.height);
     }
 
     private PageTextResponse GetPageText(IDocument document, int pageNumber)

@@ -18,7 +18,7 @@ namespace Obretec.Controls.ASP
         /// with its file facts, after removing the data that the cleanup settings let expire. The
         /// password is the encrypted one. Answers "id/Revision:n", then "#" and the password, if any.
         /// </summary>
-        public string LoadDocument3(Stream stream, string password = "", string documentId = "", int revision = 0)
+        public string LoadDocumentFromStream(Stream stream, string password = "", string documentId = "", int revision = 0)
         {
             RemoveDocumentDataInDays();
             if (documentId == "")
@@ -55,14 +55,14 @@ namespace Obretec.Controls.ASP
         }
 
         string IDocumentViewerService.ViewerSessionId { get { return OverrideFileName; } set { OverrideFileName = value; } }
-        string IDocumentViewerService.LoadDocument2(string filePath, string password, string documentId, int revision) { return LoadDocumentFromPath(filePath, password, documentId, revision); }
-        string IDocumentViewerService.GetDocumentUrl(string base64Data) { return LoadDocumentFromBase64(base64Data); }
-        string IDocumentViewerService.GetThumbnailUrl(string url) { return LoadDocumentFromUrl(url); }
-        string IDocumentViewerService.GetSerializedInfo(string relativePath) { return LoadDocumentFromVirtualPath(relativePath); }
+        string IDocumentViewerService.LoadDocumentFromPath(string filePath, string password, string documentId, int revision) { return LoadDocumentFromPath(filePath, password, documentId, revision); }
+        string IDocumentViewerService.LoadDocumentFromBase64(string base64Data) { return LoadDocumentFromBase64(base64Data); }
+        string IDocumentViewerService.LoadDocumentFromUrl(string url) { return LoadDocumentFromUrl(url); }
+        string IDocumentViewerService.LoadDocumentFromVirtualPath(string relativePath) { return LoadDocumentFromVirtualPath(relativePath); }
         DocumentInfoModel IDocumentViewerService.GetDocumentInfo(string docId, int docRevision, string password) { return GetDocumentInfoWithPassword(docId, docRevision, password); }
-        string[] IDocumentViewerService.GetPageUrls(string docId, int docRevision) { return DeleteDocumentRevision(docId, docRevision); }
-        Stream IDocumentViewerService.OpenPageStream(string docId, int docRevision) { return GetDocumentStream(docId, docRevision); }
-        string IDocumentViewerService.GetPageLink(string docId, int docRevision, string password) { return GetDocumentBookmarks(docId, docRevision, password); }
+        string[] IDocumentViewerService.DeleteDocument(string docId, int docRevision) { return DeleteDocumentRevision(docId, docRevision); }
+        Stream IDocumentViewerService.GetDocumentStream(string docId, int docRevision) { return GetDocumentStream(docId, docRevision); }
+        string IDocumentViewerService.GetDocumentBookmarks(string docId, int docRevision, string password) { return GetDocumentBookmarks(docId, docRevision, password); }
         DocumentInfoModel IDocumentViewerService.GetPageInfo(string docId, int docRevision) { return GetDocumentInfo(docId, docRevision); }
         void IDocumentViewerService.UpdatePageState(string docId, int docRevision, int pageCount, bool complete) { UpdatePageCounts(docId, docRevision, pageCount, complete); }
         DownloadDocumentInfo IDocumentViewerService.PrepareDownload(string docId, int docRevision, string password, string fileName) { return CreateDownloadInfo(docId, docRevision, password, fileName); }
@@ -70,16 +70,16 @@ namespace Obretec.Controls.ASP
         void IDocumentViewerService.UpdateDocumentInfo(string docId, int docRevision, DocumentInfoModel info) { SaveDocumentInfo(docId, docRevision, info); }
         bool IDocumentViewerService.IsPageCached(string docId, int docRevision, int pageNumber) { return PageExists(docId, docRevision, pageNumber); }
         bool IDocumentViewerService.IsPageReady(string docId, int docRevision, int pageNumber) { return PagePrintImageExists(docId, docRevision, pageNumber); }
-        string IDocumentViewerService.GetPageHtml(string docId, int docRevision, string password, int pageNumber) { return GetPageFormFields(docId, docRevision, password, pageNumber); }
-        string IDocumentViewerService.GetPageFormField(string docId, int docRevision, string password, int pageNumber) { return GetPageAnnotations(docId, docRevision, password, pageNumber); }
+        string IDocumentViewerService.GetPageFormFields(string docId, int docRevision, string password, int pageNumber) { return GetPageFormFields(docId, docRevision, password, pageNumber); }
+        string IDocumentViewerService.GetPageAnnotations(string docId, int docRevision, string password, int pageNumber) { return GetPageAnnotations(docId, docRevision, password, pageNumber); }
         MemoryStream IDocumentViewerService.GetPageImageStream(string docId, int docRevision, string password, int pageNumber) { return GetPagePrintImage(docId, docRevision, password, pageNumber); }
         PageImageAndInfoResponse IDocumentViewerService.GetPageThumbnail(string docId, int docRevision, string password, int pageNumber) { return GetPageThumbnailAndInfo(docId, docRevision, password, pageNumber); }
-        void IDocumentViewerService.RenderPageToBitmap(string docId, int docRevision, int pageNumber, Bitmap image, float width, float height) { SavePageViewImage(docId, docRevision, pageNumber, image, width, height); }
-        void IDocumentViewerService.RenderPageToBitmapScaled(string docId, int docRevision, int pageNumber, Bitmap image, float width, float height) { SavePagePrintImage(docId, docRevision, pageNumber, image, width, height); }
-        void IDocumentViewerService.DrawBitmapOnPage(string docId, int docRevision, int pageNumber, Bitmap image, float width, float height) { SavePageThumbnail(docId, docRevision, pageNumber, image, width, height); }
-        void IDocumentViewerService.SavePageImage(string docId, int docRevision, int pageNumber, string formFields) { SavePageFormFields(docId, docRevision, pageNumber, formFields); }
-        void IDocumentViewerService.SavePageText(string docId, int docRevision, int pageNumber, string annotations) { SavePageAnnotations(docId, docRevision, pageNumber, annotations); }
-        void IDocumentViewerService.StorePageText(string docId, int docRevision, int pageNumber, PageTextResponse text) { SavePageText(docId, docRevision, pageNumber, text); }
+        void IDocumentViewerService.SavePageViewImage(string docId, int docRevision, int pageNumber, Bitmap image, float width, float height) { SavePageViewImage(docId, docRevision, pageNumber, image, width, height); }
+        void IDocumentViewerService.SavePagePrintImage(string docId, int docRevision, int pageNumber, Bitmap image, float width, float height) { SavePagePrintImage(docId, docRevision, pageNumber, image, width, height); }
+        void IDocumentViewerService.SavePageThumbnail(string docId, int docRevision, int pageNumber, Bitmap image, float width, float height) { SavePageThumbnail(docId, docRevision, pageNumber, image, width, height); }
+        void IDocumentViewerService.SavePageFormFields(string docId, int docRevision, int pageNumber, string formFields) { SavePageFormFields(docId, docRevision, pageNumber, formFields); }
+        void IDocumentViewerService.SavePageAnnotations(string docId, int docRevision, int pageNumber, string annotations) { SavePageAnnotations(docId, docRevision, pageNumber, annotations); }
+        void IDocumentViewerService.SavePageText(string docId, int docRevision, int pageNumber, PageTextResponse text) { SavePageText(docId, docRevision, pageNumber, text); }
         void IDocumentViewerService.SetBookmarks(string docId, int docRevision, List<Bookmark> bookmarks) { SaveBookmarks(docId, docRevision, bookmarks); }
     }
 }

@@ -1211,7 +1211,7 @@ namespace Obretec.Controls.ASP
             ServerEventDispatcher.DispatchAfterDocumentSave(afterDocumentSaveEventArgs);
 
             saveStream.Position = 0;
-            string newrevision = LoadDocument3(saveStream, "", docId, docRevision);
+            string newrevision = LoadDocumentFromStream(saveStream, "", docId, docRevision);
 
             string[] outputString = newrevision.Split('/');
             string newDocId = outputString[0];
@@ -1383,7 +1383,7 @@ namespace Obretec.Controls.ASP
         {
             OverrideFileName = Path.GetFileName(fileName);
             Stream stream = new MemoryStream(File.ReadAllBytes(fileName));
-            return LoadDocument3(stream, fileId, saveAs, revision);
+            return LoadDocumentFromStream(stream, fileId, saveAs, revision);
         }
 
         private int GetInstalledProductInfoID(string inputProductVersion)
@@ -1430,7 +1430,7 @@ namespace Obretec.Controls.ASP
             byte[] pData = Convert.FromBase64String(base64Data);
             MemoryStream stream = new MemoryStream(pData, 0, pData.Length);
             stream.Position = 0;
-            return LoadDocument3(stream, "", "", 0);
+            return LoadDocumentFromStream(stream, "", "", 0);
         }
 
         //  <summary>
@@ -1455,7 +1455,7 @@ namespace Obretec.Controls.ASP
             }
 
             MemoryStream stream = new MemoryStream(content);
-            return LoadDocument3(stream, "", "", 0);
+            return LoadDocumentFromStream(stream, "", "", 0);
         }
 
         // <summary>
