@@ -22,63 +22,62 @@ internal interface IDocumentViewerService
     /// </summary>
     string LoadDocumentFromStream(Stream stream,                                                                  string name = "",                                           string password = "",                    int state = 0);
     /// <summary>
-    /// Same as LoadDocumentFromStream but takes the document bytes as a Base64 string, so the caller must
-    /// encode them first.
+    /// Same as LoadDocumentFromStream but reads the document from the file at filePath.
     /// </summary>
-    string LoadDocumentFromPath(string rawBytesInBase64,                                                        string name = "",                                           string password = "",                    int state = 0);
-    string LoadDocumentFromBase64(string documentId);
-    string LoadDocumentFromUrl(string documentId);
-    string LoadDocumentFromVirtualPath(string documentId);
+    string LoadDocumentFromPath(string filePath,                                                        string name = "",                                           string password = "",                    int state = 0);
+    string LoadDocumentFromBase64(string base64Data);
+    string LoadDocumentFromUrl(string url);
+    string LoadDocumentFromVirtualPath(string relativePath);
     /// <summary>
-    /// Unlike most members this also takes the calling machine name alongside the thread id.
+    /// Unlike most members this also takes the document's password.
     /// </summary>
-    DocumentInfoModel GetDocumentInfo(string documentId, int threadId, string machineName);
-    string[] DeleteDocument(string documentId,                                                 int threadId);
-    Stream GetDocumentStream(string documentId,                                                   int threadId);
-    string GetDocumentBookmarks(string documentId,                                                   int threadId,                         string password);
-    DocumentInfoModel GetPageInfo(string documentId,                                        int threadId);
+    DocumentInfoModel GetDocumentInfo(string documentId, int revision, string password);
+    string[] DeleteDocument(string documentId,                                                 int revision);
+    Stream GetDocumentStream(string documentId,                                                   int revision);
+    string GetDocumentBookmarks(string documentId,                                                   int revision,                         string password);
+    DocumentInfoModel GetPageInfo(string documentId,                                        int revision);
     /// <summary>
-    /// show toggles the stored state of one page; pageNo identifies the page within documentId.
+    /// Records the number of pages loaded so far and whether rendering is complete.
     /// </summary>
-    void UpdatePageState(string documentId,                                                     int threadId,                         int pageNo,                       bool show);
-    SaveDocumentResponse SaveDocument(string documentId,                                     int threadId,                         string toDirection,               string toMachine);
+    void UpdatePageState(string documentId,                                                     int revision,                         int pageCount,                    bool renderingComplete);
+    SaveDocumentResponse SaveDocument(string documentId,                                     int revision,                         string toDirection,               string toMachine);
     /// <summary>
     /// Overload without a file name; the other overload adds fileName before callingMachine.
     /// </summary>
-    DownloadDocumentInfo PrepareDownload(string documentId,                                     int threadId,                         string browserFoldePath,          string callingMachine);
-    DownloadDocumentInfo PrepareDownload(string documentId,                                     int threadId,                         string browserFoldePath,          string fileName,            string callingMachine);
-    void UpdateDocumentInfo(string documentId,                                                     int threadId,                         DocumentInfoModel documentInfo);
+    DownloadDocumentInfo PrepareDownload(string documentId,                                     int revision,                         string browserFoldePath,          string callingMachine);
+    DownloadDocumentInfo PrepareDownload(string documentId,                                     int revision,                         string browserFoldePath,          string fileName,            string callingMachine);
+    void UpdateDocumentInfo(string documentId,                                                     int revision,                         DocumentInfoModel documentInfo);
     /// <summary>
     /// IsPageCached and IsPageReady take the same arguments, so callers must not confuse the two
     /// checks.
     /// </summary>
-    bool IsPageCached(string documentId,                                                     int threadId,                         int pageNo);
-    bool IsPageReady(string documentId,                                                     int threadId,                         int pageNo);
+    bool IsPageCached(string documentId,                                                     int revision,                         int pageNo);
+    bool IsPageReady(string documentId,                                                     int revision,                         int pageNo);
     /// <summary>
     /// skipImageCreation and GetPageInfo let a caller ask for only the info or only the image in
     /// one round trip.
     /// </summary>
-    PageImageAndInfoResponse GetPageImageAndInfo(string documentId,                                int threadId,                         string imageFormat,               int pageNo,                 bool GetPageInfo,                 bool skipImageCreation);
-    PageTextResponse GetPageText(string documentId,                                         int threadId,                         string textFormat,                int pageNo);
-    string GetPageFormFields(string documentId,                                                  int threadId,                         string printerName,               int pageNo);
-    string GetPageAnnotations(string documentId,                                                   int threadId,                         string passwordFieldName,         int pageNo);
+    PageImageAndInfoResponse GetPageImageAndInfo(string documentId,                                int revision,                         string password,                  int pageNo,                 bool GetPageInfo,                 bool skipImageCreation);
+    PageTextResponse GetPageText(string documentId,                                         int revision,                         string password,                  int pageNo);
+    string GetPageFormFields(string documentId,                                                  int revision,                         string password,                  int pageNo);
+    string GetPageAnnotations(string documentId,                                                   int revision,                         string password,                  int pageNo);
     /// <summary>
     /// Returns a MemoryStream, so the whole page image is held in memory at once.
     /// </summary>
-    MemoryStream GetPageImageStream(string documentId,                                             int threadId,                         string imageFormat,               int pageNo);
-    PageImageAndInfoResponse GetPageThumbnail(string documentId,                                 int threadId,                         string signatureFieldName,        int pageNo);
+    MemoryStream GetPageImageStream(string documentId,                                             int revision,                         string password,                  int pageNo);
+    PageImageAndInfoResponse GetPageThumbnail(string documentId,                                 int revision,                         string password,                 int pageNo);
     /// <summary>
     /// SavePageViewImage, SavePagePrintImage and SavePageThumbnail share one signature;
-    /// leftPosition and topPosition are floats, so callers may pass fractional offsets.
+    /// the image is stored at the given width and height.
     /// </summary>
-    void SavePageViewImage(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
-    void SavePagePrintImage(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
-    void SavePageThumbnail(string documentId,                                                     int threadId,                         int pageNo,                       Bitmap drawedImage,         float leftPosition,               float topPosition);
-    void SavePageFormFields(string documentId,                                                     int threadId,                         int pageNo,                       string plainText);
-    void SavePageAnnotations(string documentId,                                                     int threadId,                         int pageNo,                       string rawText);
-    void SavePageText(string documentId,                                                     int threadId,                         int pageNo,                       PageTextResponse newPageText);
+    void SavePageViewImage(string documentId,                                                     int revision,                         int pageNo,                       Bitmap image,                float width,                      float height);
+    void SavePagePrintImage(string documentId,                                                     int revision,                         int pageNo,                       Bitmap image,                float width,                      float height);
+    void SavePageThumbnail(string documentId,                                                     int revision,                         int pageNo,                       Bitmap image,                float width,                      float height);
+    void SavePageFormFields(string documentId,                                                     int revision,                         int pageNo,                       string formFields);
+    void SavePageAnnotations(string documentId,                                                     int revision,                         int pageNo,                       string annotations);
+    void SavePageText(string documentId,                                                     int revision,                         int pageNo,                       PageTextResponse pageText);
     /// <summary>
     /// Takes the complete bookmark list for the document.
     /// </summary>
-    void SetBookmarks(string documentId, int threadId, List<Bookmark> bookmarks);
+    void SetBookmarks(string documentId, int revision, List<Bookmark> bookmarks);
 }
