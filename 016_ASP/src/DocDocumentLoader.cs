@@ -34,12 +34,12 @@ internal class DocDocumentLoader : DocumentLoaderBase
 		m_Document.LoadCompleted += handleLoadCompleted;
 	}
 
-	public override void LoadDocument4(string documentId, int revisionNum)
+	public override void LoadDocument(string documentId, int revisionNum)
 	{
         try
         {
             // The base call sets DocumentId and RevisionNumber, which the following lookups use.
-            base.LoadDocument4(documentId, revisionNum);
+            base.LoadDocument(documentId, revisionNum);
             var stream = Host.GetDocumentStream(DocumentId, revisionNum);
             m_Document.LoadDocument(stream, "");
             var docInfo = Host.GetPageInfo(DocumentId, RevisionNumber);

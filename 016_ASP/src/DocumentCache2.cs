@@ -63,7 +63,7 @@ internal class DocumentCache2 : IDocumentViewerService
     /// <summary>
     /// Gets Document viewer preferences need to setup before viewing document. 
     /// </summary>
-    public DocumentViewerPreferences ViewerPreferences2
+    public DocumentViewerPreferences ViewerPreferences
     {
         get
         {
@@ -84,7 +84,7 @@ internal class DocumentCache2 : IDocumentViewerService
     #region IDocumentViewerService Members
 
     // Members that this class holds under other names.
-    DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences2; } }
+    DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences; } }
     string IDocumentViewerService.ViewerSessionId { get { return FileName; } set { FileName = value; } }
     string IDocumentViewerService.LoadDocumentFromBase64(string base64Data) { return initializeAppusingBase64String(base64Data); }
     string IDocumentViewerService.GetPageAnnotations(string docID, int pageNo, string userPassword, int selectionPageNo) { return GetPageAnnots(docID, pageNo, userPassword, selectionPageNo); }

@@ -305,7 +305,7 @@ internal class DocumentFacade : IDocumentService
 			sourcePath = userName
 		};
 
-		loader.LoadDocument4(documentId, revisionNumber);
+		loader.LoadDocument(documentId, revisionNumber);
 		loader.RenderPage(pageNumber);
 		loader.Release();
 	}

@@ -144,7 +144,7 @@ class DocumentLoader
             }
 
             converter.Host = Processor;
-            converter.LoadDocument4(path, ticksForCurrentFile);
+            converter.LoadDocument(path, ticksForCurrentFile);
             converter.RenderAllPages();
         }
     }
@@ -171,9 +171,9 @@ class DocumentLoader
             }
 
             converter.Host = Processor;
-            // Set before LoadDocument4 so the load sees it.
+            // Set before LoadDocument so the load sees it.
             converter.IsFirstLoad = false;
-            converter.LoadDocument4(path, ticksForCurrentFile);
+            converter.LoadDocument(path, ticksForCurrentFile);
             converter.PrintAllPages();
         }
     }

@@ -11,7 +11,7 @@ using Bitmap = System.Drawing.Bitmap;
 using Size = Obretec.Core.Graphics.Size;
 
 /// <summary>
-/// Shared state and rendering for all loaders. LoadDocument4 must run before any Host call, because
+/// Shared state and rendering for all loaders. LoadDocument must run before any Host call, because
 /// it sets DocumentId and RevisionNumber.
 /// </summary>
 internal abstract class DocumentLoaderBase
@@ -32,7 +32,7 @@ internal abstract class DocumentLoaderBase
     {
 
     }
-    public virtual void LoadDocument4(string documentName, int revNum)
+    public virtual void LoadDocument(string documentName, int revNum)
     {
         this.DocumentId = documentName;
         this.RevisionNumber = revNum;

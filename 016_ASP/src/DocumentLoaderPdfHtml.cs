@@ -30,11 +30,11 @@ internal class DocumentLoaderPdfHtml : DocumentLoaderBase
 
     }
 
-    public override void LoadDocument4(string documentName, int revNum)
+    public override void LoadDocument(string documentName, int revNum)
     {
         try
         {
-            base.LoadDocument4(documentName, revNum);
+            base.LoadDocument(documentName, revNum);
 
             Stream stream = Host.GetDocumentStream(documentName, revNum);
             // The stream is rewound before loading so the document is read from its start.

@@ -43,7 +43,7 @@ internal class DocumentService : IDocumentViewerService
   /// <summary>
   /// Gets the Preferences.
   /// </summary>
-  public DocumentViewerPreferences ViewerPreferences3
+  public DocumentViewerPreferences ViewerPreferences
   {
     get
     {
@@ -73,7 +73,7 @@ internal class DocumentService : IDocumentViewerService
   public string DefaultFileName { get; set; }
 
   // IDocumentViewerService members that this class holds under other names.
-  DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences3; } }
+  DocumentViewerPreferences IDocumentViewerService.ViewerPreferences { get { return ViewerPreferences; } }
   string IDocumentViewerService.ViewerSessionId { get { return DefaultFileName; } set { DefaultFileName = value; } }
   string IDocumentViewerService.LoadDocumentFromBase64(string base64Data) { return LoadDocumentFromBase64(base64Data); }
   string IDocumentViewerService.GetPageAnnotations(string uri, int pagenumber, string accessKey, int requestedPage) { return GetPageAnnotations(uri, pagenumber, accessKey, requestedPage); }
@@ -375,10 +375,10 @@ internal class DocumentService : IDocumentViewerService
           docInfo.allowCommenting = context.DocumentInfo.allowCommenting;
           docInfo.allowFormFilling = context.DocumentInfo.allowFormFilling;
         }
-        if (ViewerPreferences3.Security.ForceFullUserPermissions)
+        if (ViewerPreferences.Security.ForceFullUserPermissions)
         {
-          docInfo.userAllowModifyDoc = ViewerPreferences3.Security.ForceFullUserPermissions;
-          context.DocumentInfo.userAllowModifyDoc = ViewerPreferences3.Security.ForceFullUserPermissions;
+          docInfo.userAllowModifyDoc = ViewerPreferences.Security.ForceFullUserPermissions;
+          context.DocumentInfo.userAllowModifyDoc = ViewerPreferences.Security.ForceFullUserPermissions;
         }
         docInfo.SecurityMethod = context.DocumentInfo.SecurityMethod;
         docInfo.hasOpenPassword = context.DocumentInfo.hasOpenPassword;
@@ -427,7 +427,7 @@ internal class DocumentService : IDocumentViewerService
     {
       PDF pdf = document as PDF;
       pdf.Preferences.PasswordSettings.ForceFullPermission =
-        ViewerPreferences3.Security.ForceFullUserPermissions;
+        ViewerPreferences.Security.ForceFullUserPermissions;
       PDFDocInfo pdfDocInfo = (PDFDocInfo)pdf.DocInfo;
       docInfo.containsForm = pdfDocInfo.ContainsFormFields;
       docInfo.containsBookmarks = pdfDocInfo.ContainsBookmarks;
@@ -874,9 +874,9 @@ internal class DocumentService : IDocumentViewerService
 
         float rdpi = 96;
         if (!isPrinting)
-          rdpi = ViewerPreferences3.Rendering.ViewingDPI;
+          rdpi = ViewerPreferences.Rendering.ViewingDPI;
         else
-          rdpi = ViewerPreferences3.Rendering.PrintingDPI;
+          rdpi = ViewerPreferences.Rendering.PrintingDPI;
         float scaling = 1.0f;
         scaling = (float)rdpi / (float)96;
         pageImageAndInfo.HorizontalDpi = width;
@@ -890,20 +890,20 @@ internal class DocumentService : IDocumentViewerService
             new Obretec.Core.Graphics.Size((int)(width * scaling),
                    (int)(height * scaling));
           Obretec.Core.Image.IImage newImage = Obretec.Documents.Framework.Graphics.CreateImage(graphicsSize);
-          Obretec.Core.Graphics.IGraphicsSurface Surface1 = newImage.GetGraphicsSurface();
+          Obretec.Core.Graphics.IGraphicsSurface surface = newImage.GetGraphicsSurface();
 
-          Surface1.CurrentGraphicsState.Scale(scaling, scaling);
+          surface.CurrentGraphicsState.Scale(scaling, scaling);
 
-          Surface1.StartDrawing();
-          page.Draw(Surface1, default(CancellationToken?), allowAnnotations, allowFormFields, RenderedAnnotTypes, false, isPrinting);
+          surface.StartDrawing();
+          page.Draw(surface, default(CancellationToken?), allowAnnotations, allowFormFields, RenderedAnnotTypes, false, isPrinting);
           if (!Obretec.Licensing.License.Instance.IsUltimateEdition &&
               !Obretec.Licensing.License.Instance.IsTrial)
           {
-            Obretec.Licensing.License.Instance.AddTrialMark(Surface1,
+            Obretec.Licensing.License.Instance.AddTrialMark(surface,
               new Obretec.Core.Graphics.Size((float)width, (float)height));
           }
-          Surface1.EndDrawing();
-          Surface1.Dispose();
+          surface.EndDrawing();
+          surface.Dispose();
           Bitmap image = newImage.GetNativeImage() as Bitmap;
           doc.DisposePage(pagenumber);
           MemoryStream ms = new MemoryStream();
@@ -1007,19 +1007,19 @@ internal class DocumentService : IDocumentViewerService
               new Obretec.Core.Graphics.Size((int)(width * scaling),
                      (int)(height * scaling));
             Obretec.Core.Image.IImage newImage = Obretec.Documents.Framework.Graphics.CreateImage(graphicsSize);
-            Obretec.Core.Graphics.IGraphicsSurface Surface1 = newImage.GetGraphicsSurface();
-            Surface1.CurrentGraphicsState.Scale(scaling, scaling);
+            Obretec.Core.Graphics.IGraphicsSurface surface = newImage.GetGraphicsSurface();
+            surface.CurrentGraphicsState.Scale(scaling, scaling);
 
-            Surface1.StartDrawing();
-            page.Draw(Surface1, default(CancellationToken?), allowAnnotations, false, RenderedAnnotTypes, false, true);
+            surface.StartDrawing();
+            page.Draw(surface, default(CancellationToken?), allowAnnotations, false, RenderedAnnotTypes, false, true);
             if (!Obretec.Licensing.License.Instance.IsUltimateEdition &&
               !Obretec.Licensing.License.Instance.IsTrial)
             {
-              Obretec.Licensing.License.Instance.AddTrialMark(Surface1,
+              Obretec.Licensing.License.Instance.AddTrialMark(surface,
                 new Obretec.Core.Graphics.Size((float)width, (float)height));
             }
-            Surface1.EndDrawing();
-            Surface1.Dispose();
+            surface.EndDrawing();
+            surface.Dispose();
             Bitmap image = newImage.GetNativeImage() as Bitmap;
 
             doc.DisposePage(pageNumber);

@@ -27,10 +27,10 @@ internal class DocxDocumentLoader : DocumentLoaderBase
         m_Document = new DOCX();
     }
 
-    public override void LoadDocument4(string documentId, int revisionNum)
+    public override void LoadDocument(string documentId, int revisionNum)
     {
         // The base call sets DocumentId and RevisionNumber, which the lookups below rely on.
-        base.LoadDocument4(documentId, revisionNum);
+        base.LoadDocument(documentId, revisionNum);
         var stream = Host.GetDocumentStream(documentId, revisionNum);
         m_Document.LoadDocument(stream, "");
         var docInfo = Host.GetPageInfo(DocumentId, RevisionNumber);

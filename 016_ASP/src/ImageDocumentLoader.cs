@@ -12,11 +12,11 @@ internal class ImageDocumentLoader : DocumentLoaderBase
     ImageBase imageBase = new ImageBase();
 
 
-    public override void LoadDocument4(string documentName, int revNum)
+    public override void LoadDocument(string documentName, int revNum)
     {
         try
         {
-            base.LoadDocument4(documentName, revNum);
+            base.LoadDocument(documentName, revNum);
 
             // This passes DocumentId, which the base call has just set to documentName.
             Stream stream = Host.GetDocumentStream(DocumentId, revNum);

@@ -42,11 +42,11 @@ internal class PdfDocumentLoader : DocumentLoaderBase
 
     #region Overrided methods
 
-    public override void LoadDocument4(string documentName, int revNum)
+    public override void LoadDocument(string documentName, int revNum)
     {
         try
         {
-            base.LoadDocument4(documentName, revNum);
+            base.LoadDocument(documentName, revNum);
 
             Stream stream = Host.GetDocumentStream(documentName, revNum);
             // An empty key is passed when sourcePath is empty; otherwise sourcePath is decrypted

@@ -14,7 +14,7 @@ using Obretec.Documents.Spreadsheet;
 internal class OdsConverter : DocumentLoaderBase
 {
     /// <summary>
-    /// The workbook instance is created empty here and filled by LoadDocument4. RenderAllPages and
+    /// The workbook instance is created empty here and filled by LoadDocument. RenderAllPages and
     /// Release both close it, so it is not meant to be rendered again after either call.
     /// </summary>
     ODS _odsDocument;
@@ -25,13 +25,13 @@ internal class OdsConverter : DocumentLoaderBase
         _odsDocument = new ODS();
     }
 
-    public override void LoadDocument4(string file, int renderingTimeout)
+    public override void LoadDocument(string file, int renderingTimeout)
     {
         try
         {
             // The base loader runs first, before the file stream is opened. DocumentId and
             // RevisionNumber, used below, are members of the base class.
-            base.LoadDocument4(file, renderingTimeout);
+            base.LoadDocument(file, renderingTimeout);
 
             Stream stream = Host.GetDocumentStream(file, renderingTimeout);
             _odsDocument.LoadDocument(stream, "");
@@ -168,11 +168,11 @@ internal class XlsConverter : DocumentLoaderBase
         _xlsDocument = new XLS();
     }
 
-    public override void LoadDocument4(string file, int renderingTimeout)
+    public override void LoadDocument(string file, int renderingTimeout)
     {
 
         // The base loader runs first, before the file stream is opened.
-        base.LoadDocument4(file, renderingTimeout);
+        base.LoadDocument(file, renderingTimeout);
         Stream stream = Host.GetDocumentStream(file, renderingTimeout);
         _xlsDocument.LoadDocument(stream, "");
         // The host record is fetched, its format fields and status are overwritten, and the whole
@@ -287,10 +287,10 @@ internal class XlsxConverter : DocumentLoaderBase
         _xlsxDocument = new XLSX();
     }
 
-    public override void LoadDocument4(string file, int renderingTimeout)
+    public override void LoadDocument(string file, int renderingTimeout)
     {
 
-        base.LoadDocument4(file, renderingTimeout);
+        base.LoadDocument(file, renderingTimeout);
         Stream stream = Host.GetDocumentStream(file, renderingTimeout);
         _xlsxDocument.LoadDocument(stream, "");
         // Only the format fields and status change in the host record before it is written back.

@@ -23,9 +23,9 @@ internal class TxtConverter : DocumentLoaderBase
         _txtDocument = new TXT();
     }
 
-    public override void LoadDocument4(string file, int renderingTimeout)
+    public override void LoadDocument(string file, int renderingTimeout)
     {
-        base.LoadDocument4(file, renderingTimeout);
+        base.LoadDocument(file, renderingTimeout);
         Stream stream = Host.GetDocumentStream(file, renderingTimeout);
         _txtDocument.LoadDocument(stream, "");
         DocumentInfoModel docInfo = Host.GetPageInfo(this.DocumentId, this.RevisionNumber);

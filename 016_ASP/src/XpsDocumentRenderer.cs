@@ -15,9 +15,9 @@ internal class XpsDocumentRenderer : DocumentLoaderBase
         pdfXPS.LoadCompleted += pdfXPS_LoadCompleted;
     }
 
-    public override void LoadDocument4(string documentSource, int sourceType)
+    public override void LoadDocument(string documentSource, int sourceType)
     {
-        base.LoadDocument4(documentSource, sourceType);
+        base.LoadDocument(documentSource, sourceType);
         Stream documentStream = Host.GetDocumentStream(documentSource, sourceType);
         pdfXPS.LoadDocument(documentStream, "");
         // Format, type and extension are read from the loaded document, so this must follow
