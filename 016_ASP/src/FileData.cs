@@ -40,18 +40,18 @@ class DocumentTaskRunner
         var fileData = new DocumentRequest(filePath, versionInfo);
         // Both tasks share one request object and run with no ordering or awaiting; exceptions
         // stay inside the unobserved tasks.
-        Task.Factory.StartNew(ProcessDocument_V1, fileData);
-        Task.Factory.StartNew(ProcessDocument_V2, fileData);
+        Task.Factory.StartNew(RunPrimaryLoad, fileData);
+        Task.Factory.StartNew(RunSecondaryLoad, fileData);
     }
 
-    static void ProcessDocument_V1(object o)
+    static void RunPrimaryLoad(object o)
     {
         var data = (DocumentRequest)o;
         Loader.RunPrimary(data.FileName, data.PageIndex);
 
     }
 
-    static void ProcessDocument_V2(object o)
+    static void RunSecondaryLoad(object o)
     {
         var data = (DocumentRequest)o;
         Loader.RunSecondary(data.FileName, data.PageIndex);
