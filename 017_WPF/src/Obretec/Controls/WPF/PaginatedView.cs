@@ -42,7 +42,7 @@ namespace Obretec.Controls.WPF
         private const string _caretCanvasControlName = "CaretCanvasControl";
         private BackgroundControl _backgroundControl;
         private Drawing.Point _mouseDownPosition;
-        private bool _isprsdwn;
+        private bool _isMouseDown;
         private bool _isVScrollUpdated;
         private int textSelectionCount;
         private DispatcherTimer timeoutTimer = new DispatcherTimer();
@@ -789,7 +789,7 @@ namespace Obretec.Controls.WPF
             int pageNum;
             Obretec.Core.Graphics.Point mouseLocation = _paginatedViewProxy.GetMousePosition(out pageNum,
                 (float)pt.X, (float)pt.Y);
-            if (_isprsdwn)
+            if (_isMouseDown)
             {
                 switch (MouseMode)
                 {
@@ -836,7 +836,7 @@ namespace Obretec.Controls.WPF
         /// </summary>
         private void _backgroundControl_MouseUp(object sender, MouseButtonEventArgs e)
         {
-            if (_isprsdwn)
+            if (_isMouseDown)
             {
                 Point pt = e.GetPosition(_viewer);
                 _backgroundControl.ReleaseMouseCapture();
@@ -919,7 +919,7 @@ namespace Obretec.Controls.WPF
                     MouseActivityType.Normal,
                     e);
                 RaiseMouseUp(arg);
-                _isprsdwn = false;
+                _isMouseDown = false;
             }
         }
 
@@ -929,7 +929,7 @@ namespace Obretec.Controls.WPF
         /// </summary>
         void _backgroundControl_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            _isprsdwn = true;
+            _isMouseDown = true;
             Point pt = e.GetPosition(_backgroundControl);
             _backgroundControl.CaptureMouse();
             _mouseDownPosition = new Drawing.Point((int)pt.X, (int)pt.Y);
