@@ -140,11 +140,11 @@ namespace TesseractAdditions
                 byte* pSrc = (byte*)bitmapData.Scan0 + y * bitmapData.Stride;
                 // Destination rows advance by WordsPerLine, which counts 32-bit words rather than
                 // bytes.
-                uint* pSrcRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
+                uint* pDestRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
                 for (int x = 0; x < elementsPerRow; x++)
                 {
                     byte data_byte = BitmapHelper.GetDataByte(pSrc, x);
-                    PixData.SetDataByte(pSrcRow, x, data_byte);
+                    PixData.SetDataByte(pDestRow, x, data_byte);
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace TesseractAdditions
             {
                 var w = bitmapData.Width;
                 byte* pSrc = (byte*)bitmapData.Scan0 + y * bitmapData.Stride;
-                uint* pSrcRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
+                uint* pDestRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
                 for (int x = 0; x < w; x++)
                 {
                     // Each pixel is 3 bytes, so x = 5 starts at byte 15. GDI+ stores the bytes in
@@ -166,7 +166,7 @@ namespace TesseractAdditions
                     byte green = pPixel[1];
                     byte red = pPixel[2];
                     uint rgba = BitmapHelper.EncodeAsRGBA(red, green, blue, 255);
-                    PixData.SetDataFourByte(pSrcRow, x, rgba);
+                    PixData.SetDataFourByte(pDestRow, x, rgba);
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace TesseractAdditions
             {
                 var w = bitmapData.Width;
                 byte* pSrc = (byte*)bitmapData.Scan0 + y * bitmapData.Stride;
-                uint* pSrcRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
+                uint* pDestRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
                 for (int x = 0; x < w; x++)
                 {
                     // Each pixel is 4 bytes, so x << 2 equals x * 4. GDI+ stores the bytes in B,
@@ -189,7 +189,7 @@ namespace TesseractAdditions
                     byte red = pPixel[2];
                     byte alpha = pPixel[3];
                     uint rgba = BitmapHelper.EncodeAsRGBA(red, green, blue, alpha);
-                    PixData.SetDataFourByte(pSrcRow, x, rgba);
+                    PixData.SetDataFourByte(pDestRow, x, rgba);
                 }
             }
         }
@@ -200,13 +200,13 @@ namespace TesseractAdditions
             {
                 var w = bitmapData.Width;
                 byte* pSrc = (byte*)bitmapData.Scan0 + y * bitmapData.Stride;
-                uint* pSrcRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
+                uint* pDestRow = (uint*)pixData.Data + y * pixData.WordsPerLine;
                 for (int x = 0; x < w; x++)
                 {
                     // The raw palette index is copied unchanged; its meaning comes from the
                     // colormap copied earlier.
                     byte colorIndex = pSrc[x];
-                    PixData.SetDataByte(pSrcRow, x, colorIndex);
+                    PixData.SetDataByte(pDestRow, x, colorIndex);
                 }
             }
         }
