@@ -151,7 +151,6 @@ namespace TesseractAdditions
 
         private static unsafe void ProcessImage24Bpp(BitmapData bitmapData, PixData pixData)
         {
-            PixelFormat pixelFormat = bitmapData.PixelFormat;
             for (int y = 0; y < bitmapData.Height; y++)
             {
                 var w = bitmapData.Width;
@@ -173,7 +172,6 @@ namespace TesseractAdditions
 
         private static unsafe void ProcessImage32Bpp(BitmapData bitmapData, PixData pixData)
         {
-            PixelFormat pixelFormat = bitmapData.PixelFormat;
             for (int y = 0; y < bitmapData.Height; y++)
             {
                 var w = bitmapData.Width;
