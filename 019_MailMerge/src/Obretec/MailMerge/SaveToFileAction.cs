@@ -18,7 +18,7 @@ namespace Obretec.MailMerge
         #region Private Fields
 
         private List<String> _result = new List<String>();
-        private bool _continue = false;
+        private bool _cancelled = false;
         private String _outputFileName = "";
         private String _outputDir = "";
 
@@ -91,11 +91,11 @@ namespace Obretec.MailMerge
         {
             get
             {
-                return _continue;
+                return _cancelled;
             }
             set
             {
-                _continue = value;
+                _cancelled = value;
             }
         }
 

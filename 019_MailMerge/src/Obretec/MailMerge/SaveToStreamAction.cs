@@ -18,7 +18,7 @@ namespace Obretec.MailMerge
         #region Private Fields
 
         private List<Stream> _result = new List<Stream>();        
-        private bool _continue = false;
+        private bool _cancelled = false;
 
         #endregion
         
@@ -47,12 +47,12 @@ namespace Obretec.MailMerge
         {
             get
             {
-                return _continue;
+                return _cancelled;
             }
 
             set
             {
-                _continue = value;
+                _cancelled = value;
             }
         }
 
