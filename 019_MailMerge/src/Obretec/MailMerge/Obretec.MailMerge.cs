@@ -49,7 +49,7 @@ namespace Obretec.MailMerge
 		private object dataSource;
 		private MailMergeCleanupOptions mailMergeCleanupOptions;
 		private MergeInstanceBreakType mergeInstanceBreakType;
-		private int cancelFlag;
+		private int cancelledCount;
 		private bool exceptionCancelled;
 		private readonly ImmutableKeyToValueList fieldMapping = new ImmutableKeyToValueList();
 
@@ -336,7 +336,7 @@ namespace Obretec.MailMerge
 			succeeded = -1;
 			skipped = 0;
 			failed = 0;
-			cancelFlag = 0;
+			cancelledCount = 0;
 			remainingMails = 0;
 			failedRecords.Clear();
 
@@ -349,7 +349,7 @@ namespace Obretec.MailMerge
 			// -1, because no progress check has run.
 			if (e.Cancel)
 			{
-				MailMergeResult res = new MailMergeResult(skipped, failed, succeeded, remainingMails, cancelFlag, failedRecords);
+				MailMergeResult res = new MailMergeResult(skipped, failed, succeeded, remainingMails, cancelledCount, failedRecords);
 				MailMergeEndJobEventArgs ex = new MailMergeEndJobEventArgs(res);
 				OnEndJob(ex);
 				return res;
@@ -383,7 +383,7 @@ namespace Obretec.MailMerge
 				MailMergeFields(eMailAction);
 			}
 
-			MailMergeResult result = new MailMergeResult(skipped, failed, succeeded, remainingMails, cancelFlag, failedRecords);
+			MailMergeResult result = new MailMergeResult(skipped, failed, succeeded, remainingMails, cancelledCount, failedRecords);
 			MailMergeEndJobEventArgs ee = new MailMergeEndJobEventArgs(result);
 			OnEndJob(ee);
 			return result;
@@ -501,7 +501,7 @@ namespace Obretec.MailMerge
 							// remainingMails minus failed, succeeded and skipped. With one record
 							// and nothing counted yet, that is 1 - (0 + (-1) + 0) = 2, because
 							// succeeded also starts at -1.
-							cancelFlag = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = remainingMails - (failed + succeeded + skipped);
 							return;
 						}
 
@@ -528,7 +528,7 @@ namespace Obretec.MailMerge
 						OnMergeException(ee);
 						if (ee.Cancel)
 						{
-							cancelFlag = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = remainingMails - (failed + succeeded + skipped);
 							return;
 						}
 					}
@@ -560,7 +560,7 @@ namespace Obretec.MailMerge
 								}
 								if (e.Cancel)
 								{
-									cancelFlag = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = remainingMails - (failed + succeeded + skipped);
 									return;
 								}
 								// Each record gets a fresh clone of the template, so values filled
@@ -589,7 +589,7 @@ namespace Obretec.MailMerge
 								OnEndMerge(eee);
 								if (eee.Cancel)
 								{
-									cancelFlag = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = remainingMails - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -601,7 +601,7 @@ namespace Obretec.MailMerge
 								OnMergeException(ee);
 								if (ee.Cancel)
 								{
-									cancelFlag = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = remainingMails - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -627,7 +627,7 @@ namespace Obretec.MailMerge
 						OnMergeException(ee);
 						if (ee.Cancel)
 						{
-							cancelFlag = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = remainingMails - (failed + succeeded + skipped);
 							return;
 						}
 					}
@@ -665,7 +665,7 @@ namespace Obretec.MailMerge
 								}
 								if (e.Cancel)
 								{
-									cancelFlag = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = remainingMails - (failed + succeeded + skipped);
 									return;
 								}
 								DOCX sourceDoc = (template as DOCX).Clone();
@@ -685,7 +685,7 @@ namespace Obretec.MailMerge
 								OnEndMerge(ee);
 								if (ee.Cancel)
 								{
-									cancelFlag = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = remainingMails - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -697,7 +697,7 @@ namespace Obretec.MailMerge
 								OnMergeException(eee);
 								if (eee.Cancel)
 								{
-									cancelFlag = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = remainingMails - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -720,7 +720,7 @@ namespace Obretec.MailMerge
 						OnMergeException(ee);
 						if (ee.Cancel)
 						{
-							cancelFlag = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = remainingMails - (failed + succeeded + skipped);
 						}
 					}
 				}//End data table mail merge
@@ -741,7 +741,7 @@ namespace Obretec.MailMerge
 			OnMergeProgress(e);
 			if (e.Cancel)
 			{
-				cancelFlag = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = remainingMails - (failed + succeeded + skipped);
 				return false;
 			}
 			return true;
@@ -763,7 +763,7 @@ namespace Obretec.MailMerge
 				// exceptionCancelled is never cleared, so once set it stops every later post-merge
 				// step of this instance, in later jobs too.
 				exceptionCancelled = true;
-				cancelFlag = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = remainingMails - (failed + succeeded + skipped);
 			}
 		}
 
@@ -826,7 +826,7 @@ namespace Obretec.MailMerge
 			if (e.Cancel)
 			{
 				mergeInstanceDocument.CloseDocument();
-				cancelFlag = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = remainingMails - (failed + succeeded + skipped);
 				return false;
 			}
 
@@ -836,12 +836,12 @@ namespace Obretec.MailMerge
 				if (!saveToStreamAction.ProcessDocument(mergeInstanceDocument, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					if (saveToStreamAction.IsCancelled)
 					{
 						// A cancel raised by the action itself counts the current document as
 						// done. It adds one to succeeded and takes one from the documents left.
-						cancelFlag -= 1;
+						cancelledCount -= 1;
 						succeeded += 1;
 					}
 					return false;
@@ -853,10 +853,10 @@ namespace Obretec.MailMerge
 				if (!saveToIDocumentAction.ProcessDocument(mergeInstanceDocument, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					// Here succeeded is raised before cancelFlag is computed, which gives the same
+					// Here succeeded is raised before cancelledCount is computed, which gives the same
 					// net result as the stream and e-mail branches.
 					succeeded += 1;
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					return false;
 				}
 			}
@@ -866,10 +866,10 @@ namespace Obretec.MailMerge
 				if (!email.SendMergedRecord(this, mergeInstanceDocument, fieldValuePairs, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					if (email.IsCancelled)
 					{
-						cancelFlag -= 1;
+						cancelledCount -= 1;
 						succeeded += 1;
 					}
 					return false;
@@ -887,16 +887,16 @@ namespace Obretec.MailMerge
 				if (isConversionPerformingStatic)
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					return false;
 				}
 				if (!saveToFileAction.ProcessDocument(mergeInstanceDocument, filePath, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					if (saveToFileAction.IsCancelled)
 					{
-						cancelFlag -= 1;
+						cancelledCount -= 1;
 						succeeded += 1;
 					}
 					return false;
@@ -909,7 +909,7 @@ namespace Obretec.MailMerge
 			if (ee.Cancel || exceptionCancelled)
 			{
 				mergeInstanceDocument.CloseDocument();
-				cancelFlag = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = remainingMails - (failed + succeeded + skipped);
 				return false;
 			}
 			return true;
@@ -1114,7 +1114,7 @@ namespace Obretec.MailMerge
 				this.OnFieldUpdating(fieldUpdatingArgs);
 				if (fieldUpdatingArgs.Cancel)
 				{
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					return false;
 				}
 				else
@@ -1134,7 +1134,7 @@ namespace Obretec.MailMerge
 				this.OnFieldUpdating(fieldUpdatingArgs);
 				if (fieldUpdatingArgs.Cancel)
 				{
-					cancelFlag = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = remainingMails - (failed + succeeded + skipped);
 					return false;
 				}
 				else
