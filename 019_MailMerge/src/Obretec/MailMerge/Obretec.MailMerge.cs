@@ -41,7 +41,7 @@ namespace Obretec.MailMerge
 		private int succeeded;
 		private int failed;
 		private int skipped;
-		private int remainingMails;
+		private int totalCount;
 		private MergeHelper mergeHelper = new MergeHelper();
 		private List<int> failedRecords = new List<int>();
 		private List<string> outputFilenames = new List<string>();
@@ -337,7 +337,7 @@ namespace Obretec.MailMerge
 			skipped = 0;
 			failed = 0;
 			cancelledCount = 0;
-			remainingMails = 0;
+			totalCount = 0;
 			failedRecords.Clear();
 
 			// Handlers of BeginJob may change the break type before any record is merged. The new
@@ -349,7 +349,7 @@ namespace Obretec.MailMerge
 			// -1, because no progress check has run.
 			if (e.Cancel)
 			{
-				MailMergeResult res = new MailMergeResult(skipped, failed, succeeded, remainingMails, cancelledCount, failedRecords);
+				MailMergeResult res = new MailMergeResult(skipped, failed, succeeded, totalCount, cancelledCount, failedRecords);
 				MailMergeEndJobEventArgs ex = new MailMergeEndJobEventArgs(res);
 				OnEndJob(ex);
 				return res;
@@ -383,7 +383,7 @@ namespace Obretec.MailMerge
 				MailMergeFields(eMailAction);
 			}
 
-			MailMergeResult result = new MailMergeResult(skipped, failed, succeeded, remainingMails, cancelledCount, failedRecords);
+			MailMergeResult result = new MailMergeResult(skipped, failed, succeeded, totalCount, cancelledCount, failedRecords);
 			MailMergeEndJobEventArgs ee = new MailMergeEndJobEventArgs(result);
 			OnEndJob(ee);
 			return result;
@@ -475,7 +475,7 @@ namespace Obretec.MailMerge
 						// recordCount starts at -1 in Merge, so the first record is numbered 0 and
 						// each event reports that index.
 						recordCount++; //Initialized to -1, incremented to start from 0 //
-						remainingMails = 1;
+						totalCount = 1;
 						
 						if (!CheckCancel())
 							return;
@@ -498,10 +498,10 @@ namespace Obretec.MailMerge
 						if (e.Cancel)
 						{
 							// Cancel leaves the count of records not yet accounted for:
-							// remainingMails minus failed, succeeded and skipped. With one record
+							// totalCount minus failed, succeeded and skipped. With one record
 							// and nothing counted yet, that is 1 - (0 + (-1) + 0) = 2, because
 							// succeeded also starts at -1.
-							cancelledCount = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = totalCount - (failed + succeeded + skipped);
 							return;
 						}
 
@@ -528,7 +528,7 @@ namespace Obretec.MailMerge
 						OnMergeException(ee);
 						if (ee.Cancel)
 						{
-							cancelledCount = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = totalCount - (failed + succeeded + skipped);
 							return;
 						}
 					}
@@ -538,7 +538,7 @@ namespace Obretec.MailMerge
 					IDynamicMailMergeSource idynamicMailMergeSource = dataSource as IDynamicMailMergeSource;
 					try
 					{
-						remainingMails = idynamicMailMergeSource.Count;
+						totalCount = idynamicMailMergeSource.Count;
 						if (!CheckCancel())
 							return;
 						(doc as WordDocument).Builder.Sections.Clear();
@@ -549,7 +549,7 @@ namespace Obretec.MailMerge
 								// Count is read again for every record, so a source whose count
 								// changes while it is read keeps the cancel and progress numbers
 								// current.
-								remainingMails = idynamicMailMergeSource.Count;
+								totalCount = idynamicMailMergeSource.Count;
 								recordCount++; //Initialized to -1, incremented to start from 0 //
 								MailMergeBeginMergeInstanceEventArgs e = new MailMergeBeginMergeInstanceEventArgs(this.MailMergeCleanupOptions, null, recordCount);
 								OnBeginMerge(e);
@@ -560,7 +560,7 @@ namespace Obretec.MailMerge
 								}
 								if (e.Cancel)
 								{
-									cancelledCount = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = totalCount - (failed + succeeded + skipped);
 									return;
 								}
 								// Each record gets a fresh clone of the template, so values filled
@@ -589,7 +589,7 @@ namespace Obretec.MailMerge
 								OnEndMerge(eee);
 								if (eee.Cancel)
 								{
-									cancelledCount = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = totalCount - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -601,7 +601,7 @@ namespace Obretec.MailMerge
 								OnMergeException(ee);
 								if (ee.Cancel)
 								{
-									cancelledCount = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = totalCount - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -627,7 +627,7 @@ namespace Obretec.MailMerge
 						OnMergeException(ee);
 						if (ee.Cancel)
 						{
-							cancelledCount = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = totalCount - (failed + succeeded + skipped);
 							return;
 						}
 					}
@@ -638,9 +638,9 @@ namespace Obretec.MailMerge
 					{
 						ImmutableKeyToValueList values = null;
 						DataTable dataTable = dataSource as DataTable;
-						// remainingMails holds the total row count here, not the rows still to do.
+						// totalCount holds the total row count here, not the rows still to do.
 						// Progress is therefore recordCount out of the table size.
-						remainingMails = dataTable.Rows.Count; //Remaining mails = the number of records on which mail merge starts
+						totalCount = dataTable.Rows.Count; //Remaining mails = the number of records on which mail merge starts
 						if (!CheckCancel())
 							return;
 						(doc as WordDocument).Builder.Sections.Clear();
@@ -665,7 +665,7 @@ namespace Obretec.MailMerge
 								}
 								if (e.Cancel)
 								{
-									cancelledCount = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = totalCount - (failed + succeeded + skipped);
 									return;
 								}
 								DOCX sourceDoc = (template as DOCX).Clone();
@@ -685,7 +685,7 @@ namespace Obretec.MailMerge
 								OnEndMerge(ee);
 								if (ee.Cancel)
 								{
-									cancelledCount = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = totalCount - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -697,7 +697,7 @@ namespace Obretec.MailMerge
 								OnMergeException(eee);
 								if (eee.Cancel)
 								{
-									cancelledCount = remainingMails - (failed + succeeded + skipped);
+									cancelledCount = totalCount - (failed + succeeded + skipped);
 									return;
 								}
 							}
@@ -720,7 +720,7 @@ namespace Obretec.MailMerge
 						OnMergeException(ee);
 						if (ee.Cancel)
 						{
-							cancelledCount = remainingMails - (failed + succeeded + skipped);
+							cancelledCount = totalCount - (failed + succeeded + skipped);
 						}
 					}
 				}//End data table mail merge
@@ -732,16 +732,16 @@ namespace Obretec.MailMerge
 			// succeeded is bumped on every progress check, including the one before any record is
 			// merged. That is why Merge starts it at -1: the opening check brings it to 0.
 			succeeded++;
-			// Percent is recordCount over remainingMails, rounded to two places with banker's
+			// Percent is recordCount over totalCount, rounded to two places with banker's
 			// rounding. For example, record 3 of 8 gives 37.5. The opening check runs with
 			// recordCount at -1 and can report a negative value. With an empty table
-			// remainingMails is 0, and the float division yields infinity or NaN rather than
+			// totalCount is 0, and the float division yields infinity or NaN rather than
 			// throwing.
-			MailMergeProgressEventArgs e = new MailMergeProgressEventArgs(Math.Round(((float)recordCount / (float)remainingMails * 100),2, MidpointRounding.ToEven), remainingMails, recordCount);
+			MailMergeProgressEventArgs e = new MailMergeProgressEventArgs(Math.Round(((float)recordCount / (float)totalCount * 100),2, MidpointRounding.ToEven), totalCount, recordCount);
 			OnMergeProgress(e);
 			if (e.Cancel)
 			{
-				cancelledCount = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = totalCount - (failed + succeeded + skipped);
 				return false;
 			}
 			return true;
@@ -763,7 +763,7 @@ namespace Obretec.MailMerge
 				// exceptionCancelled is never cleared, so once set it stops every later post-merge
 				// step of this instance, in later jobs too.
 				exceptionCancelled = true;
-				cancelledCount = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = totalCount - (failed + succeeded + skipped);
 			}
 		}
 
@@ -826,7 +826,7 @@ namespace Obretec.MailMerge
 			if (e.Cancel)
 			{
 				mergeInstanceDocument.CloseDocument();
-				cancelledCount = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = totalCount - (failed + succeeded + skipped);
 				return false;
 			}
 
@@ -836,7 +836,7 @@ namespace Obretec.MailMerge
 				if (!saveToStreamAction.ProcessDocument(mergeInstanceDocument, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					if (saveToStreamAction.IsCancelled)
 					{
 						// A cancel raised by the action itself counts the current document as
@@ -856,7 +856,7 @@ namespace Obretec.MailMerge
 					// Here succeeded is raised before cancelledCount is computed, which gives the same
 					// net result as the stream and e-mail branches.
 					succeeded += 1;
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					return false;
 				}
 			}
@@ -866,7 +866,7 @@ namespace Obretec.MailMerge
 				if (!email.SendMergedRecord(this, mergeInstanceDocument, fieldValuePairs, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					if (email.IsCancelled)
 					{
 						cancelledCount -= 1;
@@ -887,13 +887,13 @@ namespace Obretec.MailMerge
 				if (isConversionPerformingStatic)
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					return false;
 				}
 				if (!saveToFileAction.ProcessDocument(mergeInstanceDocument, filePath, recordCount))
 				{
 					mergeInstanceDocument.CloseDocument();
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					if (saveToFileAction.IsCancelled)
 					{
 						cancelledCount -= 1;
@@ -909,7 +909,7 @@ namespace Obretec.MailMerge
 			if (ee.Cancel || exceptionCancelled)
 			{
 				mergeInstanceDocument.CloseDocument();
-				cancelledCount = remainingMails - (failed + succeeded + skipped);
+				cancelledCount = totalCount - (failed + succeeded + skipped);
 				return false;
 			}
 			return true;
@@ -1114,7 +1114,7 @@ namespace Obretec.MailMerge
 				this.OnFieldUpdating(fieldUpdatingArgs);
 				if (fieldUpdatingArgs.Cancel)
 				{
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					return false;
 				}
 				else
@@ -1134,7 +1134,7 @@ namespace Obretec.MailMerge
 				this.OnFieldUpdating(fieldUpdatingArgs);
 				if (fieldUpdatingArgs.Cancel)
 				{
-					cancelledCount = remainingMails - (failed + succeeded + skipped);
+					cancelledCount = totalCount - (failed + succeeded + skipped);
 					return false;
 				}
 				else
