@@ -174,7 +174,7 @@ namespace Obretec.MailMerge
 
 				// The field list is rebuilt against the new source. This does nothing until a
 				// template is loaded.
-				ReplaceMergeFieldsRuns((template as DOCX));
+				RebuildFieldMapping((template as DOCX));
 
 				//Make appropriate changes to FieldMap
 				if (FieldMapping != null)
@@ -256,7 +256,7 @@ namespace Obretec.MailMerge
 			if (doc is DOCX)
 			{
 				template = doc;
-				ReplaceMergeFieldsRuns(template as DOCX);
+				RebuildFieldMapping(template as DOCX);
 				FieldMapping.ResetDataSourceFieldSet();
 			}
 			else if (doc is DOC)
@@ -268,7 +268,7 @@ namespace Obretec.MailMerge
 				doc = DocumentManager.LoadDocument(null, s, "");
 				doc.LoadCompletedNotifier.WaitOne();
 				template = doc;
-				ReplaceMergeFieldsRuns(template as DOCX);
+				RebuildFieldMapping(template as DOCX);
 				FieldMapping.ResetDataSourceFieldSet();
 			}
 			else
@@ -292,7 +292,7 @@ namespace Obretec.MailMerge
 			if (doc is DOCX)
 			{
 				template = doc;
-				ReplaceMergeFieldsRuns(template as DOCX);
+				RebuildFieldMapping(template as DOCX);
 				FieldMapping.ResetDataSourceFieldSet();
 			}
 			else if (doc is DOC)
@@ -302,7 +302,7 @@ namespace Obretec.MailMerge
 				doc = DocumentManager.LoadDocument(null, s, "");
 				doc.LoadCompletedNotifier.WaitOne();
 				template = doc;
-				ReplaceMergeFieldsRuns(template as DOCX);
+				RebuildFieldMapping(template as DOCX);
 				FieldMapping.ResetDataSourceFieldSet();
 			}
 			else
@@ -512,7 +512,7 @@ namespace Obretec.MailMerge
 							(doc as WordDocument).CloseDocument();
 							return;
 						}
-						if (!DestroyMergeField(action, result, saveToIDocument, eMail, fieldValuePairs, doc))
+						if (!RunPostMergeAction(action, result, saveToIDocument, eMail, fieldValuePairs, doc))
 							return;
 						
 						if (!CheckCancel())
@@ -580,7 +580,7 @@ namespace Obretec.MailMerge
 									if (!PerformFieldOperations(sourceDoc, mergeField, val))
 										return;
 								}
-								if (!DestroyMergeField(action, result, saveToIDocument, eMail, doc, null, fileExtension, sourceDoc))
+								if (!AddMergeInstance(action, result, saveToIDocument, eMail, doc, null, fileExtension, sourceDoc))
 									return;
 
 								if (!CheckCancel())
@@ -612,7 +612,7 @@ namespace Obretec.MailMerge
 						// after all records.
 						if (MergeInstanceBreakType == MergeInstanceBreakType.Paragraph || MergeInstanceBreakType == MergeInstanceBreakType.Page)
 						{
-							if (!DestroyMergeField(action, result, saveToIDocument, eMail, null, doc))
+							if (!RunPostMergeAction(action, result, saveToIDocument, eMail, null, doc))
 								return;
 							
 							if (!CheckCancel())
@@ -676,7 +676,7 @@ namespace Obretec.MailMerge
 									return;
 								}
 
-								if (!DestroyMergeField(action, result, saveToIDocument, eMail, doc, values, fileExtension, sourceDoc))
+								if (!AddMergeInstance(action, result, saveToIDocument, eMail, doc, values, fileExtension, sourceDoc))
 									return;
 
 								if (!CheckCancel())
@@ -707,7 +707,7 @@ namespace Obretec.MailMerge
 							// values holds the last row's mapping, or null when every row was
 							// skipped. It is used only for output naming or e-mail of the combined
 							// document.
-							if (!DestroyMergeField(action, result, saveToIDocument, eMail, values, doc))
+							if (!RunPostMergeAction(action, result, saveToIDocument, eMail, values, doc))
 								return;
 							CheckCancel();
 						}
@@ -768,12 +768,12 @@ namespace Obretec.MailMerge
 		}
 
 		/// <summary>
-		/// This overload places one record's document according to the break type. Paragraph and
+		/// Places one record's document according to the break type. Paragraph and
 		/// Page move its sections into the combined document, followed by a break, and dispose the
 		/// record document. Document sends the record straight to the post-merge action. NoBreak
 		/// does nothing and returns true.
 		/// </summary>
-		bool DestroyMergeField(PostMergeAction postMergeAction, bool result, bool saveToIDocument, bool eMail, DOCX mergeInstanceDocument, ImmutableKeyToValueList fieldValuePairs, string fileExtension, DOCX srcDoc)
+		bool AddMergeInstance(PostMergeAction postMergeAction, bool result, bool saveToIDocument, bool eMail, DOCX mergeInstanceDocument, ImmutableKeyToValueList fieldValuePairs, string fileExtension, DOCX srcDoc)
 		{
 			MergeInstanceBreakType tempMergeInstanceBreakType = this.MergeInstanceBreakType;
 			switch (tempMergeInstanceBreakType)
@@ -806,17 +806,17 @@ namespace Obretec.MailMerge
 					}
 				case MergeInstanceBreakType.Document:
 					{
-						return DestroyMergeField(postMergeAction, result, saveToIDocument, eMail, fieldValuePairs, srcDoc);
+						return RunPostMergeAction(postMergeAction, result, saveToIDocument, eMail, fieldValuePairs, srcDoc);
 					}
 			}
 			return true;
 		}
 
 		/// <summary>
-		/// This overload runs the post-merge action for one document. It returns false when the job
+		/// Runs the post-merge action for one document. It returns false when the job
 		/// must stop, and in that case it closes the document first.
 		/// </summary>
-		bool DestroyMergeField(PostMergeAction postMergeAction, bool result, bool saveToIDocument, bool eMail, ImmutableKeyToValueList fieldValuePairs, DOCX mergeInstanceDocument)
+		bool RunPostMergeAction(PostMergeAction postMergeAction, bool result, bool saveToIDocument, bool eMail, ImmutableKeyToValueList fieldValuePairs, DOCX mergeInstanceDocument)
 		{
 			// The action is cloned per document, so handlers of BeginPostMerge can change settings
 			// for this document without touching the caller's action.
@@ -920,7 +920,7 @@ namespace Obretec.MailMerge
 		/// once, with an empty column name; the mapping still has to be filled in before values can
 		/// be found.
 		/// </summary>
-		void ReplaceMergeFieldsRuns(DOCX document)
+		void RebuildFieldMapping(DOCX document)
 		{
 			var tempTemplateDoc = document;
 			if (tempTemplateDoc == null)
