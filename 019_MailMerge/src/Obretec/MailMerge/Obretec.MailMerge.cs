@@ -454,7 +454,7 @@ namespace Obretec.MailMerge
 				FieldUpdating(this, e);
 		}
 
-		void Merge(PostMergeAction action, bool result, bool saveToIDocument, bool eMail = false)
+		void Merge(PostMergeAction action, bool saveToStream, bool saveToIDocument, bool eMail = false)
 		{
 			if (template != null)
 			{
@@ -512,7 +512,7 @@ namespace Obretec.MailMerge
 							(doc as WordDocument).CloseDocument();
 							return;
 						}
-						if (!RunPostMergeAction(action, result, saveToIDocument, eMail, fieldValuePairs, doc))
+						if (!RunPostMergeAction(action, saveToStream, saveToIDocument, eMail, fieldValuePairs, doc))
 							return;
 						
 						if (!CheckCancel())
@@ -580,7 +580,7 @@ namespace Obretec.MailMerge
 									if (!PerformFieldOperations(sourceDoc, mergeField, val))
 										return;
 								}
-								if (!AddMergeInstance(action, result, saveToIDocument, eMail, doc, null, fileExtension, sourceDoc))
+								if (!AddMergeInstance(action, saveToStream, saveToIDocument, eMail, doc, null, fileExtension, sourceDoc))
 									return;
 
 								if (!CheckCancel())
@@ -612,7 +612,7 @@ namespace Obretec.MailMerge
 						// after all records.
 						if (MergeInstanceBreakType == MergeInstanceBreakType.Paragraph || MergeInstanceBreakType == MergeInstanceBreakType.Page)
 						{
-							if (!RunPostMergeAction(action, result, saveToIDocument, eMail, null, doc))
+							if (!RunPostMergeAction(action, saveToStream, saveToIDocument, eMail, null, doc))
 								return;
 							
 							if (!CheckCancel())
@@ -676,7 +676,7 @@ namespace Obretec.MailMerge
 									return;
 								}
 
-								if (!AddMergeInstance(action, result, saveToIDocument, eMail, doc, values, fileExtension, sourceDoc))
+								if (!AddMergeInstance(action, saveToStream, saveToIDocument, eMail, doc, values, fileExtension, sourceDoc))
 									return;
 
 								if (!CheckCancel())
@@ -707,7 +707,7 @@ namespace Obretec.MailMerge
 							// values holds the last row's mapping, or null when every row was
 							// skipped. It is used only for output naming or e-mail of the combined
 							// document.
-							if (!RunPostMergeAction(action, result, saveToIDocument, eMail, values, doc))
+							if (!RunPostMergeAction(action, saveToStream, saveToIDocument, eMail, values, doc))
 								return;
 							CheckCancel();
 						}
@@ -773,7 +773,7 @@ namespace Obretec.MailMerge
 		/// record document. Document sends the record straight to the post-merge action. NoBreak
 		/// does nothing and returns true.
 		/// </summary>
-		bool AddMergeInstance(PostMergeAction postMergeAction, bool result, bool saveToIDocument, bool eMail, DOCX mergeInstanceDocument, ImmutableKeyToValueList fieldValuePairs, string fileExtension, DOCX srcDoc)
+		bool AddMergeInstance(PostMergeAction postMergeAction, bool saveToStream, bool saveToIDocument, bool eMail, DOCX mergeInstanceDocument, ImmutableKeyToValueList fieldValuePairs, string fileExtension, DOCX srcDoc)
 		{
 			MergeInstanceBreakType tempMergeInstanceBreakType = this.MergeInstanceBreakType;
 			switch (tempMergeInstanceBreakType)
@@ -806,7 +806,7 @@ namespace Obretec.MailMerge
 					}
 				case MergeInstanceBreakType.Document:
 					{
-						return RunPostMergeAction(postMergeAction, result, saveToIDocument, eMail, fieldValuePairs, srcDoc);
+						return RunPostMergeAction(postMergeAction, saveToStream, saveToIDocument, eMail, fieldValuePairs, srcDoc);
 					}
 			}
 			return true;
@@ -816,7 +816,7 @@ namespace Obretec.MailMerge
 		/// Runs the post-merge action for one document. It returns false when the job
 		/// must stop, and in that case it closes the document first.
 		/// </summary>
-		bool RunPostMergeAction(PostMergeAction postMergeAction, bool result, bool saveToIDocument, bool eMail, ImmutableKeyToValueList fieldValuePairs, DOCX mergeInstanceDocument)
+		bool RunPostMergeAction(PostMergeAction postMergeAction, bool saveToStream, bool saveToIDocument, bool eMail, ImmutableKeyToValueList fieldValuePairs, DOCX mergeInstanceDocument)
 		{
 			// The action is cloned per document, so handlers of BeginPostMerge can change settings
 			// for this document without touching the caller's action.
@@ -830,7 +830,7 @@ namespace Obretec.MailMerge
 				return false;
 			}
 
-			if (result)
+			if (saveToStream)
 			{
 				SaveToStreamAction saveToStreamAction = action as SaveToStreamAction;
 				if (!saveToStreamAction.ProcessDocument(mergeInstanceDocument, recordCount))
