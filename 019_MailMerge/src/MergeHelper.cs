@@ -10,13 +10,13 @@ internal class MergeHelper
     /// Builds a full output path. Placeholders in baseFileName are filled from dataSourceFields,
     /// and a "(n)" counter is added so that no existing file is overwritten.
     /// </summary>
-    internal string BuildOutputPath(MailMerge mm, ImmutableKeyToValueList dataSourceFields, string outputDirectory, string baseFileName, string fileExtension, string fileNameSuffix, int currentIndex, out bool isFileNameAcquired)
+    internal string BuildOutputPath(MailMerge mm, ImmutableKeyToValueList dataSourceFields, string outputDirectory, string baseFileName, string fileExtension, string fileNameSuffix, int currentIndex, out bool cancel)
     {
         string fileName = baseFileName;
         // With no data source the base name is used as is, and no field merge or mapping event
         // happens.
         if (dataSourceFields != null)
-            fileName = MergeFields(mm, baseFileName, dataSourceFields, currentIndex, out isFileNameAcquired);
+            fileName = MergeFields(mm, baseFileName, dataSourceFields, currentIndex, out cancel);
         // A trailing backslash is added so the directory and file name join into one path.
         if (!string.IsNullOrEmpty(outputDirectory) && outputDirectory[outputDirectory.Length - 1] != '\\')
             outputDirectory += "\\";
@@ -51,7 +51,7 @@ internal class MergeHelper
             }
         }
         // Always reported as false on return, whatever the merge set.
-        isFileNameAcquired = false;
+        cancel = false;
         return fileName + GetFileExtension(fileExtension);
     }
 

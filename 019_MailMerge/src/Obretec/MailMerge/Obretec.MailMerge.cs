@@ -879,12 +879,12 @@ namespace Obretec.MailMerge
 			{
 				SaveToFileAction saveToFileAction = action as SaveToFileAction;
 				string filePath;
-				bool isConversionPerformingStatic;
+				bool cancelled;
 				// The output path is built from the field values, the format, the template name
 				// and the record index. When the helper sets its flag, the document is not saved
 				// and the job stops.
-				filePath = mergeHelper.BuildOutputPath(this, fieldValuePairs, saveToFileAction.OutputDirectory, saveToFileAction.OutputFileName, saveToFileAction.FileFormat, templateFileName, recordCount, out isConversionPerformingStatic);
-				if (isConversionPerformingStatic)
+				filePath = mergeHelper.BuildOutputPath(this, fieldValuePairs, saveToFileAction.OutputDirectory, saveToFileAction.OutputFileName, saveToFileAction.FileFormat, templateFileName, recordCount, out cancelled);
+				if (cancelled)
 				{
 					mergeInstanceDocument.CloseDocument();
 					cancelledCount = totalCount - (failed + succeeded + skipped);
