@@ -153,8 +153,8 @@ namespace Obretec.MailMerge
                     // Layout is recomputed before conversion so the converter works from current
                     // page positions.
                     document.ReLayout();
-                    IDocumentConverter documentConverter = new DocumentConverter();
-                    ((DocumentConverter)documentConverter).Convert(document, outputFileName);
+                    DocumentConverter documentConverter = new DocumentConverter();
+                    documentConverter.Convert(document, outputFileName);
 
                     Result.Add(outputFileName);
                 }

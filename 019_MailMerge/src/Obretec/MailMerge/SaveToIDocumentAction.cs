@@ -71,7 +71,7 @@ namespace Obretec.MailMerge
                     // Other formats are converted into memory and then loaded back as a new
                     // document, so Result holds the converted form.
                     Stream strm = new System.IO.MemoryStream();
-                    ((DocumentConverter)(new DocumentConverter())).Convert(document, strm, this.extn);
+                    new DocumentConverter().Convert(document, strm, this.extn);
                     Result.Add(Obretec.Documents.DocumentManager.LoadDocument(null, strm, "", null));
                 }
 
