@@ -775,8 +775,7 @@ namespace Obretec.MailMerge
 		/// </summary>
 		bool AddMergeInstance(PostMergeAction postMergeAction, bool saveToStream, bool saveToIDocument, bool eMail, DOCX mergeInstanceDocument, ImmutableKeyToValueList fieldValuePairs, string fileExtension, DOCX srcDoc)
 		{
-			MergeInstanceBreakType tempMergeInstanceBreakType = this.MergeInstanceBreakType;
-			switch (tempMergeInstanceBreakType)
+			switch (this.MergeInstanceBreakType)
 			{
 				case MergeInstanceBreakType.Paragraph:
 					{
@@ -922,8 +921,7 @@ namespace Obretec.MailMerge
 		/// </summary>
 		void RebuildFieldMapping(DOCX document)
 		{
-			var tempTemplateDoc = document;
-			if (tempTemplateDoc == null)
+			if (document == null)
 				return;
 			FieldMapping.mergeFields.Clear();
 
