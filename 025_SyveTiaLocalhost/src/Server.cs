@@ -38,7 +38,7 @@ namespace SyveTia.Localhost {
         static readonly string smDirectoryName;
         static readonly string smFileName;
 
-        string smAdminHtml = @"<!DOCTYPE >
+        string mAdminHtml = @"<!DOCTYPE >
 <html>
   <head>
     <title>SyveTia localhost</title>
@@ -575,7 +575,7 @@ h2 {
 
             // Replace is used instead of string.Format because the CSS in the template contains
             // braces, which string.Format would read as bad format items.
-            var bytes = Encoding.UTF8.GetBytes(smAdminHtml.Replace("{0}", builder.ToString()));
+            var bytes = Encoding.UTF8.GetBytes(mAdminHtml.Replace("{0}", builder.ToString()));
             e.Response.ContentType = new ContentTypeHeader("text/html");
             e.Response.Body.Write(bytes, 0, bytes.Length);
         }
