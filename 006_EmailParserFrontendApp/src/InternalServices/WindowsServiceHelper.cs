@@ -267,7 +267,7 @@ namespace EmailParserFrontendApp.InternalServices
             string exact_path = Path.GetFullPath(@"EmailParserService.exe");
             string parent_folder_path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\..\EmailParserService.exe";
 
-            string issue_path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\..\EmailParserService\EmailParserService.exe";
+            string service_folder_path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\..\EmailParserService\EmailParserService.exe";
             if (File.Exists(exact_path))
             {
                 return exact_path;
@@ -276,13 +276,13 @@ namespace EmailParserFrontendApp.InternalServices
             {
                 return parent_folder_path;
             }
-            else if (File.Exists(issue_path))
+            else if (File.Exists(service_folder_path))
             {
-                return issue_path;
+                return service_folder_path;
             }
             else
             {
-                throw new Exception($"Cannot install the Windows Service EmailParserService because the file was not found in the path: {exact_path} nor {parent_folder_path} nor {issue_path}!");
+                throw new Exception($"Cannot install the Windows Service EmailParserService because the file was not found in the path: {exact_path} nor {parent_folder_path} nor {service_folder_path}!");
             }
         }
     }
