@@ -23,7 +23,7 @@ namespace EmailParserFrontendApp.Tabs.Sources {
 				// Stored before signalling so the woken handler reads this path.
 				this.the_panel.selected_html_xpath = html_tag_xpath;
 
-				var tmp = the_panel.event_selected_html.Set();
+				the_panel.event_selected_html.Set();
 			}
 			catch (Exception e)
 			{
