@@ -91,7 +91,7 @@ namespace EmailParserBackendApi.Model.Actions
                 stream_writer = new StreamWriter(file_stream, encoding);
             }
 
-            ulong entry_112 = OutputHandler.SendMessage(L("About to write the following text to the file"), OutputHandler.MessageType.general);
+            OutputHandler.SendMessage(L("About to write the following text to the file"), OutputHandler.MessageType.general);
 
             string text_to_write = ReplacePlaceHoldersWithFieldValues(this.text_template, EmailProcessor.email_being_processed.fields, FieldValueEncodeType.None);
 
@@ -101,7 +101,7 @@ namespace EmailParserBackendApi.Model.Actions
             }
 
             stream_writer.Write(text_to_write);
-            ulong entry_113 = OutputHandler.SendMessage(L("Done"), OutputHandler.MessageType.general);
+            OutputHandler.SendMessage(L("Done"), OutputHandler.MessageType.general);
 
             stream_writer.Close();
         }
