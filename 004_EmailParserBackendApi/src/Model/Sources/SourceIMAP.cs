@@ -1024,12 +1024,12 @@ namespace EmailParserBackendApi.Model.Sources
 
         private void Imapobj_OnDataReceived(object sender, DataTransferEventArgs e)
         {
-            string bla = System.Text.Encoding.Default.GetString(e.Data);
+            string text = System.Text.Encoding.Default.GetString(e.Data);
             // Matches lines such as "[Uid:123] mail"; any match restarts the one-shot timer rather
             // than fetching here, so a burst of notices collapses into one scan about a second
             // later.
             var reg = new Regex(@"\[Uid\:(\d+)\] mail");
-            string[] lines = bla.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string line in lines)
             {
                 var match = reg.Match(line);
