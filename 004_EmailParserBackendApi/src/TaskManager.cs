@@ -202,7 +202,7 @@ namespace EmailParserBackendApi
                     // Task.Exception is an AggregateException. The first inner exception holds the
                     // job's own error message, with fallbacks if it is empty.
                     case System.Threading.Tasks.TaskStatus.Faulted:
-                        AggregateException aggregate_exception = (AggregateException)task_data.task.Exception;
+                        AggregateException aggregate_exception = task_data.task.Exception;
                         if (aggregate_exception.InnerExceptions.Count > 0)
                         {
                             return new TaskResult<R>()

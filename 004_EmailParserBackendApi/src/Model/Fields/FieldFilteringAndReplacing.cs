@@ -122,7 +122,7 @@ namespace EmailParserBackendApi.Model.Fields
                         // Each character is replaced in turn, so a replacement that contains a
                         // later character in the list is itself replaced. For example, with "ab"
                         // and replacement "b", the text "a" becomes "b" and then "".
-                        for (int i = 0; i < delimiter.Length; i++) { filtered_text = filtered_text.Replace(((char)delimiter[i]).ToString(), this.replace_any_of_the_following_characters_with_this_text); }
+                        for (int i = 0; i < delimiter.Length; i++) { filtered_text = filtered_text.Replace(delimiter[i].ToString(), this.replace_any_of_the_following_characters_with_this_text); }
                     }
                 }
 

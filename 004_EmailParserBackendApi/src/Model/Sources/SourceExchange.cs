@@ -600,10 +600,10 @@ namespace EmailParserBackendApi.Model.Sources {
                 else {
                     creds = new WebCredentials(this.user_name, this.password);
                 }
-                ((ExchangeServiceBase)service).Credentials = creds;
+                service.Credentials = creds;
             }
             else {
-                ((ExchangeServiceBase)service).UseDefaultCredentials = true;
+                service.UseDefaultCredentials = true;
             }
 
             Microsoft.Exchange.WebServices.Data.FolderId folder_id;
@@ -651,11 +651,11 @@ namespace EmailParserBackendApi.Model.Sources {
             service = new ExchangeService(exchangeVersion);
             service.Url = url;
             if (!this.use_default_credentials) {
-                ((ExchangeServiceBase)service).Credentials = creds;
+                service.Credentials = creds;
             }
             else
             {
-                ((ExchangeServiceBase)service).UseDefaultCredentials = true;
+                service.UseDefaultCredentials = true;
             }
 
 
