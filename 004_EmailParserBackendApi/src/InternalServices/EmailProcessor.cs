@@ -64,7 +64,7 @@ namespace EmailParserBackendApi.InternalServices
                 Tuple<string, string> output_info = GetReceptionDateAndSender(email_being_processed);
                 // The subject is URI-escaped because it is placed inside a quoted JavaScript
                 // argument in an HTML attribute.
-                string email_link_header_click_callback = "ShowEmailBeingProcessed(" + email_being_processed.associated_email_source_id + ", '" + Uri.EscapeDataString(email_being_processed.fields.GetValue("subject")) + "')";
+                string email_link_header_click_callback = "ShowEmailBeingProcessed(" + email_being_processed.associated_email_source_id + ", '" + Uri.EscapeDataString(email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_SUBJECT)) + "')";
 
                 output_sent_id = OutputHandler.SendMessage(
                     "<table class='email-info-header' onclick=\"" + email_link_header_click_callback + "\"><tr><td class='email-date-media'>&nbsp;&nbsp;" + System.Net.WebUtility.HtmlEncode(output_info.Item1) + " </td><td class='email-from-media'>" + System.Net.WebUtility.HtmlEncode(output_info.Item2) + "</td></tr></table>",
@@ -166,7 +166,7 @@ namespace EmailParserBackendApi.InternalServices
                             event_type = Model.EventType.no_running_items
                         });
 
-                    string email_link_header_click_callback = "ShowEmailBeingProcessed(" + email_being_processed.associated_email_source_id + ", '" + Uri.EscapeDataString(email_being_processed.fields.GetValue("subject")) + "')";
+                    string email_link_header_click_callback = "ShowEmailBeingProcessed(" + email_being_processed.associated_email_source_id + ", '" + Uri.EscapeDataString(email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_SUBJECT)) + "')";
 
                     id = OutputHandler.SendMessage(
                         "<table class='email-info-header-fading' onclick=\"" + email_link_header_click_callback + "\"><tr><td>Processing of the email is finished</td></tr></table>",

@@ -120,7 +120,7 @@ namespace EmailParserBackendApi.Model.Actions
 
             MailMessage copy = new MailMessage();
 
-            forwarder.BodyHtmlText = InternalServices.EmailProcessor.email_being_processed.fields.GetValue("html_body");
+            forwarder.BodyHtmlText = InternalServices.EmailProcessor.email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_BODY_HTML_TEXT);
             forwarder.BodyPlainText = InternalServices.EmailProcessor.email_being_processed.fields.GetValue(Global_Constants.FIELD_NAME_BODY_PLAIN_TEXT);
 
             foreach (Attachment at in InternalServices.EmailProcessor.email_being_processed.mailbee_email.Attachments)

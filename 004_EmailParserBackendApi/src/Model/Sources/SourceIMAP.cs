@@ -697,7 +697,7 @@ namespace EmailParserBackendApi.Model.Sources
                     // create it
                     imap.CreateFolder(destination_label_or_folder_name);
                 }
-                bool ok_move = imap.MoveMessages(email_being_moved.fields.GetValue("uid"), true, destination_label_or_folder_name);
+                bool ok_move = imap.MoveMessages(email_being_moved.fields.GetValue(Global_Constants.FIELD_NAME_UID), true, destination_label_or_folder_name);
                 // Expunge permanently removes messages flagged deleted by the move, so the message
                 // does not stay in the source folder.
                 bool ok_expunge = imap.Expunge();
