@@ -87,8 +87,7 @@ namespace EmailParserBackendApi.Model.Fields
 
             //Adding referenced DLLs
             parameters.ReferencedAssemblies.Add(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            if (referenced_assemblies != null)
-                parameters.ReferencedAssemblies.AddRange(referenced_assemblies.ToArray());
+            parameters.ReferencedAssemblies.AddRange(referenced_assemblies.ToArray());
 
 
             System.CodeDom.Compiler.CompilerResults results =
