@@ -126,8 +126,9 @@ namespace EmailParserBackendApi.InternalServices
             }
             finally
             {
-                // A failure part-way through the epilogue, for example in GetOutput, is reported,
-                // and the catch then clears the item state and the email and flushes the log.
+                // A failure part-way through the epilogue, for example in GetOutput, is reported
+                // and the catch clears the item state; either way the email is cleared and the log
+                // flushed after it.
                 try
                 {
                     var output_messages = OutputHandler.GetOutput(output_sent_id);
@@ -171,9 +172,6 @@ namespace EmailParserBackendApi.InternalServices
                     id = OutputHandler.SendMessage(
                         "<table class='email-info-header-fading' onclick=\"" + email_link_header_click_callback + "\"><tr><td>Processing of the email is finished</td></tr></table>",
                          OutputHandler.MessageType.general_fading_background, do_bump: true);
-
-                    email_being_processed = null;
-                    LogHandler.FlushBuffer();
                 }
                 catch (Exception e)
                 {
@@ -184,9 +182,9 @@ namespace EmailParserBackendApi.InternalServices
                         {
                             event_type = Model.EventType.no_running_items
                         });
-                    email_being_processed = null;
-                    LogHandler.FlushBuffer();
                 }
+                email_being_processed = null;
+                LogHandler.FlushBuffer();
             }
         }
 
