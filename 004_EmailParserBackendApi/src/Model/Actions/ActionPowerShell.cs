@@ -28,14 +28,15 @@ namespace EmailParserBackendApi.Model.Actions
         {
             string resolved_script_content = ReplacePlaceHoldersWithFieldValues(
                                                 script_content,
-                                                EmailProcessor.email_being_processed.fields,
+                                                QuoteFieldValuesForPowerShell(EmailProcessor.email_being_processed.fields),
                                                 FieldValueEncodeType.None);
 
             string tempPath = Path.GetTempFileName();
             string filePath = tempPath + ".ps1";
             try
             {
-            File.WriteAllText(filePath, resolved_script_content);
+            // With a BOM, so that Windows PowerShell reads the script as UTF-8, not in the ANSI code page
+            File.WriteAllText(filePath, resolved_script_content, System.Text.Encoding.UTF8);
 
             // Execute PowerShell script
             Process proc = new Process();
@@ -85,6 +86,22 @@ namespace EmailParserBackendApi.Model.Actions
                 File.Delete(filePath);
                 File.Delete(tempPath);
             }
+        }
+
+        // Each field value is inserted into the script as one single-quoted PowerShell string literal
+        private static FieldValueList QuoteFieldValuesForPowerShell(FieldValueList fields)
+        {
+            FieldValueList quoted = new FieldValueList();
+            foreach (string fn in fields.GetFieldNames())
+            {
+                List<string> values = new List<string>();
+                foreach (string value in fields.GetValues(fn))
+                {
+                    values.Add(value == null ? null : "'" + value.Replace("'", "''").Replace("\u2018", "\u2018\u2018").Replace("\u2019", "\u2019\u2019").Replace("\u201a", "\u201a\u201a").Replace("\u201b", "\u201b\u201b") + "'");
+                }
+                quoted.AddValues(fn, values);
+            }
+            return quoted;
         }
 
         public override List<string> ActionGetAddedFields()
