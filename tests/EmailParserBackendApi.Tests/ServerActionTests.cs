@@ -64,6 +64,19 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void MySqlPlainPlaceholdersStayInsideTheirStringLiteral()
+        {
+            string table = NewTable();
+            var email = Processing.EmailFrom(Processing.SampleEml, source);
+            email.fields.SetValue("invoice", "12345");
+            email.fields.SetValue("customer", "Ann's shop, C:\\Orders");
+
+            string output = Run(email, MySql($"INSERT INTO {table} (invoice, customer) VALUES ('${{invoice}}', '${{customer}}')"));
+            Run(email, MySql($"SELECT customer AS db_customer FROM {table} WHERE invoice = '${{invoice}}'"));
+            Assert.True(email.fields.GetValue("db_customer") == "Ann's shop, C:\\Orders", output);
+        }
+
+        [Fact]
         public void OdbcRunsTheStatementThroughTheDataSource()
         {
             string table = NewTable();
