@@ -55,6 +55,17 @@ namespace EmailParserBackendApi.Tests
         }
 
         [Fact]
+        public void AnExternalProgramGetsEachFieldValueAsOneArgument()
+        {
+            var email = Processing.EmailFrom(Processing.SampleEml, source);
+            email.fields.SetValue("customer", "Ann's \"corner\" shop");
+            email.fields.SetValue("folder", @"C:\Orders\");
+
+            string output = Run(email, new ActionRunExternalProgram { program_path = "/usr/bin/printf", parameters = "[%s] ${customer} ${folder} ${subject}" });
+            Assert.Contains("[Ann's \"corner\" shop][C:\\Orders\\][Order 4711]", System.Net.WebUtility.HtmlDecode(output));
+        }
+
+        [Fact]
         public void AnExternalProgramWithMuchErrorOutputEnds()
         {
             var email = Processing.EmailFrom(Processing.SampleEml, source);

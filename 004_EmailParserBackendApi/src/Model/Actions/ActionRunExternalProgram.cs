@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
 
 namespace EmailParserBackendApi.Model.Actions
 {
@@ -29,7 +30,7 @@ namespace EmailParserBackendApi.Model.Actions
         protected override void RunSpecific()
         {
             string program_path_to_use = ReplacePlaceHoldersWithFieldValues(program_path, InternalServices.EmailProcessor.email_being_processed.fields);
-            string parameters_to_use = ReplacePlaceHoldersWithFieldValues(parameters, InternalServices.EmailProcessor.email_being_processed.fields);
+            string parameters_to_use = ReplacePlaceHoldersWithFieldValues(parameters, QuoteFieldValuesForCommandLine(InternalServices.EmailProcessor.email_being_processed.fields));
 
             ProcessStartInfo p_info = new ProcessStartInfo(program_path_to_use, parameters_to_use);
 
@@ -60,6 +61,22 @@ namespace EmailParserBackendApi.Model.Actions
                 bExited = process.HasExited;
 
             } while (!bExited);
+        }
+
+        // Each field value is put into the parameters as one argument, quoted by the Windows command-line rules
+        private static FieldValueList QuoteFieldValuesForCommandLine(FieldValueList fields)
+        {
+            FieldValueList quoted = new FieldValueList();
+            foreach (string fn in fields.GetFieldNames())
+            {
+                List<string> values = new List<string>();
+                foreach (string value in fields.GetValues(fn))
+                {
+                    values.Add(value == null ? null : "\"" + Regex.Replace(Regex.Replace(value, @"(\\*)""", @"$1$1\"""), @"(\\+)\z", "$1$1") + "\"");
+                }
+                quoted.AddValues(fn, values);
+            }
+            return quoted;
         }
 
         public override List<string> ActionGetAddedFields()
