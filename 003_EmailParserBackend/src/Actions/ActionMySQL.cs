@@ -99,7 +99,13 @@ namespace EmailParserBackend.Actions
             generated_sql = inserting_strings.Replace(generated_sql, delegate(Match m) { return ParameterCallbackString(cmd, m.Groups[StringConstants.C0033249].Value, run_with_the_fields_from_this_email.field_value_pairs); });
 
             //Once finished, we have generated_sql with our custom templates changed for @param_xx params
-            generated_sql = ReplacePlaceHoldersWithFieldValues(generated_sql, run_with_the_fields_from_this_email.field_value_pairs);//Finally we replace the remaining placeholders like <!field_name!>
+            //The remaining placeholders take their values escaped for a MySQL string literal, so a value cannot end the literal the sentence puts it in
+            FieldValueList escaped_field_value_pairs = new FieldValueList();
+            foreach (string key in run_with_the_fields_from_this_email.field_value_pairs.GetFieldNames())
+            {
+                escaped_field_value_pairs.SetValues(key, run_with_the_fields_from_this_email.field_value_pairs.GetValues(key).Select(value => value == null ? null : MySqlHelper.EscapeString(value)).ToList());
+            }
+            generated_sql = ReplacePlaceHoldersWithFieldValues(generated_sql, escaped_field_value_pairs);//Finally we replace the remaining placeholders like <!field_name!>
 
             cmd.CommandText = generated_sql;
 
