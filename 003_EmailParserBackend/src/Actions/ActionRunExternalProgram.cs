@@ -4,6 +4,7 @@ using System.ComponentModel;//For describing properties in the Visual Studio pro
 using System.Linq;
 using System.Diagnostics;//To run external programs
 using System.Runtime.Serialization;
+using System.Text;
 
 using EmailParserBackend.EmailSources;
 
@@ -29,7 +30,21 @@ namespace EmailParserBackend.Actions
         {//Runs an external program
 
             string program_path_final = ReplacePlaceHoldersWithFieldValues(this.program_path, run_with_the_fields_from_this_email.field_value_pairs);
-            string parameters_final = ReplacePlaceHoldersWithFieldValues(this.parameters, run_with_the_fields_from_this_email.field_value_pairs);
+
+            //Field values are put into the parameters quoted, so each value is exactly one argument of the program
+            FieldValueList quoted_field_value_pairs = new FieldValueList();
+            foreach (string key in run_with_the_fields_from_this_email.field_value_pairs.GetFieldNames())
+            {
+                List<string> quoted_values = new List<string>();
+                foreach (string value in run_with_the_fields_from_this_email.field_value_pairs.GetValues(key))
+                {
+                    quoted_values.Add(QuoteForCommandLine(value));
+                }
+
+                quoted_field_value_pairs.SetValues(key, quoted_values);
+            }
+
+            string parameters_final = ReplacePlaceHoldersWithFieldValues(this.parameters, quoted_field_value_pairs);
 
             ProcessStartInfo procinfo = new ProcessStartInfo(program_path_final, parameters_final);
 
@@ -57,6 +72,23 @@ namespace EmailParserBackend.Actions
 
             return true;
         }//end of abstract public bool RunSpecific()
+
+        private static string QuoteForCommandLine(string value)
+        {//Wraps a value in double quotes as one command-line argument: backslashes before a quote or the end are doubled, and each quote becomes \"
+            if (value == null) { value = ""; }
+            StringBuilder quoted = new StringBuilder("\"");
+            int backslashes = 0;
+            foreach (char c in value)
+            {
+                if (c == '\\') { backslashes++; continue; }
+                quoted.Append('\\', c == '"' ? backslashes * 2 + 1 : backslashes);
+                quoted.Append(c);
+                backslashes = 0;
+            }
+            quoted.Append('\\', backslashes * 2);
+            quoted.Append('"');
+            return quoted.ToString();
+        }
 
         public override List<string> ActionGetAddedFields()
         {//Returns the names of the fields this Action will add, if any, so we can make a list of available fields at the interface
