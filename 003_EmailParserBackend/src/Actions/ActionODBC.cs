@@ -63,7 +63,7 @@ namespace EmailParserBackend.Actions
 
             try
             {
-            //2) We replace quotes with the sql variant for this DBMS
+            //2) We replace quotes with the sql variant for this DBMS and escape backslashes, line breaks and double quotes, so a value cannot end the string literal it is put in
             FieldValueList modified_field_value_pairs = new FieldValueList();
             foreach (string key in run_with_the_fields_from_this_email.field_value_pairs.GetFieldNames())
             {//We go over every key with its corresponding list<>, then over every value to replace the quotes in the current one
@@ -71,10 +71,14 @@ namespace EmailParserBackend.Actions
                 foreach (string before_quote_replacement_value in run_with_the_fields_from_this_email.field_value_pairs.GetValues(key))
                 {
                     string after_quote_replacement_value = before_quote_replacement_value;
+                    after_quote_replacement_value = after_quote_replacement_value.Replace(@"\", @"\\");//\ to \\ first, before the lines below add backslashes
+                    after_quote_replacement_value = after_quote_replacement_value.Replace("\n", @"\n");//line feed to \n
+                    after_quote_replacement_value = after_quote_replacement_value.Replace("\r", @"\r");//carriage return to \r
                     after_quote_replacement_value = after_quote_replacement_value.Replace(StringConstants.C0027420, StringConstants.C0030439);//' to ''
                     after_quote_replacement_value = after_quote_replacement_value.Replace(StringConstants.C0011988, StringConstants.C0030444);//— to --
                     after_quote_replacement_value = after_quote_replacement_value.Replace(StringConstants.C0005211, StringConstants.C0030449);//” to " first one
                     after_quote_replacement_value = after_quote_replacement_value.Replace(StringConstants.C0005197, StringConstants.C0030454);//“ to " second one
+                    after_quote_replacement_value = after_quote_replacement_value.Replace(@"""", @"\""");//" to \" last, after the two lines above give "
 
                     modified_values.Add(after_quote_replacement_value);
                 }
