@@ -221,7 +221,7 @@ namespace EmailParserBackend.EmailSources
         }
 
         /// <summary>
-        /// Returns each root folder's name with its item count; the reader is closed before the
+        /// Returns each root folder's name with its item count; the reader is closed after the
         /// counts are read.
         /// </summary>
         public List<System.Tuple<string, int>> GetFolders()
@@ -237,12 +237,12 @@ namespace EmailParserBackend.EmailSources
                 OutputHandler.SendMessage(A.N.M(23789), OutputHandler.MessageType.general);
 
                 MailBee.Outlook.PstFolderCollection outlook_folders = pst_reader.GetPstRootFolders(true);
-                pst_reader.Close();
 
                 foreach (MailBee.Outlook.PstFolder obj_folder in outlook_folders)
                 {
                     outlook_folders_list.Add(new System.Tuple<string, int>(obj_folder.Name, obj_folder.Items.Count));
                 }
+                pst_reader.Close();
 
                 return outlook_folders_list;
 
