@@ -4,6 +4,7 @@ using System.Net.Mail;
 using System.Web;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using System.Text;
 namespace EmailParserBackend.Actions
 {
 	[DataContract]
@@ -22,10 +23,11 @@ namespace EmailParserBackend.Actions
 
 		protected override bool RunSpecific()
 		{
-			string shell_command_passed = ReplacePlaceHoldersWithFieldValues(shell_command,Static.EmailProcessor.email_being_processed.fields);
+			string shell_command_passed = ReplacePlaceHoldersWithFieldValues(shell_command,QuoteFieldValuesForShell(Static.EmailProcessor.email_being_processed.fields));
 			Process process = new Process();
 			process.StartInfo.FileName = "cmd";
-			process.StartInfo.Arguments = "/C "+ shell_command_passed;
+			// With /S cmd strips only the outer quotes added here, so the quotes of the command and its values stay as they are
+			process.StartInfo.Arguments = "/S /C \""+ shell_command_passed + "\"";
 			process.StartInfo.RedirectStandardOutput = true;
 			process.StartInfo.RedirectStandardError = true;
 			process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
@@ -43,6 +45,58 @@ namespace EmailParserBackend.Actions
 				throw (new TimeoutException("The shell command was running for more than 5 minutes. Due to this timeout, GEM aborted the process. This timeout is currently hard-coded into GEM and cannot be changed."));
 			}
 			return true;
+		}
+
+		// Each field value is inserted into the command as one quoted argument, with every cmd special character escaped by ^
+		private static FieldValueList QuoteFieldValuesForShell(FieldValueList fields)
+		{
+			FieldValueList quoted = new FieldValueList();
+			foreach (string fn in fields.GetFieldNames())
+			{
+				List<string> values = new List<string>();
+				foreach (string value in fields.GetValues(fn))
+				{
+					values.Add(QuoteForShell(value));
+				}
+				quoted.AddValues(fn, values);
+			}
+			return quoted;
+		}
+
+		private static string QuoteForShell(string value)
+		{
+			if (value == null)
+			{
+				return null;
+			}
+
+			// Quoted by the Windows command-line rules first, so the program reads the value as one argument
+			StringBuilder argument = new StringBuilder("\"");
+			int backslashes = 0;
+			foreach (char c in value)
+			{
+				if (c == '\\')
+				{
+					backslashes++;
+					continue;
+				}
+				argument.Append('\\', c == '"' ? backslashes * 2 + 1 : backslashes);
+				argument.Append(c);
+				backslashes = 0;
+			}
+			argument.Append('\\', backslashes * 2);
+			argument.Append('"');
+
+			StringBuilder sb = new StringBuilder();
+			foreach (char c in argument.ToString())
+			{
+				if ("()%!^\"<>&|".IndexOf(c) >= 0)
+				{
+					sb.Append('^');
+				}
+				sb.Append(c);
+			}
+			return sb.ToString();
 		}
 		public override List<string> ActionGetAddedFields()
 		{
