@@ -5,6 +5,7 @@ using System.Web;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Text;
 namespace EmailParserBackend.Actions
 {
 	[DataContract]
@@ -25,7 +26,7 @@ namespace EmailParserBackend.Actions
 		protected override bool RunSpecific()
 		{
 			string program_path_parsed = ReplacePlaceHoldersWithFieldValues(program_path,Static.EmailProcessor.email_being_processed.fields);
-			string parameters_path_parsed = ReplacePlaceHoldersWithFieldValues(parameters, Static.EmailProcessor.email_being_processed.fields);
+			string parameters_path_parsed = ReplacePlaceHoldersWithFieldValues(parameters, QuoteFieldValuesForCommandLine(Static.EmailProcessor.email_being_processed.fields));
 			ProcessStartInfo Info = new ProcessStartInfo(program_path_parsed, parameters_path_parsed);
 			Info.RedirectStandardOutput = true;
 			Info.RedirectStandardError = true;
@@ -45,6 +46,48 @@ namespace EmailParserBackend.Actions
 			}
 			while (!process.HasExited);
 			return true;
+		}
+
+		// Each field value is inserted into the parameters as one quoted argument
+		private static FieldValueList QuoteFieldValuesForCommandLine(FieldValueList fields)
+		{
+			FieldValueList quoted = new FieldValueList();
+			foreach (string fn in fields.GetFieldNames())
+			{
+				List<string> values = new List<string>();
+				foreach (string value in fields.GetValues(fn))
+				{
+					values.Add(QuoteForCommandLine(value));
+				}
+				quoted.AddValues(fn, values);
+			}
+			return quoted;
+		}
+
+		// Windows command-line rules: backslashes before a quote or the closing quote are doubled, a quote becomes \"
+		private static string QuoteForCommandLine(string value)
+		{
+			if (value == null)
+			{
+				return null;
+			}
+
+			StringBuilder sb = new StringBuilder("\"");
+			int backslashes = 0;
+			foreach (char c in value)
+			{
+				if (c == '\\')
+				{
+					backslashes++;
+					continue;
+				}
+				sb.Append('\\', c == '"' ? backslashes * 2 + 1 : backslashes);
+				sb.Append(c);
+				backslashes = 0;
+			}
+			sb.Append('\\', backslashes * 2);
+			sb.Append('"');
+			return sb.ToString();
 		}
 		public override List<string> ActionGetAddedFields()
 		{
