@@ -437,9 +437,8 @@ namespace EmailParserBackend.EmailSources
 
                 if (apply_script_filter)
                 {
-                    // The script receives a newly constructed MailBee message, not the email being
-                    // processed.
-                    MailBee.Mime.MailMessage msg = new MailBee.Mime.MailMessage();
+                    // The script receives a System.Net copy of the email being processed.
+                    MailBee.Mime.MailMessage msg = Static.EmailProcessor.email_being_processed.mailbee_email;
                     System.Net.Mail.MailMessage msg2 = Static.Settings.ConvertToSystemNetMailMessage(msg);
                     // This guarantees the System.Net message has a text/plain alternate view. When
                     // the plain body is empty, it is first derived from the HTML body.
