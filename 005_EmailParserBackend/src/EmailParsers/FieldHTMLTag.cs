@@ -583,6 +583,17 @@ namespace EmailParserBackend.EmailParsers
             }
 
             /// <summary>
+            /// The built query calls it with the style attribute, the property name and the value.
+            /// </summary>
+            public override int Maxargs
+            {
+                get
+                {
+                    return 3;
+                }
+            }
+
+            /// <summary>
             /// The first argument is not read: the property is searched in the whole outer markup
             /// of the context node, not only in its style attribute. Matching ignores case. The
             /// name must follow the start of the text, a semicolon or a quote (each with an
