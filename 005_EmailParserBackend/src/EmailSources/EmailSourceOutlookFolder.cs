@@ -326,8 +326,8 @@ namespace EmailParserBackend.EmailSources
 
 
         /// <summary>
-        /// Lists each root folder's name and item count. The reader is closed before the counts are
-        /// read, so Items is used after Close.
+        /// Lists each root folder's name and item count. The reader is closed after the counts are
+        /// read.
         /// </summary>
         public List<System.Tuple<String, int>> GetFolders()
         {
@@ -341,12 +341,12 @@ namespace EmailParserBackend.EmailSources
                 OutputHandler.SendMessage(@"Enumerating Outlook folder structure..", OutputHandler.MessageType.general);
 
                 MailBee.Outlook.PstFolderCollection folders = pst_reader.GetPstRootFolders(true);
-                pst_reader.Close();
 
                 foreach (MailBee.Outlook.PstFolder folder in folders)
                 {
                     list_of_folders.Add(new System.Tuple<String, int>(folder.Name, folder.Items.Count));
                 }
+                pst_reader.Close();
 
 
                 return list_of_folders;
