@@ -727,7 +727,8 @@ class AnnotationConverter
                         formTextField.dataFormat.pattern = fieldFormatPattern;
                     }
                 }
-                else if (javaScriptCode.StartsWith(JavaScripts.AFNUMBER_FORMAT))
+                // The number format's full six arguments go to the number branch below.
+                else if (javaScriptCode.StartsWith(JavaScripts.AFNUMBER_FORMAT) && ParseFormatJavaScript(javaScriptCode).Count < 6)
                 {
                     List<string> parameters = ParseFormatJavaScript(javaScriptCode);
 

@@ -241,6 +241,24 @@ namespace Obretec.Controls.ASP.Tests
         }
 
         [Fact]
+        public void NumberFormatScriptKeepsItsDecimalsSeparatorAndCurrency()
+        {
+            var assembly = typeof(DocumentHandler).Assembly;
+            object converter = Activator.CreateInstance(assembly.GetType("AnnotationConverter"), true);
+            object field = Activator.CreateInstance(assembly.GetType("Obretec.Controls.ASP.FormTextField"), true);
+            var action = new Obretec.Documents.PDF.PDFJavaScriptAction { JavaScript = "AFNumber_Format(2, 0, 1, 0, \"$\", true);", TriggerType = Obretec.Documents.PDF.PDFTriggerEventType.Format };
+            converter.GetType().GetMethod("ProcessPDFJavaScriptAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(converter, new[] { action, field });
+
+            JObject format = (JObject)JObject.FromObject(field)["dataFormat"];
+            Assert.Equal(2, (int)format["decPlaces"]);
+            Assert.Equal(",", (string)format["separator"]);
+            Assert.Equal("Red", (string)format["negStyle"]);
+            Assert.Equal("$", (string)format["currSymbol"]);
+            Assert.True((bool)format["currPrepend"]);
+            Assert.Null((string)format["pattern"]);
+        }
+
+        [Fact]
         public void UnsupportedFormatGivesNoDocument()
         {
             var form = new MultipartFormDataContent();
