@@ -160,6 +160,24 @@ namespace MatrixBuilderCanvas.Tests
         }
 
         [Fact]
+        public void WorkgroupCombo_ClickAfterChoosingAnotherWorkgroup_KeepsTheChoice()
+        {
+            string shared = Path.Combine(_appData, "TeamA");
+            Directory.CreateDirectory(shared);
+            Start().Dispose();
+            frmMain form = Start("Action=Open", "Workgroup=TeamA", "WorkgroupRootPath=" + shared);
+            var combo = (ComboBox)form.Controls.Find("cbWorkgroup", true).Single();
+            var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            combo.SelectedItem = "Local";
+            onClick.Invoke(combo, new object[] { EventArgs.Empty });
+
+            Assert.Equal("Local", combo.SelectedItem);
+            Assert.Equal("Local", form.Workgroup);
+            Assert.Equal(Path.Combine(_appData, "Local"), AppFolders.WorkgroupRootPath);
+        }
+
+        [Fact]
         public void InvalidWorkgroup_FailsValidationAndStaysOutOfTheList()
         {
             var workgroups = new Workgroups(_appData, Path.Combine(_appData, "missing"), "user", AppFolders.UserInfoPathFile);

@@ -2428,6 +2428,7 @@ namespace MatrixBuilderCanvas
             }
             DataRow row = _dtWorkgroups.Rows[index];
             _WorkspaceCurrent = row[WorkgroupCatalogueFields.WorkgroupName].ToString();
+            AppFolders.WorkgroupCurrent = _WorkspaceCurrent;
             _workgroupRootPath = row[WorkgroupCatalogueFields.WorkgroupRootPath].ToString();
             AppFolders.WorkgroupRootPath = _workgroupRootPath;
 
