@@ -14,8 +14,8 @@ namespace Melvidor.ExcelSum
     {
         private DataTable _dtCompiledDes;
         /// <summary>
-        /// Minus one marks a column that was not chosen. These values persist between runs unless a
-        /// later run sets them again.
+        /// Minus one marks a column that was not chosen. Each run sets them again from its column
+        /// letters.
         /// </summary>
         private int _Col1Number = -1;
         private int _Col2Number = -1;
@@ -66,6 +66,7 @@ namespace Melvidor.ExcelSum
             _dtCompiledDes = createTableCompiledDes();
 
             //Get Column Numbers from Letters Passed In
+            _Col1Number = _Col2Number = _Col3Number = -1;
             if (Column1 != string.Empty)
             {
                 _Col1Number = GetColumnNumber(Column1);
