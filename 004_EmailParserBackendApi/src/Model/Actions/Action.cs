@@ -255,6 +255,17 @@ namespace EmailParserBackendApi.Model.Actions
             }
             return str;
         }
+
+        // A copy of the fields with each value converted, for placeholders whose values must be quoted or escaped
+        protected static FieldValueList ConvertFieldValues(FieldValueList field_set, Func<string, string> convert)
+        {
+            FieldValueList converted = new FieldValueList();
+            foreach (string field_name in field_set.GetFieldNames())
+            {
+                converted.AddValues(field_name, field_set.GetValues(field_name).Select(value => value == null ? null : convert(value)).ToList());
+            }
+            return converted;
+        }
         private string GetEncodedFieldValue(string raw_value, FieldValueEncodeType encode_field_value_mode)
         {
             // CSV and Json modes currently return the raw value unchanged. Only HTML and Url apply

@@ -50,7 +50,7 @@ namespace EmailParserBackendApi.Model.Actions
 			sql_nice = rx_sql_unsafe.Replace(sql_nice, new MatchEvaluator(m => SqlizeParam(command, m.Groups["safe"].Value, run_with_the_fields_from_this_email.fields)));
 			Regex rx_sql_safe = new Regex(@"<sql_safe>(?<safe>.|\n)*?</sql_safe>");
 			sql_nice = rx_sql_safe.Replace(sql_nice, new MatchEvaluator(m => SqlizeParam(command, m.Groups["safe"].Value, run_with_the_fields_from_this_email.fields)));
-			sql_nice = ReplacePlaceHoldersWithFieldValues(sql_nice, EscapeFieldValuesForSql(run_with_the_fields_from_this_email.fields));
+			sql_nice = ReplacePlaceHoldersWithFieldValues(sql_nice, ConvertFieldValues(run_with_the_fields_from_this_email.fields, value => value.Replace("'", "''")));
 			command.Connection = connection;
 			command.CommandText = sql_nice;
 
@@ -161,22 +161,6 @@ namespace EmailParserBackendApi.Model.Actions
 		}
 
 
-
-		// Each field value outside the parameter tags is escaped, so that it cannot leave the SQL string literal it stands in
-		private static FieldValueList EscapeFieldValuesForSql(FieldValueList fields)
-		{
-			FieldValueList escaped = new FieldValueList();
-			foreach (string fn in fields.GetFieldNames())
-			{
-				List<string> values = new List<string>();
-				foreach (string value in fields.GetValues(fn))
-				{
-					values.Add(value == null ? null : value.Replace("'", "''"));
-				}
-				escaped.AddValues(fn, values);
-			}
-			return escaped;
-		}
 
 		public override void ClearCachedPropertiesSpecific() { }
 

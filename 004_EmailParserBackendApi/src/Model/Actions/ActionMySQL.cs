@@ -170,7 +170,7 @@ namespace EmailParserBackendApi.Model.Actions
                     // Resolve any remaining placeholders in the sql_sentence
                     resolved_sql_sentence = ReplacePlaceHoldersWithFieldValues(
                                                 resolved_sql_sentence,
-                                                EscapeFieldValuesForSql(EmailProcessor.email_being_processed.fields),
+                                                ConvertFieldValues(EmailProcessor.email_being_processed.fields, MySqlHelper.EscapeString),
                                                 FieldValueEncodeType.None);
 
                     // Assign the resolved SQL sentence
@@ -334,22 +334,6 @@ namespace EmailParserBackendApi.Model.Actions
             cmd.Parameters.AddWithValue(parameterName, parameterValue);
 
             return parameterName;
-        }
-
-        // Each field value outside the parameter forms is escaped, so that it cannot leave the SQL string literal it stands in
-        private static FieldValueList EscapeFieldValuesForSql(FieldValueList fields)
-        {
-            FieldValueList escaped = new FieldValueList();
-            foreach (string fn in fields.GetFieldNames())
-            {
-                List<string> values = new List<string>();
-                foreach (string value in fields.GetValues(fn))
-                {
-                    values.Add(value == null ? null : MySqlHelper.EscapeString(value));
-                }
-                escaped.AddValues(fn, values);
-            }
-            return escaped;
         }
 
         public override void ClearCachedPropertiesSpecific()

@@ -28,7 +28,7 @@ namespace EmailParserBackendApi.Model.Actions
         {
             string resolved_script_content = ReplacePlaceHoldersWithFieldValues(
                                                 script_content,
-                                                QuoteFieldValuesForPowerShell(EmailProcessor.email_being_processed.fields),
+                                                ConvertFieldValues(EmailProcessor.email_being_processed.fields, QuoteForPowerShell),
                                                 FieldValueEncodeType.None);
 
             string tempPath = Path.GetTempFileName();
@@ -89,19 +89,9 @@ namespace EmailParserBackendApi.Model.Actions
         }
 
         // Each field value is inserted into the script as one single-quoted PowerShell string literal
-        private static FieldValueList QuoteFieldValuesForPowerShell(FieldValueList fields)
+        private static string QuoteForPowerShell(string value)
         {
-            FieldValueList quoted = new FieldValueList();
-            foreach (string fn in fields.GetFieldNames())
-            {
-                List<string> values = new List<string>();
-                foreach (string value in fields.GetValues(fn))
-                {
-                    values.Add(value == null ? null : "'" + value.Replace("'", "''").Replace("\u2018", "\u2018\u2018").Replace("\u2019", "\u2019\u2019").Replace("\u201a", "\u201a\u201a").Replace("\u201b", "\u201b\u201b") + "'");
-                }
-                quoted.AddValues(fn, values);
-            }
-            return quoted;
+            return "'" + value.Replace("'", "''").Replace("\u2018", "\u2018\u2018").Replace("\u2019", "\u2019\u2019").Replace("\u201a", "\u201a\u201a").Replace("\u201b", "\u201b\u201b") + "'";
         }
 
         public override List<string> ActionGetAddedFields()

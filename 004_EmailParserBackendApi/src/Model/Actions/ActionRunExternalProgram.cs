@@ -30,7 +30,7 @@ namespace EmailParserBackendApi.Model.Actions
         protected override void RunSpecific()
         {
             string program_path_to_use = ReplacePlaceHoldersWithFieldValues(program_path, InternalServices.EmailProcessor.email_being_processed.fields);
-            string parameters_to_use = ReplacePlaceHoldersWithFieldValues(parameters, QuoteFieldValuesForCommandLine(InternalServices.EmailProcessor.email_being_processed.fields));
+            string parameters_to_use = ReplacePlaceHoldersWithFieldValues(parameters, ConvertFieldValues(InternalServices.EmailProcessor.email_being_processed.fields, QuoteForCommandLine));
 
             ProcessStartInfo p_info = new ProcessStartInfo(program_path_to_use, parameters_to_use);
 
@@ -64,19 +64,9 @@ namespace EmailParserBackendApi.Model.Actions
         }
 
         // Each field value is put into the parameters as one argument, quoted by the Windows command-line rules
-        private static FieldValueList QuoteFieldValuesForCommandLine(FieldValueList fields)
+        private static string QuoteForCommandLine(string value)
         {
-            FieldValueList quoted = new FieldValueList();
-            foreach (string fn in fields.GetFieldNames())
-            {
-                List<string> values = new List<string>();
-                foreach (string value in fields.GetValues(fn))
-                {
-                    values.Add(value == null ? null : "\"" + Regex.Replace(Regex.Replace(value, @"(\\*)""", @"$1$1\"""), @"(\\+)\z", "$1$1") + "\"");
-                }
-                quoted.AddValues(fn, values);
-            }
-            return quoted;
+            return "\"" + Regex.Replace(Regex.Replace(value, @"(\\*)""", @"$1$1\"""), @"(\\+)\z", "$1$1") + "\"";
         }
 
         public override List<string> ActionGetAddedFields()
