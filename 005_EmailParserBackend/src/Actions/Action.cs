@@ -224,6 +224,17 @@ namespace EmailParserBackend.Actions
             return result;
         }
 
+        // A copy of the fields with each value converted, for placeholders whose values must be quoted or escaped
+        protected static FieldValueList ConvertFieldValues(FieldValueList field_set, Func<string, string> convert)
+        {
+            FieldValueList converted = new FieldValueList();
+            foreach (string field_name in field_set.GetFieldNames())
+            {
+                converted.AddValues(field_name, field_set.GetValues(field_name).Select(value => value == null ? null : convert(value)).ToList());
+            }
+            return converted;
+        }
+
         public bool CausesALoop(Action calling_action)
         {
             return false;

@@ -1,7 +1,6 @@
 using EmailParserBackend.Static;
 using MySql.Data.MySqlClient;
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Runtime.Serialization;
@@ -134,7 +133,7 @@ namespace EmailParserBackend.Actions
                         return AddSQLParam(cmd, m.Groups["FieldName"].Value, EmailProcessor.email_being_processed.fields);
                     });
 
-                    strCMD = ReplacePlaceHoldersWithFieldValues(strCMD, EscapeFieldValuesForSql(EmailProcessor.email_being_processed.fields));
+                    strCMD = ReplacePlaceHoldersWithFieldValues(strCMD, ConvertFieldValues(EmailProcessor.email_being_processed.fields, MySqlHelper.EscapeString));
 
                     cmd.CommandText = strCMD;
 
@@ -239,22 +238,6 @@ namespace EmailParserBackend.Actions
             string value = ReplacePlaceHoldersWithFieldValues(field_name, fieldvaluelist);
             cmd.Parameters.AddWithValue(ret, value);
             return ret;
-        }
-
-        // Each field value outside the parameter forms is escaped, so that it cannot leave the SQL string literal it stands in
-        private static FieldValueList EscapeFieldValuesForSql(FieldValueList fields)
-        {
-            FieldValueList escaped = new FieldValueList();
-            foreach (string fn in fields.GetFieldNames())
-            {
-                List<string> values = new List<string>();
-                foreach (string value in fields.GetValues(fn))
-                {
-                    values.Add(value == null ? null : MySqlHelper.EscapeString(value));
-                }
-                escaped.AddValues(fn, values);
-            }
-            return escaped;
         }
 
         public override Item.ItemAuthorizationInfo IsOnlineAuthorizedSpecific()

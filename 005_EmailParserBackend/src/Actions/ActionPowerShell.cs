@@ -27,7 +27,7 @@ namespace EmailParserBackend.Actions
 
         protected override bool RunSpecific()
         {
-            var processed_script = ReplacePlaceHoldersWithFieldValues(script_content, QuoteFieldValuesForPowerShell(EmailProcessor.email_being_processed.fields));
+            var processed_script = ReplacePlaceHoldersWithFieldValues(script_content, ConvertFieldValues(EmailProcessor.email_being_processed.fields, QuoteForPowerShell));
             var file_to_exec = Path.GetTempFileName() + ".ps1";
             // Written with a byte order mark, so PowerShell reads the script as UTF-8 and not in the ANSI code page
             File.WriteAllText(file_to_exec, processed_script, System.Text.Encoding.UTF8);
@@ -74,28 +74,8 @@ namespace EmailParserBackend.Actions
         }
 
         // Each field value is inserted into the script as one single-quoted PowerShell string, never as code
-        private static FieldValueList QuoteFieldValuesForPowerShell(FieldValueList fields)
-        {
-            FieldValueList quoted = new FieldValueList();
-            foreach (string fn in fields.GetFieldNames())
-            {
-                List<string> values = new List<string>();
-                foreach (string value in fields.GetValues(fn))
-                {
-                    values.Add(QuoteForPowerShell(value));
-                }
-                quoted.AddValues(fn, values);
-            }
-            return quoted;
-        }
-
         private static string QuoteForPowerShell(string value)
         {
-            if (value == null)
-            {
-                return null;
-            }
-
             // PowerShell also ends a single-quoted string at the typographic single quotes; each quote is doubled
             foreach (string quote in new string[] { "'", "\u2018", "\u2019", "\u201A", "\u201B" })
             {

@@ -26,7 +26,7 @@ namespace EmailParserBackend.Actions
 		protected override bool RunSpecific()
 		{
 			string program_path_parsed = ReplacePlaceHoldersWithFieldValues(program_path,Static.EmailProcessor.email_being_processed.fields);
-			string parameters_path_parsed = ReplacePlaceHoldersWithFieldValues(parameters, QuoteFieldValuesForCommandLine(Static.EmailProcessor.email_being_processed.fields));
+			string parameters_path_parsed = ReplacePlaceHoldersWithFieldValues(parameters, ConvertFieldValues(Static.EmailProcessor.email_being_processed.fields, QuoteForCommandLine));
 			ProcessStartInfo Info = new ProcessStartInfo(program_path_parsed, parameters_path_parsed);
 			Info.RedirectStandardOutput = true;
 			Info.RedirectStandardError = true;
@@ -48,30 +48,10 @@ namespace EmailParserBackend.Actions
 			return true;
 		}
 
-		// Each field value is inserted into the parameters as one quoted argument
-		private static FieldValueList QuoteFieldValuesForCommandLine(FieldValueList fields)
+		// Each field value is inserted into the parameters as one quoted argument, by the Windows command-line rules:
+		// backslashes before a quote or the closing quote are doubled, a quote becomes \"
+		internal static string QuoteForCommandLine(string value)
 		{
-			FieldValueList quoted = new FieldValueList();
-			foreach (string fn in fields.GetFieldNames())
-			{
-				List<string> values = new List<string>();
-				foreach (string value in fields.GetValues(fn))
-				{
-					values.Add(QuoteForCommandLine(value));
-				}
-				quoted.AddValues(fn, values);
-			}
-			return quoted;
-		}
-
-		// Windows command-line rules: backslashes before a quote or the closing quote are doubled, a quote becomes \"
-		private static string QuoteForCommandLine(string value)
-		{
-			if (value == null)
-			{
-				return null;
-			}
-
 			StringBuilder sb = new StringBuilder("\"");
 			int backslashes = 0;
 			foreach (char c in value)

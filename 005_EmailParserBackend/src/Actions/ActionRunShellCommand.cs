@@ -23,7 +23,7 @@ namespace EmailParserBackend.Actions
 
 		protected override bool RunSpecific()
 		{
-			string shell_command_passed = ReplacePlaceHoldersWithFieldValues(shell_command,QuoteFieldValuesForShell(Static.EmailProcessor.email_being_processed.fields));
+			string shell_command_passed = ReplacePlaceHoldersWithFieldValues(shell_command,ConvertFieldValues(Static.EmailProcessor.email_being_processed.fields, QuoteForShell));
 			Process process = new Process();
 			process.StartInfo.FileName = "cmd";
 			// With /S cmd strips only the outer quotes added here, so the quotes of the command and its values stay as they are
@@ -48,47 +48,10 @@ namespace EmailParserBackend.Actions
 		}
 
 		// Each field value is inserted into the command as one quoted argument, with every cmd special character escaped by ^
-		private static FieldValueList QuoteFieldValuesForShell(FieldValueList fields)
-		{
-			FieldValueList quoted = new FieldValueList();
-			foreach (string fn in fields.GetFieldNames())
-			{
-				List<string> values = new List<string>();
-				foreach (string value in fields.GetValues(fn))
-				{
-					values.Add(QuoteForShell(value));
-				}
-				quoted.AddValues(fn, values);
-			}
-			return quoted;
-		}
-
 		private static string QuoteForShell(string value)
 		{
-			if (value == null)
-			{
-				return null;
-			}
-
-			// Quoted by the Windows command-line rules first, so the program reads the value as one argument
-			StringBuilder argument = new StringBuilder("\"");
-			int backslashes = 0;
-			foreach (char c in value)
-			{
-				if (c == '\\')
-				{
-					backslashes++;
-					continue;
-				}
-				argument.Append('\\', c == '"' ? backslashes * 2 + 1 : backslashes);
-				argument.Append(c);
-				backslashes = 0;
-			}
-			argument.Append('\\', backslashes * 2);
-			argument.Append('"');
-
 			StringBuilder sb = new StringBuilder();
-			foreach (char c in argument.ToString())
+			foreach (char c in ActionRunExternalProgram.QuoteForCommandLine(value))
 			{
 				if ("()%!^\"<>&|".IndexOf(c) >= 0)
 				{
