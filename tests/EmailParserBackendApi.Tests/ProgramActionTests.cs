@@ -83,7 +83,7 @@ namespace EmailParserBackendApi.Tests
             script.script = "using System.Collections.Specialized;\n" +
                          "public class S : EmailParserBackendApi.ScriptingInterface.ScriptBasedAction {\n" +
                          "  public override bool Run(System.Net.Mail.MailMessage msg, NameValueCollection fields) {\n" +
-                         "    fields.Add(\"subject_length\", fields[\"subject\"].Length.ToString());\n" +
+                         "    fields.Add(\"subject_length\", msg.Subject.Length.ToString());\n" +
                          "    CallAction(\"called\", msg, fields);\n" +
                          "    return true; }\n" +
                          "}";

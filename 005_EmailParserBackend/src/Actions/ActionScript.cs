@@ -73,7 +73,7 @@ namespace EmailParserBackend.Actions
 						if (constructor.IsPublic)
 						{
 							ScriptBasedAction LocalInstanceOfAssembly = (ScriptBasedAction)(constructor.Invoke(null));
-							MailMessage original_email = EmailParserBackend.Static.Settings.ConvertToSystemNetMailMessage(new MailBee.Mime.MailMessage());
+							MailMessage original_email = EmailParserBackend.Static.Settings.ConvertToSystemNetMailMessage(Static.EmailProcessor.email_being_processed.mailbee_email);
 							if (LocalInstanceOfAssembly != null)
 							{
 								try

@@ -97,7 +97,7 @@ namespace EmailParserBackendApi.Model.Actions
                             EmailParserBackendApi.ScriptingInterface.ScriptBasedAction impinstance = script_based_action_constructor.Invoke(null) as EmailParserBackendApi.ScriptingInterface.ScriptBasedAction;
 
                             // This is the Mail that must be Passed to the script
-                            System.Net.Mail.MailMessage new_message = InternalServices.ItemsStore.ConvertToSystemNetMailMessage(new MailBee.Mime.MailMessage());
+                            System.Net.Mail.MailMessage new_message = InternalServices.ItemsStore.ConvertToSystemNetMailMessage(InternalServices.EmailProcessor.email_being_processed.mailbee_email);
 
                             if (impinstance != null)
                             {
