@@ -174,4 +174,26 @@ namespace EmailParserFrontendApp.Tests
             Assert.Empty(Ids(ListType.parsers));
         }
     }
+
+    public class CollapsedItemsTests
+    {
+        [Fact]
+        public void ASubscriberReadsTheNewCollapsedStateWhenTheEventFires()
+        {
+            bool? seen = null;
+            EventHandler read = (sender, e) => seen = CollapsedFiltersAndFieldsLists.IsCollapsedItem(4711);
+            CollapsedFiltersAndFieldsLists.ItemCollapsedStateChanged += read;
+            try
+            {
+                CollapsedFiltersAndFieldsLists.SetCollapsedItem(4711, true);
+                Assert.True(seen);
+                CollapsedFiltersAndFieldsLists.SetCollapsedItem(4711, false);
+                Assert.False(seen);
+            }
+            finally
+            {
+                CollapsedFiltersAndFieldsLists.ItemCollapsedStateChanged -= read;
+            }
+        }
+    }
 }

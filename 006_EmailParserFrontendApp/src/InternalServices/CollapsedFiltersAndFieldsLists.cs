@@ -40,9 +40,6 @@ namespace EmailParserFrontendApp.InternalServices
         {
             try
             {
-                // Raise the event.
-                ItemCollapsedStateChanged?.Invoke(null, null);
-
                 // A set makes collapsing an already collapsed id, or expanding an id that is not
                 // stored, a no-op, and this path writes no duplicates.
                 HashSet<int> my_set = new HashSet<int>(Settings.Default.CollapsedItemIds);
@@ -58,6 +55,9 @@ namespace EmailParserFrontendApp.InternalServices
 
                 Settings.Default.CollapsedItemIds = my_set.ToArray();
                 Settings.Default.Save();
+
+                // Raise the event.
+                ItemCollapsedStateChanged?.Invoke(null, null);
             }
             catch
             {
