@@ -353,6 +353,12 @@ namespace MatrixBuilderCanvas.Tests
             Assert.Equal("2 Price", (string)root.Elements("Node").Last().Attribute("text"));
         }
 
+        [Fact]
+        public void RemoveInvalidCharacters_KeepsSpacesTabsAndLineBreaks()
+        {
+            Assert.Equal("Provide help desk\tsupport.\r\n", frmMain.RemoveInvalidCharacters("Provide\u000B help desk\tsupport.\u0001\r\n"));
+        }
+
         private static Paragraph Heading(string style, string text)
         {
             return new Paragraph(new ParagraphProperties(new ParagraphStyleId { Val = style }), new Run(new Text(text)));

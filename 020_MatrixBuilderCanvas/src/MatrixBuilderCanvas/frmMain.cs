@@ -2022,7 +2022,7 @@ namespace MatrixBuilderCanvas
         {
             // The listed ranges are U+0000–U+0008, U+000B, U+000C and U+000E–U+001F. Tab, LF and
             // CR fall outside them and stay.
-            return Regex.Replace(DirtyString, "[\\u0000-\\u0008 \\u000B \\u000C \\u000E-\\u001F]", "");
+            return Regex.Replace(DirtyString, "[\\u0000-\\u0008\\u000B\\u000C\\u000E-\\u001F]", "");
         }
 
         /// <summary>
