@@ -56,12 +56,14 @@ namespace EmailParserBackend.EmailSources
 
                 lock (mutex_using_cached_logged_in_pop_interface_and_or_the_uids_index_dict)
                 {
-                    if ((cached_pop_interface == null) || (!cached_pop_interface.IsConnected))
+                    if ((cached_pop_interface == null) || (!cached_pop_interface.IsConnected && uids_index_dict.Count == 0))
                     {
                         SetStatus("Connecting to POP.");
-                        // On the first check, or after the connection has dropped, every message
-                        // already in the mailbox is taken as known and nothing is enqueued, so
-                        // only messages arriving after this point are reported as new.
+                        // On the first check, after a reset, or while the index is still empty
+                        // (say, the first connection failed), every message already in the mailbox
+                        // is taken as known and nothing is enqueued, so only messages arriving
+                        // after this point are reported as new. After a dropped connection, the
+                        // listing below reconnects and is compared with the index.
                         uids_index_dict = UpdateUidsIndexDict();
                         SetStatus("Waiting for next refresh.");
                         return;
