@@ -112,10 +112,11 @@ namespace EmailParserBackend.EmailSources
                 // just read.
                 if (String.IsNullOrEmpty(listRequest.PageToken)) break;
                 int ccount = new_unprocessed_messages.Count();
-                // Paging stops as soon as more than the limit has been gathered, so a large
-                // mailbox is not listed in full. One extra page may overshoot, and the cut below
-                // trims it.
-                if (ccount > max_number_of_emails_to_be_downloaded) break;
+                // With newer messages first, paging stops as soon as more than the limit has been
+                // gathered, so a large mailbox is not listed in full. One extra page may
+                // overshoot, and the cut below trims it. The oldest messages are on the last
+                // pages, so with older messages first every page is read.
+                if (this.process_newer_messages_first && ccount > max_number_of_emails_to_be_downloaded) break;
             } while (true);
 
             if (new_unprocessed_messages.Count == 0)
@@ -125,8 +126,9 @@ namespace EmailParserBackend.EmailSources
             }
 
             string order_name;
-            // The list keeps Gmail's return order and is not sorted here, so "newest" or "oldest"
-            // is only the label shown in the message.
+            // Gmail lists the newest messages first; with older messages first the list is
+            // reversed, so the cut below keeps the oldest and they are downloaded oldest first.
+            if (!this.process_newer_messages_first) new_unprocessed_messages.Reverse();
             if (this.process_newer_messages_first) order_name = "newest"; else order_name = "oldest";
             if (new_unprocessed_messages.Count > max_number_of_emails_to_be_downloaded)
             {
