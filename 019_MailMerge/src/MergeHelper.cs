@@ -221,7 +221,7 @@ internal class MergeHelper
                 else if (openIndex > 0 && sourceString[openIndex - 1] == '\\')
                 {
                     sourceString = sourceString.Remove(openIndex - 1, 1);
-                    ++startIndex;
+                    startIndex = openIndex;
                 }
                 else
                 {

@@ -166,6 +166,15 @@ namespace Obretec.MailMerge.Tests
         }
 
         [Fact]
+        public void File_EscapedMarkerAfterTextStaysLiteralInTheFileName()
+        {
+            var action = new SaveToFileAction(folder, "«FirstName» \\«FirstName»");
+            Directory.CreateDirectory(folder);
+            NewMailMerge(Table().Rows[0]).Merge(action);
+            Assert.Equal("Ann «FirstName».docx", Path.GetFileName(Assert.Single(action.Result).Replace('\\', '/')));
+        }
+
+        [Fact]
         public void Table_PageAndParagraphBreaks_CombineRecordsInOneDocument()
         {
             MailMerge mm = NewMailMerge(Table());
