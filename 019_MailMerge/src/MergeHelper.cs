@@ -13,6 +13,7 @@ internal class MergeHelper
     internal string BuildOutputPath(MailMerge mm, ImmutableKeyToValueList dataSourceFields, string outputDirectory, string baseFileName, string fileExtension, string fileNameSuffix, int currentIndex, out bool cancel)
     {
         string fileName = baseFileName;
+        cancel = false;
         // With no data source the base name is used as is, and no field merge or mapping event
         // happens.
         if (dataSourceFields != null)
@@ -50,8 +51,6 @@ internal class MergeHelper
                 }
             }
         }
-        // Always reported as false on return, whatever the merge set.
-        cancel = false;
         return fileName + GetFileExtension(fileExtension);
     }
 

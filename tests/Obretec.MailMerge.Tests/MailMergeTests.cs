@@ -175,6 +175,18 @@ namespace Obretec.MailMerge.Tests
         }
 
         [Fact]
+        public void File_NeedFieldMappingCancelInTheFileNameStopsTheJob()
+        {
+            MailMerge mm = NewMailMerge(Table());
+            mm.MergeInstanceBreakType = MergeInstanceBreakType.Document;
+            mm.NeedFieldMapping += (s, e) => e.Cancel = true;
+            var action = new SaveToFileAction(folder, "Letter «Ref»");
+            Directory.CreateDirectory(folder);
+            mm.Merge(action);
+            Assert.Empty(action.Result);
+        }
+
+        [Fact]
         public void Table_PageAndParagraphBreaks_CombineRecordsInOneDocument()
         {
             MailMerge mm = NewMailMerge(Table());
