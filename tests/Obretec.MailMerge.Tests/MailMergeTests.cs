@@ -187,6 +187,21 @@ namespace Obretec.MailMerge.Tests
         }
 
         [Fact]
+        public void ActionErrorCancelStopsOnlyItsOwnJob()
+        {
+            MailMerge mm = NewMailMerge(Table());
+            mm.MergeInstanceBreakType = MergeInstanceBreakType.Document;
+            bool fail = true;
+            var streams = new SaveToStreamAction();
+            streams.NeedOutputStream += (s, e) => { if (fail) throw new IOException("disk full"); };
+            mm.Error += (s, e) => e.Cancel = true;
+            mm.Merge(streams);
+            fail = false;
+            Assert.Equal(2, mm.Merge(streams).SucceededCount);
+            Assert.Equal(2, streams.Result.Count);
+        }
+
+        [Fact]
         public void Table_PageAndParagraphBreaks_CombineRecordsInOneDocument()
         {
             MailMerge mm = NewMailMerge(Table());

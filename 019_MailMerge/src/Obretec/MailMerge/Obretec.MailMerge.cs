@@ -337,6 +337,7 @@ namespace Obretec.MailMerge
 			skipped = 0;
 			failed = 0;
 			cancelledCount = 0;
+			exceptionCancelled = false;
 			totalCount = 0;
 			failedRecords.Clear();
 
@@ -760,8 +761,8 @@ namespace Obretec.MailMerge
 			OnMergeException(ee);
 			if (e.Cancel || ee.Cancel)
 			{
-				// exceptionCancelled is never cleared, so once set it stops every later post-merge
-				// step of this instance, in later jobs too.
+				// exceptionCancelled stays set until the next Merge call, so it stops every later
+				// post-merge step of this job.
 				exceptionCancelled = true;
 				cancelledCount = totalCount - (failed + succeeded + skipped);
 			}
