@@ -196,6 +196,8 @@ namespace Obretec.MailMerge.Tests
             streams.NeedOutputStream += (s, e) => { if (fail) throw new IOException("disk full"); };
             mm.Error += (s, e) => e.Cancel = true;
             mm.Merge(streams);
+            // Merged again, the action's failure is counted once.
+            Assert.Equal(1, mm.Merge(streams).FailedCount);
             fail = false;
             Assert.Equal(2, mm.Merge(streams).SucceededCount);
             Assert.Equal(2, streams.Result.Count);

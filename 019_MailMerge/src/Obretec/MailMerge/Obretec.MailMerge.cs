@@ -359,13 +359,15 @@ namespace Obretec.MailMerge
 			if (saveToFileAction != null)
 			{
 				// The action's own Error event is routed through OnMergeException, so save
-				// failures are counted and can cancel the job. The handler is added on every call
-				// and never removed.
+				// failures are counted and can cancel the job. The handler is removed before it is
+				// added, so an action merged again counts each failure once.
+				saveToFileAction.Error -= OnMergeException;
 				saveToFileAction.Error += OnMergeException;
 				Merge(saveToFileAction, false, false);
 			}
 			else if (saveToIDocumentAction != null)
 			{
+				saveToIDocumentAction.Error -= OnMergeException;
 				saveToIDocumentAction.Error += OnMergeException;
 				// Result lists of the action are cleared, so they hold only documents from this
 				// job.
@@ -374,12 +376,14 @@ namespace Obretec.MailMerge
 			}
 			else if (saveToStreamAction != null)
 			{
+				saveToStreamAction.Error -= OnMergeException;
 				saveToStreamAction.Error += OnMergeException;
 				saveToStreamAction.Result.Clear();
 				Merge(saveToStreamAction, true, false);
 			}
 			else if (eMailAction != null)
 			{
+				eMailAction.Error -= OnMergeException;
 				eMailAction.Error += OnMergeException;
 				MailMergeFields(eMailAction);
 			}
