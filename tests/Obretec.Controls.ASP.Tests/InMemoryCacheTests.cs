@@ -175,6 +175,19 @@ namespace Obretec.Controls.ASP.Tests
         }
 
         [Fact]
+        public void NoteWithoutStatesOrCommentsIsSavedWithTheNotesAfterIt()
+        {
+            string id = OpenSample();
+            string bare = @"{""name"":""note-bare"",""val"":{""rectangle"":{""left"":100,""top"":100,""width"":24,""height"":24},""isNew"":true,""content"":""Bare"",""title"":""Bob"",""pageNumber"":1,""time"":""t"",""isDeleted"":false}}";
+            var saved = site.Client.PutAsync(ViewerSite.Api + "documents/id/" + id + "/pg=1?user=bob", new StringContent(@"{""annotations"":[" + bare + "," + Note("note-c", true) + "]}", Encoding.UTF8, "application/json")).Result;
+
+            JArray annotations = JArray.Parse(site.GetText("documents/id/" + id + "/pg=1/index/1/xml"));
+            Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+            Assert.Equal("Note", (string)annotations.First(a => (string)a["name"] == "note-c")["content"]);
+            Assert.Equal("Reply to note-c", (string)annotations.First(a => (string)a["name"] == "note-c").SelectToken("popupAnnot.comments[0].content"));
+        }
+
+        [Fact]
         public void UnknownComboBoxValueSelectsNoOption()
         {
             string id = site.Upload(TestFiles.ComboBoxPdf(), "combo.pdf");

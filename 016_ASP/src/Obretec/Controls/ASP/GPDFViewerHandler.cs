@@ -146,6 +146,7 @@ internal class AnnotSynchronizer
         }
         catch (System.Exception)
         {
+            throw;
         }
     }
     /// <summary>
@@ -224,9 +225,9 @@ internal class AnnotSynchronizer
             markupAnnot.ModifiedDate = asJson.val.time;
             PDFMarkupAnnot annotToReplyTo = markupAnnot;
             // Each nonzero state becomes a hidden reply chained to the previous one, so the states
-            // form one reply chain under the annotation; zero means no state and adds nothing. A
-            // null dictionary throws and aborts the whole import through the outer catch.
-            foreach (string times in asJson.val.annotationStates.Keys)
+            // form one reply chain under the annotation; zero means no state and adds nothing, as
+            // does a missing dictionary.
+            foreach (string times in (asJson.val.annotationStates ?? new Dictionary<string, int>()).Keys)
             {
                 if(asJson.val.annotationStates[times] != 0)
                 {
@@ -239,8 +240,8 @@ internal class AnnotSynchronizer
                     annotToReplyTo = reply;
                 }
             }
-            // A null popupCommentThread throws here, while a thread with no comments is skipped.
-            if(asJson.val.popupCommentThread.comments != null)
+            // A missing thread, or a thread with no comments, is skipped.
+            if(asJson.val.popupCommentThread != null && asJson.val.popupCommentThread.comments != null)
             {
                 foreach (PopupComment val in asJson.val.popupCommentThread.comments)
                 {
@@ -251,7 +252,7 @@ internal class AnnotSynchronizer
                     comment.InReplyTo = markupAnnot;
                     inDoc.AddAnnot(comment, asJson.val.pageNumber);
                     annotToReplyTo = comment;
-                    foreach (string popuptimes in val.annotationStates.Keys)
+                    foreach (string popuptimes in (val.annotationStates ?? new Dictionary<string, int>()).Keys)
                     {
                         if(val.annotationStates[popuptimes] != 0)
                         {
