@@ -212,6 +212,15 @@ namespace Obretec.Controls.ASP.Tests
         }
 
         [Fact]
+        public void GlobalAssemblyWithoutAGlobalClassIsHttpApplications()
+        {
+            // Outside a site the global type is HttpApplication itself, as in a site without Global.asax.
+            var dispatcher = typeof(DocumentHandler).Assembly.GetType("Obretec.Controls.ASP.ServerEventDispatcher");
+
+            Assert.Equal(typeof(System.Web.HttpApplication).Assembly, dispatcher.GetMethod("GetGlobalAssembly").Invoke(null, null));
+        }
+
+        [Fact]
         public void VersionAnswersTheViewerPreferences()
         {
             JObject version = JObject.Parse(site.GetText("version"));

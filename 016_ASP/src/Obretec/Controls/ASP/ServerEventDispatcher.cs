@@ -46,8 +46,8 @@ namespace Obretec.Controls.ASP
                 return null;
 
             // Walks up to the class that derives directly from HttpApplication, so the returned
-            // assembly is the application's own one.
-            while (globalType.BaseType != applicationType)
+            // assembly is the application's own one; without such a class it is HttpApplication's.
+            while (globalType != applicationType && globalType.BaseType != applicationType)
                 globalType = globalType.BaseType;
 
             return globalType.Assembly;
