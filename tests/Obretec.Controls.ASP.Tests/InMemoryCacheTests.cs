@@ -239,6 +239,27 @@ namespace Obretec.Controls.ASP.Tests
         }
 
         [Fact]
+        public void ViewerControllerConvertsAFileOfTheContentFolder()
+        {
+            Directory.CreateDirectory(Path.Combine(site.Folder, "ContentStream"));
+            File.WriteAllBytes(Path.Combine(site.Folder, "ContentStream", "convert.pdf"), TestFiles.SamplePdf());
+            File.WriteAllText(Path.Combine(site.Folder, "Convert.ashx"), @"<%@ WebHandler Language=""C#"" Class=""ConvertHandler"" %>
+                public class ConvertHandler : System.Web.IHttpHandler {
+                    public bool IsReusable { get { return false; } }
+                    public void ProcessRequest(System.Web.HttpContext context) {
+                        var before = new System.Collections.Generic.List<object>();
+                        foreach (System.Collections.DictionaryEntry entry in context.Cache) before.Add(entry.Key);
+                        typeof(Obretec.Controls.ASP.ViewerController).GetMethod(""ConvertFile"", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(new Obretec.Controls.ASP.ViewerController(), new object[] { context.Request.QueryString[""name""] });
+                        foreach (System.Collections.DictionaryEntry entry in context.Cache) if (!before.Contains(entry.Key)) context.Response.Write(""documents/"" + entry.Key);
+                    } }");
+
+            string id = ViewerSite.IdOf(site.Client.GetStringAsync("Convert.ashx?name=convert.pdf").Result);
+
+            Assert.NotNull(id);
+            Assert.Equal(2, (int)JObject.Parse(site.WaitForInfo(id))["pageCount"]);
+        }
+
+        [Fact]
         public void EncryptedPdfAnswersPasswordRequired()
         {
             var answer = site.Get("documents/id/" + site.Upload(TestFiles.EncryptedPdf(), "encrypted.pdf") + "/info");

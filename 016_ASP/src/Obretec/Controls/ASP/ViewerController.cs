@@ -80,7 +80,7 @@ namespace Obretec.Controls.ASP
 
         internal void ConvertFile(string documentId)
         {
-            ((IDocumentService)new DocumentFacade()).DeleteDocument(documentId, 1);
+            ((IDocumentService)new DocumentFacade()).ConvertDocument(documentId);
         }
 
     }
